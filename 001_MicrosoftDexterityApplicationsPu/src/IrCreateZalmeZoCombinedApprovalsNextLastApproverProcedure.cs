@@ -1,0 +1,106 @@
+using System;
+using Microsoft.Dexterity.Bridge;
+
+
+namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
+{
+	/// <summary>
+	/// Wraps IR_Create_zalmeZo_Combined_Approvals_Next_Last_Approver, which takes no parameters;
+	/// add-ins can call it or hook in before or after it.
+	/// </summary>
+	public class IrCreateZalmeZoCombinedApprovalsNextLastApproverProcedure : ProcedureBase
+	{
+		#region constructors
+		private IrCreateZalmeZoCombinedApprovalsNextLastApproverProcedure() : base()
+		{
+		}
+		#endregion
+		#region fields
+		private static IrCreateZalmeZoCombinedApprovalsNextLastApproverProcedure instance = null;
+		private System.Collections.Generic.Dictionary<string, string> userProperties = null;
+		private string documentation = null;
+		#endregion
+		#region events
+		public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+		public event InvokeEventHandler InvokeBeforeOriginal
+		{
+			add { AddEventHandler(value, AttachType.BEFORE); }
+			remove { RemoveEventHandler(value); }
+		}
+		public event InvokeEventHandler InvokeAfterOriginal
+		{
+			add { AddEventHandler(value, AttachType.AFTER); }
+			remove { RemoveEventHandler(value); }
+		}
+		#endregion
+		#region properties
+		protected override Script WrappedScript
+		{
+			// The full procedure name is looked up on each access and must match the dictionary
+			// exactly.
+			get { return root.Dictionary.Procedures["IR_Create_zalmeZo_Combined_Approvals_Next_Last_Approver"]; }
+		}
+		[CLSCompliant(false)]
+		public static IrCreateZalmeZoCombinedApprovalsNextLastApproverProcedure _Instance
+		{
+			get
+			{
+				if (instance == null)
+				{
+					instance = new IrCreateZalmeZoCombinedApprovalsNextLastApproverProcedure();
+				}
+				return instance;
+			}
+		}
+		public System.Collections.Generic.Dictionary<string, string> UserProperties
+		{
+			get
+			{
+				if (userProperties == null)
+				{
+					System.Collections.Generic.Dictionary<string, string> temp = new System.Collections.Generic.Dictionary<string, string>();
+					userProperties = temp;
+				}
+				return userProperties;
+			}
+		}
+		public string Documentation
+		{
+			get
+			{
+				if (documentation == null)
+				{
+					documentation = "";
+				}
+				return documentation;
+			}
+		}
+		#endregion
+		#region invoke
+		protected override void FireInvokeEvent(Argument[] args, Delegate handler)
+		{
+			InvokeEventHandler del = (InvokeEventHandler) handler;
+			del(this, new InvokeEventArgs(args));
+		}
+
+		public void Invoke()
+		{
+			// An empty array is still passed because the bridge call always takes an argument
+			// list.
+			var arguments = new Argument[0];
+			WrappedScript.Invoke(arguments, InvokeOptions.NONE);
+		}
+		#endregion
+		#region InvokeEventArgs
+		public class InvokeEventArgs : ProcedureEventArgs
+		{
+			/// <summary>
+			/// Carries no values because the procedure takes none.
+			/// </summary>
+			internal InvokeEventArgs(Argument[] args) : base(args)
+			{
+			}
+		}
+		#endregion
+	}
+}

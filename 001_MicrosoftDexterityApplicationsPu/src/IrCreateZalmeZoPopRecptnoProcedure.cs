@@ -1,0 +1,99 @@
+using System;
+using System.Collections.Generic;
+using Microsoft.Dexterity.Applications;
+using Microsoft.Dexterity.Bridge;
+
+namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
+    /// <summary>
+    /// Wraps a parameterless receipt-numbering procedure; nothing is passed in or returned.
+    /// </summary>
+    public class IrCreateZalmeZoPopRecptnoProcedure : ProcedureBase {
+        private IrCreateZalmeZoPopRecptnoProcedure() {
+        }
+        
+        protected override Script WrappedScript {
+            get {
+                // Resolved by exact procedure name on each access.
+                return this.root.Dictionary.Procedures["IR_Create_zalmeZo_POP_recptno"];
+            }
+        }
+        
+        private static IrCreateZalmeZoPopRecptnoProcedure instance;
+        
+        [System.CLSCompliant(false)]
+        public static IrCreateZalmeZoPopRecptnoProcedure _Instance {
+            get {
+                // Lazy singleton without locking; make the first call from a single thread.
+                if ((instance == null)) {
+                    instance = new IrCreateZalmeZoPopRecptnoProcedure();
+                }
+                return instance;
+            }
+        }
+        
+        private Dictionary<string, string> userProperties;
+        
+        public Dictionary<string, string> UserProperties {
+            get {
+                // Created on first read, so this never returns null.
+                if ((this.userProperties == null)) {
+                    Dictionary<string, string> _tempUserProperties = new Dictionary<string, string>();
+                    this.userProperties = _tempUserProperties;
+                }
+                return this.userProperties;
+            }
+        }
+        
+        private string documentation;
+        
+        public string Documentation {
+            get {
+                // Never null; empty when nothing has been set.
+                if ((this.documentation == null)) {
+                    this.documentation = "";
+                }
+                return this.documentation;
+            }
+        }
+        
+        public event InvokeEventHandler InvokeBeforeOriginal {
+            add {
+                // Handlers get empty event args, so they can react to the call but cannot alter
+                // it.
+                base.AddEventHandler(value, AttachType.Before);
+            }
+            remove {
+                base.RemoveEventHandler(value);
+            }
+        }
+        
+        public event InvokeEventHandler InvokeAfterOriginal {
+            add {
+                base.AddEventHandler(value, AttachType.After);
+            }
+            remove {
+                base.RemoveEventHandler(value);
+            }
+        }
+        
+        protected override void FireInvokeEvent(Argument[] args, Delegate handler) {
+            InvokeEventHandler _concreteHandler = ((InvokeEventHandler)(handler));
+            _concreteHandler(this, new InvokeEventArgs(args));
+        }
+        
+        public void Invoke() {
+            // An empty argument list is still required by the invoke call.
+            Argument[] _arguments = new Argument[0];
+            WrappedScript.Invoke(_arguments, InvokeOptions.Default);
+        }
+        
+        public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+        
+        public class InvokeEventArgs : ProcedureEventArgs {
+            
+            internal InvokeEventArgs(Argument[] args) : 
+                    base(args) {
+            }
+        }
+    }
+}

@@ -1,0 +1,114 @@
+using System;
+using System.Collections.Generic;
+using Microsoft.Dexterity.Bridge;
+
+namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
+{
+	/// <summary>Represents the Dexterity IrCreateZalmeZoPopTypeLabel procedure.</summary>
+	public class IrCreateZalmeZoPopTypeLabelProcedure : ProcedureBase
+	{
+		
+		/// <summary>
+		/// Single shared wrapper per process, created lazily by _Instance.
+		/// </summary>
+		private static IrCreateZalmeZoPopTypeLabelProcedure instance;
+		
+		private IrCreateZalmeZoPopTypeLabelProcedure()
+		{
+			
+			
+		}
+		
+		protected override Microsoft.Dexterity.Bridge.Script WrappedScript
+		{
+			// The exact dictionary procedure name, looked up on every access.
+			get { return this.root.Dictionary.Procedures["IR_Create_zalmeZo_POPType_Label"]; }
+		}
+		
+		[CLSCompliant(false)]
+		public static IrCreateZalmeZoPopTypeLabelProcedure _Instance
+		{
+			get
+			{
+				// Lazy creation with no lock.
+				if (IrCreateZalmeZoPopTypeLabelProcedure.instance == null)
+					IrCreateZalmeZoPopTypeLabelProcedure.instance = new IrCreateZalmeZoPopTypeLabelProcedure();
+				return IrCreateZalmeZoPopTypeLabelProcedure.instance;
+			}
+		}
+		
+		private Dictionary<string, string> userProperties;
+		
+		public Dictionary<string,string> UserProperties
+		{
+			get
+			{
+				if (this.userProperties == null)
+				{
+					Dictionary<string, string> _userProps = new Dictionary<string, string>();
+					this.userProperties = _userProps;
+				}
+				return this.userProperties;
+			}
+		}
+		
+		private string documentation;
+		
+		public string Documentation
+		{
+			get
+			{
+				if (this.documentation == null)
+				{
+					this.documentation = "";
+				}
+				return this.documentation;
+			}
+		}
+		
+		public event InvokeEventHandler InvokeBeforeOriginal
+		{
+			add	{ base.AddEventHandler(value, AttachType.Before); }
+			remove	{ base.RemoveEventHandler(value); }
+		}
+		
+		public event InvokeEventHandler InvokeAfterOriginal
+		{
+			add	{ base.AddEventHandler(value, AttachType.After); }
+			remove { base.RemoveEventHandler(value); }
+		}
+		
+		protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, Delegate handler)
+		{
+			InvokeEventHandler h = (InvokeEventHandler)handler;
+			h(this, new InvokeEventArgs(args));
+		}
+		
+		public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+		
+		
+		/// <summary>
+		/// The procedure takes no parameters, so an empty argument array is passed.
+		/// </summary>
+		public void Invoke()
+		{
+			Argument[] args = new Argument[]
+			{
+			};
+			this.WrappedScript.Invoke(args, InvokeOptions.NormalInvoke);
+		}
+		
+		
+		/// <summary>
+		/// Carries no typed values because the procedure has no arguments.
+		/// </summary>
+		public class InvokeEventArgs : ProcedureEventArgs
+		{
+			
+			internal InvokeEventArgs(Argument[] args) : 
+					base(args)
+			{
+			}
+		}
+	}
+}

@@ -1,0 +1,134 @@
+using System;
+using Microsoft.Dexterity.Bridge;
+using System.Collections.Generic;
+
+
+
+namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
+{
+	/// <summary>
+	/// Wraps IR_Create_zalmeZo_Reqs_LINE_Smartlist_Hist_vw, which creates the history reporting view
+	/// for requisition lines, and lets handlers run before or after it.
+	/// </summary>
+	public class IrCreateZalmeZoReqsLineSmartlistHistVwProcedure : ProcedureBase
+	{
+		public event InvokeEventHandler InvokeBeforeOriginal
+		{
+			add { AddEventHandler(value, AttachType.Before); }
+			remove { RemoveEventHandler(value); }
+		}
+
+		public event InvokeEventHandler InvokeAfterOriginal
+		{
+			add { AddEventHandler(value, AttachType.After);}
+			remove { RemoveEventHandler(value); }
+		}
+
+
+
+		#region Singleton
+
+		private static IrCreateZalmeZoReqsLineSmartlistHistVwProcedure instance = null;
+
+		private IrCreateZalmeZoReqsLineSmartlistHistVwProcedure() : base()
+		{
+				
+		}
+
+		protected override Script WrappedScript
+		{
+			get
+			{
+				// The name must match the procedure name in the dictionary exactly; a wrong name
+				// makes every invoke and event attach fail.
+				return root.Dictionary.Procedures[@"IR_Create_zalmeZo_Reqs_LINE_Smartlist_Hist_vw"];
+			}
+		}
+
+		/// <excludetoc />
+		[CLSCompliant(false)]
+		public static new IrCreateZalmeZoReqsLineSmartlistHistVwProcedure _Instance
+		{
+			get
+			{
+				// Lazy creation with no lock, so two threads reaching this check together could
+				// each build an instance.
+				if (instance == null)
+				{
+					instance = new IrCreateZalmeZoReqsLineSmartlistHistVwProcedure();
+				}
+
+				return instance;
+			}
+		}
+
+		private Dictionary<string, string> userProperties;
+
+		new public Dictionary<string, string> UserProperties
+		{
+			get
+			{
+				if (userProperties == null)
+				{
+					Dictionary<string, string> mps = new Dictionary<string, string>();
+					userProperties = mps;
+				}
+				return userProperties;
+			}
+		}
+
+		private string documentation;
+
+		public string Documentation
+		{
+			get
+			{
+				if (documentation == null)
+				{
+					documentation = @"";
+				}
+				return documentation;
+			}
+		}
+
+		#endregion Singleton
+
+		#region Wrapper methods
+
+		protected override void FireInvokeEvent(Argument[] args, Delegate handler)
+		{
+			InvokeEventHandler specificHandler = (InvokeEventHandler)handler;
+			specificHandler(this, new InvokeEventArgs(args));
+		}
+		public void Invoke()
+		{
+			Argument[] args1 = new Argument[] {
+				};
+			// The procedure takes no parameters, so an empty argument array is passed.
+			WrappedScript.Invoke(args1, default(InvokeOptions));
+
+		}
+
+		#endregion Wrapper methods
+		
+
+/// <summary>
+		/// Event delegate for the <see cref="InvokeBeforeOriginal"/> and <see cref="InvokeAfterOriginal"/> events.
+		/// </summary>
+		public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+
+		/// <summary>
+		/// Event arguments for the <see cref="InvokeBeforeOriginal"/> and <see cref="InvokeAfterOriginal"/> events.
+		/// </summary>
+		public class InvokeEventArgs : ProcedureEventArgs
+		{
+
+		internal InvokeEventArgs(Argument[] args) :
+			base(args)
+		{
+		}
+		}
+
+	}
+
+}

@@ -1,0 +1,107 @@
+using System;
+using System.Collections.Generic;
+using Microsoft.Dexterity.Bridge;
+
+namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
+{
+	/// <summary>
+	/// Wraps IR_Create_zalmeZo_sp_eConnectPMDistribution, a procedure with no parameters, for direct
+	/// calls and before or after hooks.
+	/// </summary>
+	public class IrCreateZalmeZoSpEConnectPmDistributionProcedure : ProcedureBase
+	{
+		private static IrCreateZalmeZoSpEConnectPmDistributionProcedure instance;
+
+		private IrCreateZalmeZoSpEConnectPmDistributionProcedure()
+		{
+		}
+
+		protected override Script WrappedScript
+		{
+			get
+			{
+				// The name must match the dictionary procedure exactly; it is resolved at each
+				// access.
+				return root.Dictionary.Procedures[@"IR_Create_zalmeZo_sp_eConnectPMDistribution"];
+			}
+		}
+
+		[CLSCompliant(false)]
+		public static IrCreateZalmeZoSpEConnectPmDistributionProcedure _Instance
+		{
+			get
+			{
+				// Lazy singleton without locking; first access belongs on the host's thread.
+				if (instance == null)
+					instance = new IrCreateZalmeZoSpEConnectPmDistributionProcedure();
+				return instance;
+			}
+		}
+
+		private Dictionary<string, string> userProperties;
+
+		public Dictionary<string, string> UserProperties
+		{
+			get
+			{
+				if (userProperties == null) { var d = new Dictionary<string, string>(); userProperties = d; }
+				return userProperties;
+			}
+		}
+
+		private string documentation;
+
+		public string Documentation
+		{
+			get
+			{
+				if (documentation == null) { documentation = ""; }
+				return documentation;
+			}
+		}
+
+
+
+
+		public event InvokeEventHandler InvokeBeforeOriginal
+		{
+			add { AddEventHandler(value, AttachType.Before); }
+			remove { RemoveEventHandler(value); }
+		}
+
+		public event InvokeEventHandler InvokeAfterOriginal
+		{
+			add { AddEventHandler(value, AttachType.After); }
+			remove { RemoveEventHandler(value); }
+		}
+
+		public class InvokeEventArgs : ProcedureEventArgs
+		{
+			internal InvokeEventArgs(Argument[] args)
+				: base(args)
+			{
+			}
+
+
+		}
+
+		public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+
+		/// <summary>
+		/// The cast assumes only InvokeEventHandler delegates were registered, which the event
+		/// accessors ensure.
+		/// </summary>
+		protected override void FireInvokeEvent(Argument[] args, Delegate handler)
+		{
+			var typedHandler = (InvokeEventHandler)handler;
+			typedHandler(this, new InvokeEventArgs(args));
+		}
+
+		public void Invoke()
+		{
+			Argument[] arguments = new Argument[0];
+			WrappedScript.Invoke(arguments);
+		}
+
+	}
+}

@@ -1,0 +1,101 @@
+namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
+    using Microsoft.Dexterity.Bridge;
+    
+    /// <summary>
+    /// Singleton wrapper for a parameterless procedure.
+    /// </summary>
+    public class IrCreateZalmeZoSpGetReceivingsSelectionProcedure : Microsoft.Dexterity.Bridge.ProcedureBase {
+        private static IrCreateZalmeZoSpGetReceivingsSelectionProcedure instance;
+        private System.Collections.Generic.Dictionary<string, string> userProperties;
+        private string documentation;
+        
+        /// <summary>Occurs immediately before the wrapped <c>IR_Create_zalmeZo_sp_GetReceivingsSelection</c> script is executed.</summary>
+        public event IrCreateZalmeZoSpGetReceivingsSelectionProcedure.InvokeEventHandler InvokeBeforeOriginal {
+            add {
+                this.AddEventHandler(value, AttachType.Before);
+            }
+            remove {
+                this.RemoveEventHandler(value);
+            }
+        }
+        
+        /// <summary>Occurs immediately after the wrapped <c>IR_Create_zalmeZo_sp_GetReceivingsSelection</c> script has finished executing.</summary>
+        public event IrCreateZalmeZoSpGetReceivingsSelectionProcedure.InvokeEventHandler InvokeAfterOriginal {
+            add {
+                this.AddEventHandler(value, AttachType.After);
+            }
+            remove {
+                this.RemoveEventHandler(value);
+            }
+        }
+        
+        private IrCreateZalmeZoSpGetReceivingsSelectionProcedure() {
+        }
+        
+        protected override Script WrappedScript {
+            get {
+                // Exact-name lookup on every access.
+                return this.root.Dictionary.Procedures["IR_Create_zalmeZo_sp_GetReceivingsSelection"];
+            }
+        }
+        
+        /// <summary>Provides access to the singleton wrapper for the script <c>IR_Create_zalmeZo_sp_GetReceivingsSelection</c>.</summary>
+        [System.CLSCompliantAttribute(false)]
+        public static IrCreateZalmeZoSpGetReceivingsSelectionProcedure _Instance {
+            get {
+                // Lazy, unlocked creation; concurrent first access may produce two instances.
+                if ((instance == null)) {
+                    instance = new IrCreateZalmeZoSpGetReceivingsSelectionProcedure();
+                }
+                return instance;
+            }
+        }
+
+        public System.Collections.Generic.Dictionary<string, string> UserProperties {
+            get {
+                if ((this.userProperties == null)) {
+                    System.Collections.Generic.Dictionary<string, string> properties = new System.Collections.Generic.Dictionary<string, string>();
+                    this.userProperties = properties;
+                }
+                return this.userProperties;
+            }
+        }
+
+        public string Documentation {
+            get {
+                if ((this.documentation == null)) {
+                    this.documentation = "";
+                }
+                return this.documentation;
+            }
+        }
+        
+        protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler) {
+            IrCreateZalmeZoSpGetReceivingsSelectionProcedure.InvokeEventHandler castedHandler = ((IrCreateZalmeZoSpGetReceivingsSelectionProcedure.InvokeEventHandler)(handler));
+            castedHandler(this, new InvokeEventArgs(args));
+        }
+
+        /// <summary>Invokes the script wrapped by this class.</summary>
+        /// <remarks>Represents the Dexterity script <c>IR_Create_zalmeZo_sp_GetReceivingsSelection</c>.</remarks>
+        public void Invoke() {
+            // Zero-length argument array; the script declares no parameters.
+            Microsoft.Dexterity.Bridge.Argument[] _args = new Microsoft.Dexterity.Bridge.Argument[0];
+            this.WrappedScript.Invoke(_args, 0);
+        }
+        
+        /// <summary>The event arguments for the <c>IR_Create_zalmeZo_sp_GetReceivingsSelection</c> script.</summary>
+        /// <remarks>Represents the Dexterity script <c>IR_Create_zalmeZo_sp_GetReceivingsSelection</c>.</remarks>
+        public class InvokeEventArgs : ProcedureEventArgs {
+            
+            internal InvokeEventArgs(Microsoft.Dexterity.Bridge.Argument[] args) : 
+                    base(args) {
+            }
+        }
+        
+        /// <summary>Represents the script wrapper for the script <c>IR_Create_zalmeZo_sp_GetReceivingsSelection</c>.</summary>
+        /// <remarks>Represents the Dexterity script <c>IR_Create_zalmeZo_sp_GetReceivingsSelection</c>.</remarks>
+        /// <param name="sender">The wrapper around the script invoked.</param>
+        /// <param name="e">Provides access to invocation event data for the script <c>IR_Create_zalmeZo_sp_GetReceivingsSelection</c>.</param>
+        public delegate void InvokeEventHandler(object sender, IrCreateZalmeZoSpGetReceivingsSelectionProcedure.InvokeEventArgs e);
+    }
+}

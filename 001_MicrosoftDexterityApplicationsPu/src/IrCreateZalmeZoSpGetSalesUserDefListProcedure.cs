@@ -1,0 +1,108 @@
+using System;
+using Dynamics = Microsoft.Dexterity.Applications.Dynamics;
+using Forms = Microsoft.Dexterity.Applications.DynamicsDictionary.Forms;
+using Microsoft.Dexterity.Bridge;
+using DictionaryUtility = Microsoft.Dexterity.Applications.Dynamics.Utility;
+using Table = Microsoft.Dexterity.Applications.DynamicsDictionary.Tables;
+
+
+namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
+{
+	/// <summary>
+	/// Wraps a parameterless dictionary procedure through a lazily created single instance.
+	/// </summary>
+	public class IrCreateZalmeZoSpGetSalesUserDefListProcedure : ProcedureBase
+	{
+	
+		private static IrCreateZalmeZoSpGetSalesUserDefListProcedure instance;
+		
+		
+		private System.Collections.Generic.Dictionary<string, string>	userProperties;
+		
+		private string												documentation;
+		
+		public event InvokeEventHandler InvokeBeforeOriginal
+		{
+			add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before); }
+			remove { RemoveEventHandler(value);	}
+		}
+		
+		public event InvokeEventHandler InvokeAfterOriginal
+		{
+			add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After); }
+			remove { RemoveEventHandler(value);	}
+		}
+		
+		private IrCreateZalmeZoSpGetSalesUserDefListProcedure()
+		{
+		}
+		
+		protected override Microsoft.Dexterity.Bridge.Script WrappedScript
+		{
+			// Resolved by exact name on every access.
+			get { return root.Dictionary.Procedures["IR_Create_zalmeZo_sp_GetSalesUserDefList"]; }
+		}
+		
+		[CLSCompliant(false)]
+		public static IrCreateZalmeZoSpGetSalesUserDefListProcedure _Instance
+		{
+			get
+			{
+				// Lazy creation with no lock.
+				if(instance == null)
+				{
+					instance = new IrCreateZalmeZoSpGetSalesUserDefListProcedure();
+				}
+				return instance;
+			}
+		}
+		public System.Collections.Generic.Dictionary<string, string> UserProperties
+		{
+			get
+			{
+				if (userProperties == null)
+				{
+					userProperties = new System.Collections.Generic.Dictionary<string, string>();
+				}
+				return userProperties;
+			}
+		}
+			
+		public string Documentation
+		{
+			get
+			{
+				if (documentation == null)
+				{
+					documentation = "";
+				}
+				return documentation;
+			}
+		}
+		protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, Delegate handler)
+		{
+			// The cast holds only while the events register InvokeEventHandler delegates alone.
+			InvokeEventHandler eventHandler = (InvokeEventHandler)handler;
+			eventHandler(this, new InvokeEventArgs(args));
+		}
+		public void Invoke()
+		{
+			// Empty argument array, because the procedure takes no parameters.
+			Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
+			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+		}
+
+		/// <summary>
+		/// Holds no parameters of its own.
+		/// </summary>
+		public class InvokeEventArgs : ProcedureEventArgs
+		{
+			internal InvokeEventArgs(Microsoft.Dexterity.Bridge.Argument[] args) : base(args)
+			{
+			}
+		}
+		
+		public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+		
+	}
+}

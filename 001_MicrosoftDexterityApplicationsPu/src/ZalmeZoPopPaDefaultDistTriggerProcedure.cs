@@ -1,0 +1,172 @@
+namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
+{
+
+	using System;
+	using System.Collections.Generic;
+	using Microsoft.Dexterity.Bridge;
+	
+	/// <summary>
+	///	Extend the application with methods for working with the zalmeZo_POP_PA_Default_Dist_Trigger procedure.
+	/// </summary>
+	public class ZalmeZoPopPaDefaultDistTriggerProcedure : ProcedureBase {
+		/// <summary>
+		/// Single lazily created instance shared by all callers; creation is not guarded against
+		/// concurrent first access.
+		/// </summary>
+		private static ZalmeZoPopPaDefaultDistTriggerProcedure instance;
+		private Dictionary<string, string> userProperties = null;
+		private string documentation = null;
+
+		#region Events
+
+		/// <summary>
+		/// Before-handlers run ahead of zalmeZo_POP_PA_Default_Dist_Trigger and after-handlers follow
+		/// it.
+		/// </summary>
+		public event InvokeEventHandler InvokeBeforeOriginal
+		{
+			add
+			{
+				AddEventHandler(value, AttachType.Before);
+			}
+			remove
+			{
+				RemoveEventHandler(value);
+			}
+		}
+
+		public event InvokeEventHandler InvokeAfterOriginal
+		{
+			add
+			{
+				AddEventHandler(value, AttachType.After);
+			}
+			remove
+			{
+				RemoveEventHandler(value);
+			}
+		}
+
+		#endregion
+
+		#region Constructor
+
+		private ZalmeZoPopPaDefaultDistTriggerProcedure() : base()
+		{
+		}
+
+		#endregion
+
+		#region Script references
+
+		protected override Script WrappedScript
+		{
+			get
+			{
+				// The name is resolved each time, so it must stay identical to the dictionary
+				// procedure name.
+				return this.root.Dictionary.Procedures[@"zalmeZo_POP_PA_Default_Dist_Trigger"];
+			}
+		}
+
+		#endregion
+
+		/// <summary>
+		/// Gets the static instance of the <see cref="ZalmeZoPopPaDefaultDistTriggerProcedure" /> class.
+		/// </summary>
+
+		[CLSCompliant(false)]
+		public static ZalmeZoPopPaDefaultDistTriggerProcedure _Instance
+		{
+			get
+			{
+				if (instance == null)
+				{
+					instance = new ZalmeZoPopPaDefaultDistTriggerProcedure();
+				}
+				return instance;
+			}
+		}
+
+		/// <summary>
+		/// Get all the user properties.
+		/// </summary>
+
+		public  Dictionary<string, string> UserProperties
+		{
+			get
+			{
+				if (userProperties == null)
+				{
+					// Empty on first read and reused afterwards; nothing here populates it.
+					Dictionary<string,string>	v1 = new Dictionary<string, string>();
+					this.userProperties = v1;
+				}
+				return this.userProperties;
+			}
+		}
+
+		/// <summary>
+		/// Get the procedure documentation.
+		/// </summary>
+
+		public  string Documentation
+		{
+			get
+			{
+				if (documentation == null)
+				{
+					string	v2 = string.Empty;
+					this.documentation = v2;
+				}
+				return this.documentation;
+			}
+		}
+
+		#region Methods
+
+		/// <summary>
+		/// Call the attached event handler.
+		/// </summary>
+		/// <param name="args">The parameters for the invoke event.</param>
+
+		protected override void FireInvokeEvent(Argument[] args, System.Delegate handler)
+		{
+			InvokeEventHandler eh = (InvokeEventHandler)handler;
+
+			// Handlers get an empty argument set because the procedure takes none.
+			eh(this, new InvokeEventArgs(args));
+		}
+
+		/// <summary>
+		/// Invoke the procedure.
+		/// </summary>
+
+		public  void Invoke()
+		{
+			// No arguments, matching the parameterless procedure.
+			Argument[] arguments = new Argument[0];
+			WrappedScript.Invoke(arguments, InvokeOptions.None);
+		}
+
+		#endregion
+
+		#region Delegates and event args
+
+		/// <summary>
+		/// Invokes the INVOKE.
+		/// </summary>
+		public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs
+		{
+			internal InvokeEventArgs(Argument[] args) : base(args)
+			{
+			}
+		}
+
+		/// <summary>
+		/// Represents the method that will handle the <see cref="ZalmeZoPopPaDefaultDistTriggerProcedure.Invoke" /> event of a <see cref="ZalmeZoPopPaDefaultDistTriggerProcedure" />.
+		/// </summary>
+		public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+		#endregion
+	}
+}
