@@ -1,0 +1,9 @@
+using Xunit;
+namespace MailSend.Tests
+{
+    public class SmokeTests
+    {
+        [Fact]
+        public void Loads() { Assert.NotNull(typeof(MailSend.MailService)); }
+    }
+}
