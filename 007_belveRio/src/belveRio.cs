@@ -6,7 +6,7 @@ namespace belveRio
     using System.Data.Linq;
     using System.Data.Linq.Mapping;
     using System.Web;
-    using System.Linq.Dynamic;
+    using System.Linq.Dynamic.Core;
 
 
     public class belveRio : IbelveRio
@@ -1270,9 +1270,8 @@ namespace belveRio
                         // what came before.
                         if (count > 0)
                         {
-                            // Any LinkOp other than AndOp, including the default, is written as
-                            // "or".
-                            if (iq_list[count - 1].LinkOp == Connective.AndOp)
+                            // Any LinkOp other than And is written as "or".
+                            if (iq_list[count - 1].LinkOp == LinkOperation.And)
                             {
                                 where_clause = where_clause + " and ";
 
@@ -1299,13 +1298,12 @@ namespace belveRio
                 string field_name = ToMemberName(qry.FieldName);
 
                 // paramcount > 0 stops a leading connective on the first comparison. A comparison
-                // right after a bracket row gets no connective here, so an open bracket relies on
-                // having already written its own, and a comparison after a close bracket gets
-                // none.
-                if (paramcount > 0 && count > 0 && iq_list[count - 1].QueryType != QueryType.OpenBracket
-                    && iq_list[count - 1].QueryType != QueryType.CloseBracket)
+                // right after an open bracket gets no connective here, since the open bracket has
+                // already written its own; after a close bracket, the close bracket row's LinkOp
+                // joins the group to this comparison.
+                if (paramcount > 0 && count > 0 && iq_list[count - 1].QueryType != QueryType.OpenBracket)
                 {
-                    if (iq_list[count - 1].LinkOp == Connective.AndOp)
+                    if (iq_list[count - 1].LinkOp == LinkOperation.And)
                     {
                         where_clause = where_clause + " and ";
 
@@ -1398,7 +1396,12 @@ namespace belveRio
                         break;
                     case QueryOperation.IsGreaterThan:
                         where_clause = where_clause + field_name;
-                        where_clause = where_clause + ">@" + paramcount.ToString().Trim();
+                        // A date bound was moved to the next day above, so that day itself is
+                        // kept: ">=" for dates.
+                        if (qry.QueryType == QueryType.Date)
+                            where_clause = where_clause + ">=@" + paramcount.ToString().Trim();
+                        else
+                            where_clause = where_clause + ">@" + paramcount.ToString().Trim();
                         break;
                     case QueryOperation.IsLessThan:
                         where_clause = where_clause + field_name;
