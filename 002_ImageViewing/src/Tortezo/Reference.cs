@@ -24,9 +24,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnSetDocumentScheduleForOCROperationCompleted(object arg) {
-            if ((this.fi != null)) {
+            if ((this.SetDocumentScheduleForOCRCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fi(this, new SetDocumentScheduleForOCRCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetDocumentScheduleForOCRCompleted(this, new SetDocumentScheduleForOCRCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -72,9 +72,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnSetDocumentCheckOutFieldsOperationCompleted(object arg) {
-            if ((this.fj != null)) {
+            if ((this.SetDocumentCheckOutFieldsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fj(this, new SetDocumentCheckOutFieldsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetDocumentCheckOutFieldsCompleted(this, new SetDocumentCheckOutFieldsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -116,9 +116,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnReloadDocumentOperationCompleted(object arg) {
-            if ((this.fk != null)) {
+            if ((this.ReloadDocumentCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fk(this, new ReloadDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ReloadDocumentCompleted(this, new ReloadDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -153,9 +153,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnDeleteDocumentIndexValuesOperationCompleted(object arg) {
-            if ((this.fl != null)) {
+            if ((this.DeleteDocumentIndexValuesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fl(this, new DeleteDocumentIndexValuesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteDocumentIndexValuesCompleted(this, new DeleteDocumentIndexValuesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -199,9 +199,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnAddDocumentIndexFieldOperationCompleted(object arg) {
-            if ((this.fm != null)) {
+            if ((this.AddDocumentIndexFieldCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fm(this, new AddDocumentIndexFieldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddDocumentIndexFieldCompleted(this, new AddDocumentIndexFieldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -245,9 +245,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnReviseAuditDocumentOperationCompleted(object arg) {
-            if ((this.fn != null)) {
+            if ((this.ReviseAuditDocumentCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fn(this, new ReviseAuditDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ReviseAuditDocumentCompleted(this, new ReviseAuditDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -291,9 +291,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnReviseMinorDocumentOperationCompleted(object arg) {
-            if ((this.fo != null)) {
+            if ((this.ReviseMinorDocumentCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fo(this, new ReviseMinorDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ReviseMinorDocumentCompleted(this, new ReviseMinorDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -325,9 +325,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnCountDocumentsInIntrayFolderOperationCompleted(object arg) {
-            if ((this.fp != null)) {
+            if ((this.CountDocumentsInIntrayFolderCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fp(this, new CountDocumentsInIntrayFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CountDocumentsInIntrayFolderCompleted(this, new CountDocumentsInIntrayFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

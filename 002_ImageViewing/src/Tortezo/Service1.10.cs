@@ -34,13 +34,13 @@ namespace ImageViewing.Tortezo {
         private void OnAddNewDiaryEventOperationCompleted(object arg) {
             // If no handler is attached when the reply arrives, the result and any Error are
             // dropped without notice. Attach the handler before starting the call.
-            if ((this.AddNewDiaryEventCompleted != null)) {
+            if ((this.bv != null)) {
                 // The framework always hands this callback an InvokeCompletedEventArgs, so the
                 // cast holds.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The typed arguments read Results by the same index layout as the synchronous
                 // method. They raise Error instead of returning values when the call failed.
-                this.AddNewDiaryEventCompleted(this, new AddNewDiaryEventCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bv(this, new AddNewDiaryEventCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -91,9 +91,9 @@ namespace ImageViewing.Tortezo {
         /// error are discarded.
         /// </summary>
         private void OnAutoSnoozeDiaryEventOperationCompleted(object arg) {
-            if ((this.AutoSnoozeDiaryEventCompleted != null)) {
+            if ((this.bw != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AutoSnoozeDiaryEventCompleted(this, new AutoSnoozeDiaryEventCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bw(this, new AutoSnoozeDiaryEventCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -134,9 +134,9 @@ namespace ImageViewing.Tortezo {
         /// Drops the outcome when no handler is attached to UpdateDiaryEventCompleted.
         /// </summary>
         private void OnUpdateDiaryEventOperationCompleted(object arg) {
-            if ((this.UpdateDiaryEventCompleted != null)) {
+            if ((this.bx != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateDiaryEventCompleted(this, new UpdateDiaryEventCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bx(this, new UpdateDiaryEventCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -178,9 +178,9 @@ namespace ImageViewing.Tortezo {
         /// Drops the result when no handler is attached to DiaryDeleteEventGroupCompleted.
         /// </summary>
         private void OnDiaryDeleteEventGroupOperationCompleted(object arg) {
-            if ((this.DiaryDeleteEventGroupCompleted != null)) {
+            if ((this.bz != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DiaryDeleteEventGroupCompleted(this, new DiaryDeleteEventGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bz(this, new DiaryDeleteEventGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -220,9 +220,9 @@ namespace ImageViewing.Tortezo {
         /// Without a subscriber, the outcome of this call is discarded.
         /// </summary>
         private void OnDiaryMarkEventGroupRepeatedOperationCompleted(object arg) {
-            if ((this.DiaryMarkEventGroupRepeatedCompleted != null)) {
+            if ((this.ca != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DiaryMarkEventGroupRepeatedCompleted(this, new DiaryMarkEventGroupRepeatedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ca(this, new DiaryMarkEventGroupRepeatedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -265,9 +265,9 @@ namespace ImageViewing.Tortezo {
         /// Drops the result when no handler is attached to GetDocumentLinksCompleted.
         /// </summary>
         private void OnGetDocumentLinksOperationCompleted(object arg) {
-            if ((this.GetDocumentLinksCompleted != null)) {
+            if ((this.cb != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetDocumentLinksCompleted(this, new GetDocumentLinksCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.cb(this, new GetDocumentLinksCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -316,9 +316,9 @@ namespace ImageViewing.Tortezo {
         /// Drops the outcome when no handler is attached to AddToDocumentLinksCompleted.
         /// </summary>
         private void OnAddToDocumentLinksOperationCompleted(object arg) {
-            if ((this.AddToDocumentLinksCompleted != null)) {
+            if ((this.cc != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AddToDocumentLinksCompleted(this, new AddToDocumentLinksCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.cc(this, new AddToDocumentLinksCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -351,9 +351,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnDeleteDocumentLinksOperationCompleted(object arg) {
-            if ((this.DeleteDocumentLinksCompleted != null)) {
+            if ((this.cd != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DeleteDocumentLinksCompleted(this, new DeleteDocumentLinksCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.cd(this, new DeleteDocumentLinksCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -392,9 +392,9 @@ namespace ImageViewing.Tortezo {
         /// Drops the result when no handler is attached to GetAllWorkflowsCompleted.
         /// </summary>
         private void OnGetAllWorkflowsOperationCompleted(object arg) {
-            if ((this.GetAllWorkflowsCompleted != null)) {
+            if ((this.ce != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetAllWorkflowsCompleted(this, new GetAllWorkflowsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ce(this, new GetAllWorkflowsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -452,9 +452,9 @@ namespace ImageViewing.Tortezo {
         /// GetWorkflowAssignmentsForDocumentCompleted.
         /// </summary>
         private void OnGetWorkflowAssignmentsForDocumentOperationCompleted(object arg) {
-            if ((this.GetWorkflowAssignmentsForDocumentCompleted != null)) {
+            if ((this.cf != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetWorkflowAssignmentsForDocumentCompleted(this, new GetWorkflowAssignmentsForDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.cf(this, new GetWorkflowAssignmentsForDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -499,9 +499,9 @@ namespace ImageViewing.Tortezo {
         /// Drops the result when no handler is attached to GetWorkflowAssignmentsForUserCompleted.
         /// </summary>
         private void OnGetWorkflowAssignmentsForUserOperationCompleted(object arg) {
-            if ((this.GetWorkflowAssignmentsForUserCompleted != null)) {
+            if ((this.cg != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetWorkflowAssignmentsForUserCompleted(this, new GetWorkflowAssignmentsForUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.cg(this, new GetWorkflowAssignmentsForUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -547,9 +547,9 @@ namespace ImageViewing.Tortezo {
         /// GetWorkflowAssignmentsForWorkflowAndUserCompleted.
         /// </summary>
         private void OnGetWorkflowAssignmentsForWorkflowAndUserOperationCompleted(object arg) {
-            if ((this.GetWorkflowAssignmentsForWorkflowAndUserCompleted != null)) {
+            if ((this.ch != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetWorkflowAssignmentsForWorkflowAndUserCompleted(this, new GetWorkflowAssignmentsForWorkflowAndUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ch(this, new GetWorkflowAssignmentsForWorkflowAndUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -598,9 +598,9 @@ namespace ImageViewing.Tortezo {
         /// DeleteWorkflowAssignmentsForDocumentCompleted.
         /// </summary>
         private void OnDeleteWorkflowAssignmentsForDocumentOperationCompleted(object arg) {
-            if ((this.DeleteWorkflowAssignmentsForDocumentCompleted != null)) {
+            if ((this.ci != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DeleteWorkflowAssignmentsForDocumentCompleted(this, new DeleteWorkflowAssignmentsForDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ci(this, new DeleteWorkflowAssignmentsForDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -657,9 +657,9 @@ namespace ImageViewing.Tortezo {
         /// Drops the outcome when no handler is attached to SetDocumentWorkflowTaskStatusCompleted.
         /// </summary>
         private void OnSetDocumentWorkflowTaskStatusOperationCompleted(object arg) {
-            if ((this.SetDocumentWorkflowTaskStatusCompleted != null)) {
+            if ((this.cj != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SetDocumentWorkflowTaskStatusCompleted(this, new SetDocumentWorkflowTaskStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.cj(this, new SetDocumentWorkflowTaskStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

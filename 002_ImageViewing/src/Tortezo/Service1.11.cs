@@ -6,13 +6,13 @@ namespace ImageViewing.Tortezo {
     using System.Xml.Serialization;    
     public partial class Service1 : System.Web.Services.Protocols.SoapHttpClientProtocol {
         private void OnAssignWorkflowTaskOperationCompleted(object arg) {
-            if ((this.AssignWorkflowTaskCompleted != null)) {
+            if ((this.ck != null)) {
                 // The cast holds because InvokeAsync always hands its completion callback an
                 // InvokeCompletedEventArgs.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The event args receive the results array unchanged, so they index it with the
                 // same layout as a synchronous call.
-                this.AssignWorkflowTaskCompleted(this, new AssignWorkflowTaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ck(this, new AssignWorkflowTaskCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -70,11 +70,11 @@ namespace ImageViewing.Tortezo {
         private void OnCountOverdueWorkflowTasksForUserOperationCompleted(object arg) {
             // With no subscriber, the completion is dropped without notice, including any Error or
             // cancellation.
-            if ((this.CountOverdueWorkflowTasksForUserCompleted != null)) {
+            if ((this.cl != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // invokeArgs.Results has the same layout as the array the synchronous call reads,
                 // so the event args have to index it the same way.
-                this.CountOverdueWorkflowTasksForUserCompleted(this, new CountOverdueWorkflowTasksForUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.cl(this, new CountOverdueWorkflowTasksForUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -111,9 +111,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnUploadTempFileOperationCompleted(object arg) {
-            if ((this.UploadTempFileCompleted != null)) {
+            if ((this.cm != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UploadTempFileCompleted(this, new UploadTempFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.cm(this, new UploadTempFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -159,9 +159,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnPrepareToDownloadContainerItemOperationCompleted(object arg) {
-            if ((this.PrepareToDownloadContainerItemCompleted != null)) {
+            if ((this.cn != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.PrepareToDownloadContainerItemCompleted(this, new PrepareToDownloadContainerItemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.cn(this, new PrepareToDownloadContainerItemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -209,9 +209,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnDownloadFileChunkOperationCompleted(object arg) {
-            if ((this.DownloadFileChunkCompleted != null)) {
+            if ((this.co != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DownloadFileChunkCompleted(this, new DownloadFileChunkCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.co(this, new DownloadFileChunkCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -242,9 +242,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnDeleteServerTempFileOperationCompleted(object arg) {
-            if ((this.DeleteServerTempFileCompleted != null)) {
+            if ((this.cp != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DeleteServerTempFileCompleted(this, new DeleteServerTempFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.cp(this, new DeleteServerTempFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -274,9 +274,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnLicenseStatusOperationCompleted(object arg) {
-            if ((this.LicenseStatusCompleted != null)) {
+            if ((this.cq != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LicenseStatusCompleted(this, new LicenseStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.cq(this, new LicenseStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -308,9 +308,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnGetClassificationsListOperationCompleted(object arg) {
-            if ((this.GetClassificationsListCompleted != null)) {
+            if ((this.cr != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetClassificationsListCompleted(this, new GetClassificationsListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.cr(this, new GetClassificationsListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -342,9 +342,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnGetFieldFiltersListOperationCompleted(object arg) {
-            if ((this.GetFieldFiltersListCompleted != null)) {
+            if ((this.cs != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetFieldFiltersListCompleted(this, new GetFieldFiltersListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.cs(this, new GetFieldFiltersListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -377,9 +377,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnListData_GetListOperationCompleted(object arg) {
-            if ((this.ListData_GetListCompleted != null)) {
+            if ((this.ct != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ListData_GetListCompleted(this, new ListData_GetListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ct(this, new ListData_GetListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -429,9 +429,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnListData_AddNewItemsOperationCompleted(object arg) {
-            if ((this.ListData_AddNewItemsCompleted != null)) {
+            if ((this.cu != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ListData_AddNewItemsCompleted(this, new ListData_AddNewItemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.cu(this, new ListData_AddNewItemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -483,9 +483,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnListData_RenameItemOperationCompleted(object arg) {
-            if ((this.ListData_RenameItemCompleted != null)) {
+            if ((this.cv != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ListData_RenameItemCompleted(this, new ListData_RenameItemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.cv(this, new ListData_RenameItemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -529,9 +529,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnListData_DeleteItemsOperationCompleted(object arg) {
-            if ((this.ListData_DeleteItemsCompleted != null)) {
+            if ((this.cw != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ListData_DeleteItemsCompleted(this, new ListData_DeleteItemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.cw(this, new ListData_DeleteItemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -566,9 +566,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnListData_ReloadListOperationCompleted(object arg) {
-            if ((this.ListData_ReloadListCompleted != null)) {
+            if ((this.cx != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ListData_ReloadListCompleted(this, new ListData_ReloadListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.cx(this, new ListData_ReloadListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -605,9 +605,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnListData_ReplaceListOperationCompleted(object arg) {
-            if ((this.ListData_ReplaceListCompleted != null)) {
+            if ((this.cy != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ListData_ReplaceListCompleted(this, new ListData_ReplaceListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.cy(this, new ListData_ReplaceListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -649,9 +649,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnAF_ExtractImagesOperationCompleted(object arg) {
-            if ((this.AF_ExtractImagesCompleted != null)) {
+            if ((this.cz != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AF_ExtractImagesCompleted(this, new AF_ExtractImagesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.cz(this, new AF_ExtractImagesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

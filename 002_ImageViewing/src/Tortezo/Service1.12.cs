@@ -30,11 +30,11 @@ namespace ImageViewing.Tortezo {
         /// subscriber, the outcome, including a failure, is silently dropped.
         /// </summary>
         private void OnAF_SearchDocumentOperationCompleted(object arg) {
-            if ((this.AF_SearchDocumentCompleted != null)) {
+            if ((this.da != null)) {
                 // Results, Error, Cancelled and UserState are copied into the typed event args
                 // unchanged. The typed args decide how Results is read.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AF_SearchDocumentCompleted(this, new AF_SearchDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.da(this, new AF_SearchDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -106,11 +106,11 @@ namespace ImageViewing.Tortezo {
         /// results.
         /// </summary>
         private void OnAF_SearchDocument2OperationCompleted(object arg) {
-            if ((this.AF_SearchDocument2Completed != null)) {
+            if ((this.db != null)) {
                 // The framework passes InvokeCompletedEventArgs to this callback, so the cast
                 // holds. Its Results array has the same layout as the synchronous call's array.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AF_SearchDocument2Completed(this, new AF_SearchDocument2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.db(this, new AF_SearchDocument2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -154,9 +154,9 @@ namespace ImageViewing.Tortezo {
         /// typed args. Without a subscriber they are lost.
         /// </summary>
         private void OnROM_LoginOperationCompleted(object arg) {
-            if ((this.ROM_LoginCompleted != null)) {
+            if ((this.dc != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ROM_LoginCompleted(this, new ROM_LoginCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dc(this, new ROM_LoginCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -186,9 +186,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnROM_LogoutOperationCompleted(object arg) {
-            if ((this.ROM_LogoutCompleted != null)) {
+            if ((this.dd != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ROM_LogoutCompleted(this, new ROM_LogoutCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dd(this, new ROM_LogoutCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -221,9 +221,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnROM_CabinetsOperationCompleted(object arg) {
-            if ((this.ROM_CabinetsCompleted != null)) {
+            if ((this.de != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ROM_CabinetsCompleted(this, new ROM_CabinetsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.de(this, new ROM_CabinetsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -269,9 +269,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnROM_SearchOperationCompleted(object arg) {
-            if ((this.ROM_SearchCompleted != null)) {
+            if ((this.df != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ROM_SearchCompleted(this, new ROM_SearchCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.df(this, new ROM_SearchCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -332,9 +332,9 @@ namespace ImageViewing.Tortezo {
         /// go unseen.
         /// </summary>
         private void OnROM_StartDownloadOperationCompleted(object arg) {
-            if ((this.ROM_StartDownloadCompleted != null)) {
+            if ((this.dg != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ROM_StartDownloadCompleted(this, new ROM_StartDownloadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dg(this, new ROM_StartDownloadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -372,9 +372,9 @@ namespace ImageViewing.Tortezo {
         /// event.
         /// </summary>
         private void OnDravaVik_LoginOperationCompleted(object arg) {
-            if ((this.DravaVik_LoginCompleted != null)) {
+            if ((this.dh != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DravaVik_LoginCompleted(this, new DravaVik_LoginCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dh(this, new DravaVik_LoginCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -403,9 +403,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnDravaVik_LogoutOperationCompleted(object arg) {
-            if ((this.DravaVik_LogoutCompleted != null)) {
+            if ((this.di != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DravaVik_LogoutCompleted(this, new DravaVik_LogoutCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.di(this, new DravaVik_LogoutCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -437,9 +437,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnDravaVik_DocumentTypesOperationCompleted(object arg) {
-            if ((this.DravaVik_DocumentTypesCompleted != null)) {
+            if ((this.dj != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DravaVik_DocumentTypesCompleted(this, new DravaVik_DocumentTypesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dj(this, new DravaVik_DocumentTypesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -495,9 +495,9 @@ namespace ImageViewing.Tortezo {
         /// array first, then Reason and ServerError.
         /// </summary>
         private void OnDravaVik_SearchOperationCompleted(object arg) {
-            if ((this.DravaVik_SearchCompleted != null)) {
+            if ((this.dk != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DravaVik_SearchCompleted(this, new DravaVik_SearchCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dk(this, new DravaVik_SearchCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -548,9 +548,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnDravaVik_StartDownloadOperationCompleted(object arg) {
-            if ((this.DravaVik_StartDownloadCompleted != null)) {
+            if ((this.dl != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DravaVik_StartDownloadCompleted(this, new DravaVik_StartDownloadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dl(this, new DravaVik_StartDownloadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -580,9 +580,9 @@ namespace ImageViewing.Tortezo {
         /// With no subscriber to GetDatabasesCompleted, the database list is discarded.
         /// </summary>
         private void OnGetDatabasesOperationCompleted(object arg) {
-            if ((this.GetDatabasesCompleted != null)) {
+            if ((this.dm != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetDatabasesCompleted(this, new GetDatabasesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dm(this, new GetDatabasesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -605,9 +605,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnConcurrentUsersOperationCompleted(object arg) {
-            if ((this.ConcurrentUsersCompleted != null)) {
+            if ((this.dn != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ConcurrentUsersCompleted(this, new ConcurrentUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dn(this, new ConcurrentUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -630,9 +630,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnLoginSessionsCountOperationCompleted(object arg) {
-            if ((this.LoginSessionsCountCompleted != null)) {
+            if ((this.dp != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LoginSessionsCountCompleted(this, new LoginSessionsCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dp(this, new LoginSessionsCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -674,9 +674,9 @@ namespace ImageViewing.Tortezo {
         /// subscriber, they are not seen at all.
         /// </summary>
         private void OnLoginEncryptedOperationCompleted(object arg) {
-            if ((this.LoginEncryptedCompleted != null)) {
+            if ((this.dq != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LoginEncryptedCompleted(this, new LoginEncryptedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.dq(this, new LoginEncryptedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -701,6 +701,54 @@ namespace ImageViewing.Tortezo {
         /// </summary>
         public void LoginAsync(string DatabaseName, string LoginName, string Password, string Reason, string ServerError) {
             this.LoginAsync(DatabaseName, LoginName, Password, Reason, ServerError, null);
+        }
+        
+        public void LoginAsync(string DatabaseName, string LoginName, string Password, string Reason, string ServerError, object userState) {
+            if ((this.LoginOperationCompleted == null)) {
+                this.LoginOperationCompleted = new System.Threading.SendOrPostCallback(this.OnLoginOperationCompleted);
+            }
+            this.InvokeAsync("Login", new object[] {
+                        DatabaseName,
+                        LoginName,
+                        Password,
+                        Reason,
+                        ServerError}, this.LoginOperationCompleted, userState);
+        }
+        
+        private void OnLoginOperationCompleted(object arg) {
+            if ((this.dr != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.dr(this, new LoginCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.renlarix.co.uk/Logout", RequestNamespace="http://www.renlarix.co.uk/", ResponseNamespace="http://www.renlarix.co.uk/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool Logout(System.Guid SessionId, ref string ServerError) {
+            object[] results = this.Invoke("Logout", new object[] {
+                        SessionId,
+                        ServerError});
+            ServerError = ((string)(results[1]));
+            return ((bool)(results[0]));
+        }
+        
+        public void LogoutAsync(System.Guid SessionId, string ServerError) {
+            this.LogoutAsync(SessionId, ServerError, null);
+        }
+        
+        public void LogoutAsync(System.Guid SessionId, string ServerError, object userState) {
+            if ((this.LogoutOperationCompleted == null)) {
+                this.LogoutOperationCompleted = new System.Threading.SendOrPostCallback(this.OnLogoutOperationCompleted);
+            }
+            this.InvokeAsync("Logout", new object[] {
+                        SessionId,
+                        ServerError}, this.LogoutOperationCompleted, userState);
+        }
+        
+        private void OnLogoutOperationCompleted(object arg) {
+            if ((this.ds != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.ds(this, new LogoutCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
     }
 }

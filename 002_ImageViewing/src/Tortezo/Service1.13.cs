@@ -56,14 +56,14 @@ namespace ImageViewing.Tortezo
             private void OnGetMetadataFieldsOperationCompleted(object arg) {
                 // When ej is null the results are dropped. A failure in the call then goes unseen,
                 // because Error is only passed on inside the event args.
-                if ((this.ej != null)) {
+                if ((this.GetMetadataFieldsCompleted != null)) {
                     // Every callback wired up in this class receives an InvokeCompletedEventArgs
                     // from InvokeAsync, so this cast holds.
                     System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                     // InvokeAsync posts this callback to the synchronization context that was
                     // current when the call started. In a UI app the handler therefore runs on the
                     // thread that made the call.
-                    this.ej(this, new GetMetadataFieldsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                    this.GetMetadataFieldsCompleted(this, new GetMetadataFieldsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
                 }
             }
 
@@ -107,9 +107,9 @@ namespace ImageViewing.Tortezo
             /// <remarks/>
             private void OnUpdateMetadataListItemsOperationCompleted(object arg) {
                 // With ek null, nothing reads the outcome, and any Error from the call is lost.
-                if ((this.ek != null)) {
+                if ((this.UpdateMetadataListItemsCompleted != null)) {
                     System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                    this.ek(this, new UpdateMetadataListItemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                    this.UpdateMetadataListItemsCompleted(this, new UpdateMetadataListItemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
                 }
             }
 
@@ -149,9 +149,9 @@ namespace ImageViewing.Tortezo
 
             /// <remarks/>
             private void OnSetMetadataFieldIsIndexedOperationCompleted(object arg) {
-                if ((this.el != null)) {
+                if ((this.SetMetadataFieldIsIndexedCompleted != null)) {
                     System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                    this.el(this, new SetMetadataFieldIsIndexedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                    this.SetMetadataFieldIsIndexedCompleted(this, new SetMetadataFieldIsIndexedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
                 }
             }
 
@@ -192,9 +192,9 @@ namespace ImageViewing.Tortezo
             /// <remarks/>
             private void OnInsertAuditEntryOperationCompleted(object arg) {
                 // If em is null, the audit call's outcome, including any Error, is discarded.
-                if ((this.em != null)) {
+                if ((this.InsertAuditEntryCompleted != null)) {
                     System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                    this.em(this, new InsertAuditEntryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                    this.InsertAuditEntryCompleted(this, new InsertAuditEntryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
                 }
             }
 
@@ -248,9 +248,9 @@ namespace ImageViewing.Tortezo
             /// <remarks/>
             private void OnDestroyDocumentOperationCompleted(object arg) {
                 // With en null, neither the returned document nor any Error reaches the caller.
-                if ((this.en != null)) {
+                if ((this.DestroyDocumentCompleted != null)) {
                     System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                    this.en(this, new DestroyDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                    this.DestroyDocumentCompleted(this, new DestroyDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
                 }
             }
 
@@ -298,9 +298,9 @@ namespace ImageViewing.Tortezo
             /// <remarks/>
             private void OnMoveDocumentToDeletedItemsOperationCompleted(object arg) {
                 // Without eo the outcome of the move is discarded.
-                if ((this.eo != null)) {
+                if ((this.MoveDocumentToDeletedItemsCompleted != null)) {
                     System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                    this.eo(this, new MoveDocumentToDeletedItemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                    this.MoveDocumentToDeletedItemsCompleted(this, new MoveDocumentToDeletedItemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
                 }
             }
 
@@ -352,9 +352,9 @@ namespace ImageViewing.Tortezo
             /// <remarks/>
             private void OnMoveDocumentToFolderOperationCompleted(object arg) {
                 // If ep is null, the result of the move, including any Error, is lost.
-                if ((this.ep != null)) {
+                if ((this.MoveDocumentToFolderCompleted != null)) {
                     System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                    this.ep(this, new MoveDocumentToFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                    this.MoveDocumentToFolderCompleted(this, new MoveDocumentToFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
                 }
             }
 
@@ -412,9 +412,9 @@ namespace ImageViewing.Tortezo
             /// <remarks/>
             private void OnCopyDocumentToIntrayFolderOperationCompleted(object arg) {
                 // Without eq the copied document returned by the service is dropped.
-                if ((this.eq != null)) {
+                if ((this.CopyDocumentToIntrayFolderCompleted != null)) {
                     System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                    this.eq(this, new CopyDocumentToIntrayFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                    this.CopyDocumentToIntrayFolderCompleted(this, new CopyDocumentToIntrayFolderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
                 }
             }
 
@@ -464,9 +464,9 @@ namespace ImageViewing.Tortezo
             /// <remarks/>
             private void OnRenameDocumentOperationCompleted(object arg) {
                 // With er null, the rename's outcome and any Error go unseen.
-                if ((this.er != null)) {
+                if ((this.RenameDocumentCompleted != null)) {
                     System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                    this.er(this, new RenameDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                    this.RenameDocumentCompleted(this, new RenameDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
                 }
             }
 
@@ -516,9 +516,9 @@ namespace ImageViewing.Tortezo
             /// <remarks/>
             private void OnSetDocumentSubjectOperationCompleted(object arg) {
                 // If es is null, nothing reports whether the subject was set.
-                if ((this.es != null)) {
+                if ((this.SetDocumentSubjectCompleted != null)) {
                     System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                    this.es(this, new SetDocumentSubjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                    this.SetDocumentSubjectCompleted(this, new SetDocumentSubjectCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
                 }
             }
 
@@ -587,9 +587,9 @@ namespace ImageViewing.Tortezo
             /// <remarks/>
             private void OnSetDocumentEMailFieldsOperationCompleted(object arg) {
                 // Without et the outcome of the update, including any Error, is lost.
-                if ((this.et != null)) {
+                if ((this.SetDocumentEMailFieldsCompleted != null)) {
                     System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                    this.et(this, new SetDocumentEMailFieldsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                    this.SetDocumentEMailFieldsCompleted(this, new SetDocumentEMailFieldsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
                 }
             }
 
@@ -639,9 +639,9 @@ namespace ImageViewing.Tortezo
             /// <remarks/>
             private void OnSetDocumentErrorOperationCompleted(object arg) {
                 // If eu is null, the result of this call and any Error are discarded.
-                if ((this.eu != null)) {
+                if ((this.SetDocumentErrorCompleted != null)) {
                     System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                    this.eu(this, new SetDocumentErrorCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                    this.SetDocumentErrorCompleted(this, new SetDocumentErrorCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
                 }
             }
 
@@ -695,9 +695,9 @@ namespace ImageViewing.Tortezo
             /// <remarks/>
             private void OnSetDocumentNotesOperationCompleted(object arg) {
                 // With ev null, the notes update's outcome and any Error are lost.
-                if ((this.ev != null)) {
+                if ((this.SetDocumentNotesCompleted != null)) {
                     System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                    this.ev(this, new SetDocumentNotesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                    this.SetDocumentNotesCompleted(this, new SetDocumentNotesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
                 }
             }
         }

@@ -6,16 +6,6 @@ namespace ImageViewing.Tortezo {
     using System.ComponentModel;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.34209")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="Service1Soap", Namespace="http://www.renlarix.co.uk/")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(FS4WorkflowMember))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(FS4WorkflowTask))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(FS4WorkflowTaskButton))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(FS4Permission))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(FS4Object))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(FS4Document[]))]
     public partial class Service1 : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         public event GetDocumentLinksCompletedEventHandler GetDocumentLinksCompleted {

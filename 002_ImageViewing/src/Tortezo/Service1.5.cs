@@ -63,27 +63,27 @@ namespace ImageViewing.Tortezo {
             remove { UpdateHandler(ref dg, value, false); }
         }
         
-        public event TransGlobal_LoginCompletedEventHandler TransGlobal_LoginCompleted {
+        public event DravaVik_LoginCompletedEventHandler DravaVik_LoginCompleted {
             add { UpdateHandler(ref dh, value, true); }
             remove { UpdateHandler(ref dh, value, false); }
         }
         
-        public event TransGlobal_LogoutCompletedEventHandler TransGlobal_LogoutCompleted {
+        public event DravaVik_LogoutCompletedEventHandler DravaVik_LogoutCompleted {
             add { UpdateHandler(ref di, value, true); }
             remove { UpdateHandler(ref di, value, false); }
         }
         
-        public event TransGlobal_DocumentTypesCompletedEventHandler TransGlobal_DocumentTypesCompleted {
+        public event DravaVik_DocumentTypesCompletedEventHandler DravaVik_DocumentTypesCompleted {
             add { UpdateHandler(ref dj, value, true); }
             remove { UpdateHandler(ref dj, value, false); }
         }
         
-        public event TransGlobal_SearchCompletedEventHandler TransGlobal_SearchCompleted {
+        public event DravaVik_SearchCompletedEventHandler DravaVik_SearchCompleted {
             add { UpdateHandler(ref dk, value, true); }
             remove { UpdateHandler(ref dk, value, false); }
         }
         
-        public event TransGlobal_StartDownloadCompletedEventHandler TransGlobal_StartDownloadCompleted {
+        public event DravaVik_StartDownloadCompletedEventHandler DravaVik_StartDownloadCompleted {
             add { UpdateHandler(ref dl, value, true); }
             remove { UpdateHandler(ref dl, value, false); }
         }

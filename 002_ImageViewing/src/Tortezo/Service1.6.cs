@@ -8,16 +8,6 @@ using System.ComponentModel;
 namespace ImageViewing.Tortezo {
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.34209")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="Service1Soap", Namespace="http://www.filestreamsystems.co.uk/")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(FS4WorkflowMember))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(FS4WorkflowTask))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(FS4WorkflowTaskButton))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(FS4Permission))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(FS4Object))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(FS4Document[]))]
     public partial class Service1 : System.Web.Services.Protocols.SoapHttpClientProtocol {
         public event SetDocumentIndexValuesXMLCompletedEventHandler SetDocumentIndexValuesXMLCompleted;
         
@@ -230,9 +220,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnCountDocumentsInSearchOperationCompleted(object arg) {
-            if ((this.CountDocumentsInSearchCompleted != null)) {
+            if ((this.aa != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CountDocumentsInSearchCompleted(this, new CountDocumentsInSearchCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aa(this, new CountDocumentsInSearchCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -270,9 +260,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnGetDocumentsInSearchOperationCompleted(object arg) {
-            if ((this.GetDocumentsInSearchCompleted != null)) {
+            if ((this.ab != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetDocumentsInSearchCompleted(this, new GetDocumentsInSearchCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ab(this, new GetDocumentsInSearchCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -34,13 +34,13 @@ namespace ImageViewing.Tortezo {
         /// With no subscriber the completion is dropped, and any Error it carries goes unnoticed.
         /// </summary>
         private void OnGetLinkedDocumentsOperationCompleted(object arg) {
-            if ((this.GetLinkedDocumentsCompleted != null)) {
+            if ((this.ac != null)) {
                 // This cast holds because InvokeAsync always hands its callback an
                 // InvokeCompletedEventArgs.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The typed event args receive the raw results array. Its index layout is the same
                 // one the blocking form reads.
-                this.GetLinkedDocumentsCompleted(this, new GetLinkedDocumentsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ac(this, new GetLinkedDocumentsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -97,9 +97,9 @@ namespace ImageViewing.Tortezo {
         /// completion.
         /// </summary>
         private void OnFindSingleDocumentOperationCompleted(object arg) {
-            if ((this.FindSingleDocumentCompleted != null)) {
+            if ((this.ad != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.FindSingleDocumentCompleted(this, new FindSingleDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ad(this, new FindSingleDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -137,9 +137,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnSearchSingleDocumentExUsingSessionIdOperationCompleted(object arg) {
-            if ((this.SearchSingleDocumentExUsingSessionIdCompleted != null)) {
+            if ((this.ae != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SearchSingleDocumentExUsingSessionIdCompleted(this, new SearchSingleDocumentExUsingSessionIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ae(this, new SearchSingleDocumentExUsingSessionIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -182,9 +182,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnSearchSingleDocumentExOperationCompleted(object arg) {
-            if ((this.SearchSingleDocumentExCompleted != null)) {
+            if ((this.af != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SearchSingleDocumentExCompleted(this, new SearchSingleDocumentExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.af(this, new SearchSingleDocumentExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -223,9 +223,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnSearchSingleDocumentOperationCompleted(object arg) {
-            if ((this.SearchSingleDocumentCompleted != null)) {
+            if ((this.ag != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SearchSingleDocumentCompleted(this, new SearchSingleDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ag(this, new SearchSingleDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -260,11 +260,11 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnDeleteSingleDocumentUrlOperationCompleted(object arg) {
-            if ((this.DeleteSingleDocumentUrlCompleted != null)) {
+            if ((this.ah != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // This operation returns nothing, so the plain AsyncCompletedEventArgs carries
                 // only Error, Cancelled and UserState. Results is not passed on.
-                this.DeleteSingleDocumentUrlCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ah(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -305,9 +305,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnUniversalSearchOperationCompleted(object arg) {
-            if ((this.UniversalSearchCompleted != null)) {
+            if ((this.ai != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UniversalSearchCompleted(this, new UniversalSearchCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ai(this, new UniversalSearchCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -351,9 +351,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnImportAndIndexExOperationCompleted(object arg) {
-            if ((this.ImportAndIndexExCompleted != null)) {
+            if ((this.aj != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ImportAndIndexExCompleted(this, new ImportAndIndexExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aj(this, new ImportAndIndexExCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -399,9 +399,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnUniversalReIndexDocumentOperationCompleted(object arg) {
-            if ((this.UniversalReIndexDocumentCompleted != null)) {
+            if ((this.ak != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UniversalReIndexDocumentCompleted(this, new UniversalReIndexDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ak(this, new UniversalReIndexDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -464,9 +464,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnStartDocumentDownloadOperationCompleted(object arg) {
-            if ((this.StartDocumentDownloadCompleted != null)) {
+            if ((this.al != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.StartDocumentDownloadCompleted(this, new StartDocumentDownloadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.al(this, new StartDocumentDownloadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -501,9 +501,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnGetCabinetMetadataInfoOperationCompleted(object arg) {
-            if ((this.GetCabinetMetadataInfoCompleted != null)) {
+            if ((this.am != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetCabinetMetadataInfoCompleted(this, new GetCabinetMetadataInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.am(this, new GetCabinetMetadataInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -550,9 +550,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnImportToIntrayOperationCompleted(object arg) {
-            if ((this.ImportToIntrayCompleted != null)) {
+            if ((this.an != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ImportToIntrayCompleted(this, new ImportToIntrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.an(this, new ImportToIntrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -604,9 +604,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnUpdateImageFileAndMajorRevisionOperationCompleted(object arg) {
-            if ((this.UpdateImageFileAndMajorRevisionCompleted != null)) {
+            if ((this.ao != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateImageFileAndMajorRevisionCompleted(this, new UpdateImageFileAndMajorRevisionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ao(this, new UpdateImageFileAndMajorRevisionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -661,9 +661,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnGetDocumentAssetFilesInfoOperationCompleted(object arg) {
-            if ((this.GetDocumentAssetFilesInfoCompleted != null)) {
+            if ((this.ap != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetDocumentAssetFilesInfoCompleted(this, new GetDocumentAssetFilesInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ap(this, new GetDocumentAssetFilesInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

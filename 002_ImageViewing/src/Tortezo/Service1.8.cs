@@ -34,11 +34,11 @@ namespace ImageViewing.Tortezo {
         /// </summary>
         private void OnGetUserInboxMessagesOperationCompleted(object arg) {
             // With no subscriber, the result is dropped and nothing else keeps it.
-            if ((this.GetUserInboxMessagesCompleted != null)) {
+            if ((this.aq != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error, Cancelled and UserState come straight from the framework's args. A failed
                 // call still raises the event, with Error set instead of a usable result.
-                this.GetUserInboxMessagesCompleted(this, new GetUserInboxMessagesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aq(this, new GetUserInboxMessagesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -90,9 +90,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnGetUserSentItemsMessagesOperationCompleted(object arg) {
-            if ((this.GetUserSentItemsMessagesCompleted != null)) {
+            if ((this.ar != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetUserSentItemsMessagesCompleted(this, new GetUserSentItemsMessagesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ar(this, new GetUserSentItemsMessagesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -131,9 +131,9 @@ namespace ImageViewing.Tortezo {
         /// same index layout applies when reading them.
         /// </summary>
         private void OnDeleteMessageFromInboxOperationCompleted(object arg) {
-            if ((this.DeleteMessageFromInboxCompleted != null)) {
+            if ((this.at != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DeleteMessageFromInboxCompleted(this, new DeleteMessageFromInboxCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.at(this, new DeleteMessageFromInboxCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -166,9 +166,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnDeleteMessageFromSentItemsOperationCompleted(object arg) {
-            if ((this.DeleteMessageFromSentItemsCompleted != null)) {
+            if ((this.au != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DeleteMessageFromSentItemsCompleted(this, new DeleteMessageFromSentItemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.au(this, new DeleteMessageFromSentItemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -205,9 +205,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnUpdateInboxMessageOperationCompleted(object arg) {
-            if ((this.UpdateInboxMessageCompleted != null)) {
+            if ((this.av != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateInboxMessageCompleted(this, new UpdateInboxMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.av(this, new UpdateInboxMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -242,9 +242,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnAddNewMessageToUserInboxOperationCompleted(object arg) {
-            if ((this.AddNewMessageToUserInboxCompleted != null)) {
+            if ((this.aw != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AddNewMessageToUserInboxCompleted(this, new AddNewMessageToUserInboxCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.aw(this, new AddNewMessageToUserInboxCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -295,9 +295,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnCountUnReadMessagesForUserOperationCompleted(object arg) {
-            if ((this.CountUnReadMessagesForUserCompleted != null)) {
+            if ((this.ax != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CountUnReadMessagesForUserCompleted(this, new CountUnReadMessagesForUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ax(this, new CountUnReadMessagesForUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -332,9 +332,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnGetUserMessagesOperationCompleted(object arg) {
-            if ((this.GetUserMessagesCompleted != null)) {
+            if ((this.ay != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetUserMessagesCompleted(this, new GetUserMessagesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ay(this, new GetUserMessagesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -367,9 +367,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnDeleteUserMessageOperationCompleted(object arg) {
-            if ((this.DeleteUserMessageCompleted != null)) {
+            if ((this.az != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DeleteUserMessageCompleted(this, new DeleteUserMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.az(this, new DeleteUserMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -406,9 +406,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnSendMessageOperationCompleted(object arg) {
-            if ((this.SendMessageCompleted != null)) {
+            if ((this.ba != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SendMessageCompleted(this, new SendMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ba(this, new SendMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -447,9 +447,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnSendNewIntrayItemsUserMessageOperationCompleted(object arg) {
-            if ((this.SendNewIntrayItemsUserMessageCompleted != null)) {
+            if ((this.bb != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SendNewIntrayItemsUserMessageCompleted(this, new SendNewIntrayItemsUserMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bb(this, new SendNewIntrayItemsUserMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -482,9 +482,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnSendWorkflowItemsUserMessageOperationCompleted(object arg) {
-            if ((this.SendWorkflowItemsUserMessageCompleted != null)) {
+            if ((this.bc != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SendWorkflowItemsUserMessageCompleted(this, new SendWorkflowItemsUserMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bc(this, new SendWorkflowItemsUserMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -519,9 +519,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnNotifyUsersOnIndexingOperationCompleted(object arg) {
-            if ((this.NotifyUsersOnIndexingCompleted != null)) {
+            if ((this.bd != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.NotifyUsersOnIndexingCompleted(this, new NotifyUsersOnIndexingCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bd(this, new NotifyUsersOnIndexingCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -560,9 +560,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnGetAllInstalledOCRProfilesOperationCompleted(object arg) {
-            if ((this.GetAllInstalledOCRProfilesCompleted != null)) {
+            if ((this.be != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetAllInstalledOCRProfilesCompleted(this, new GetAllInstalledOCRProfilesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.be(this, new GetAllInstalledOCRProfilesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -596,9 +596,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnGetAllCustomAnnotationToolsOperationCompleted(object arg) {
-            if ((this.GetAllCustomAnnotationToolsCompleted != null)) {
+            if ((this.bf != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetAllCustomAnnotationToolsCompleted(this, new GetAllCustomAnnotationToolsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bf(this, new GetAllCustomAnnotationToolsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -639,9 +639,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnAddNewAnnotationToolOperationCompleted(object arg) {
-            if ((this.AddNewAnnotationToolCompleted != null)) {
+            if ((this.bg != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AddNewAnnotationToolCompleted(this, new AddNewAnnotationToolCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bg(this, new AddNewAnnotationToolCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -681,9 +681,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnUpdateAnnotationToolOperationCompleted(object arg) {
-            if ((this.UpdateAnnotationToolCompleted != null)) {
+            if ((this.bh != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateAnnotationToolCompleted(this, new UpdateAnnotationToolCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bh(this, new UpdateAnnotationToolCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

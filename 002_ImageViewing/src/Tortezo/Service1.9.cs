@@ -5,16 +5,6 @@ namespace ImageViewing.Tortezo {
     using System.Xml.Serialization;
     using System.ComponentModel;
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.34209")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="Service1Soap", Namespace="http://www.renlarix.co.uk/")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(FS4WorkflowMember))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(FS4WorkflowTask))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(FS4WorkflowTaskButton))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(FS4Permission))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(FS4Object))]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(FS4Document[]))]
     public partial class Service1 : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.renlarix.co.uk/DeleteAnnotationTool", RequestNamespace="http://www.renlarix.co.uk/", ResponseNamespace="http://www.renlarix.co.uk/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
@@ -43,9 +33,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnDeleteAnnotationToolOperationCompleted(object arg) {
-            if ((this.DeleteAnnotationToolCompleted != null)) {
+            if ((this.bi != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DeleteAnnotationToolCompleted(this, new DeleteAnnotationToolCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bi(this, new DeleteAnnotationToolCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -93,9 +83,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnImportAnnotationsFileOperationCompleted(object arg) {
-            if ((this.ImportAnnotationsFileCompleted != null)) {
+            if ((this.bj != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ImportAnnotationsFileCompleted(this, new ImportAnnotationsFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bj(this, new ImportAnnotationsFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -136,9 +126,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnRemoveAllAnnotationsFromDocumentOperationCompleted(object arg) {
-            if ((this.RemoveAllAnnotationsFromDocumentCompleted != null)) {
+            if ((this.bk != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.RemoveAllAnnotationsFromDocumentCompleted(this, new RemoveAllAnnotationsFromDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bk(this, new RemoveAllAnnotationsFromDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -183,9 +173,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnAddDocumentAttachmentsOperationCompleted(object arg) {
-            if ((this.AddDocumentAttachmentsCompleted != null)) {
+            if ((this.bl != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AddDocumentAttachmentsCompleted(this, new AddDocumentAttachmentsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bl(this, new AddDocumentAttachmentsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -228,9 +218,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnRemoveDocumentAttachmentsOperationCompleted(object arg) {
-            if ((this.RemoveDocumentAttachmentsCompleted != null)) {
+            if ((this.bm != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.RemoveDocumentAttachmentsCompleted(this, new RemoveDocumentAttachmentsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bm(this, new RemoveDocumentAttachmentsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -280,9 +270,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnUpdateDocumentAttachmentOperationCompleted(object arg) {
-            if ((this.UpdateDocumentAttachmentCompleted != null)) {
+            if ((this.bn != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateDocumentAttachmentCompleted(this, new UpdateDocumentAttachmentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bn(this, new UpdateDocumentAttachmentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -327,9 +317,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnCopyDocumentAttachmentsToIntrayOperationCompleted(object arg) {
-            if ((this.CopyDocumentAttachmentsToIntrayCompleted != null)) {
+            if ((this.bo != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CopyDocumentAttachmentsToIntrayCompleted(this, new CopyDocumentAttachmentsToIntrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bo(this, new CopyDocumentAttachmentsToIntrayCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -364,9 +354,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnNumericIndexValueExistsOperationCompleted(object arg) {
-            if ((this.NumericIndexValueExistsCompleted != null)) {
+            if ((this.bp != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.NumericIndexValueExistsCompleted(this, new NumericIndexValueExistsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bp(this, new NumericIndexValueExistsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -395,9 +385,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnGetAllAutoNumbersOperationCompleted(object arg) {
-            if ((this.GetAllAutoNumbersCompleted != null)) {
+            if ((this.bq != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetAllAutoNumbersCompleted(this, new GetAllAutoNumbersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bq(this, new GetAllAutoNumbersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -428,9 +418,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnGetNextAutoNumberOperationCompleted(object arg) {
-            if ((this.GetNextAutoNumberCompleted != null)) {
+            if ((this.br != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetNextAutoNumberCompleted(this, new GetNextAutoNumberCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.br(this, new GetNextAutoNumberCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -459,9 +449,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnGetAllDiaryEventTypesOperationCompleted(object arg) {
-            if ((this.GetAllDiaryEventTypesCompleted != null)) {
+            if ((this.bs != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetAllDiaryEventTypesCompleted(this, new GetAllDiaryEventTypesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bs(this, new GetAllDiaryEventTypesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -494,9 +484,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnGetDiaryEventsForUserOperationCompleted(object arg) {
-            if ((this.GetDiaryEventsForUserCompleted != null)) {
+            if ((this.bt != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetDiaryEventsForUserCompleted(this, new GetDiaryEventsForUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bt(this, new GetDiaryEventsForUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -533,9 +523,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnGetDiaryEventConflictsOperationCompleted(object arg) {
-            if ((this.GetDiaryEventConflictsCompleted != null)) {
+            if ((this.bu != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetDiaryEventConflictsCompleted(this, new GetDiaryEventConflictsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.bu(this, new GetDiaryEventConflictsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -194,15 +194,15 @@ namespace ImageViewing.Tortezo {
         
         private System.Threading.SendOrPostCallback ROM_StartDownloadOperationCompleted;
         
-        private System.Threading.SendOrPostCallback TransGlobal_LoginOperationCompleted;
+        private System.Threading.SendOrPostCallback DravaVik_LoginOperationCompleted;
         
-        private System.Threading.SendOrPostCallback TransGlobal_LogoutOperationCompleted;
+        private System.Threading.SendOrPostCallback DravaVik_LogoutOperationCompleted;
         
-        private System.Threading.SendOrPostCallback TransGlobal_DocumentTypesOperationCompleted;
+        private System.Threading.SendOrPostCallback DravaVik_DocumentTypesOperationCompleted;
         
-        private System.Threading.SendOrPostCallback TransGlobal_SearchOperationCompleted;
+        private System.Threading.SendOrPostCallback DravaVik_SearchOperationCompleted;
         
-        private System.Threading.SendOrPostCallback TransGlobal_StartDownloadOperationCompleted;
+        private System.Threading.SendOrPostCallback DravaVik_StartDownloadOperationCompleted;
         
         private System.Threading.SendOrPostCallback GetDatabasesOperationCompleted;
         

@@ -1,4 +1,4 @@
-namespace PurchMgtImageVwGP12Addin.Tortezo {
+namespace ImageViewing.Tortezo {
 
     [System.SerializableAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18033")]

@@ -1,4 +1,4 @@
-namespace PurchMgtImageVwGP12Addin.Tortezo {
+namespace ImageViewing.Tortezo {
     using System.Xml.Serialization;
     
     
