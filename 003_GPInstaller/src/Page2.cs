@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using GP.Common;
 using System.IO;
 using System.ServiceProcess;
 
@@ -48,7 +47,7 @@ namespace GPInstaller
             }
             catch (Exception ex)
             {
-                GP.Common.Common.Log("Page2.cs : Init", ex);
+                Common.Log("Page2.cs : Init", ex);
                 string eer = ex.Message + "\r\n";
                 eer += ex.InnerException != null ? ex.InnerException.ToString() : string.Empty;
                 System.Windows.Forms.MessageBox.Show(eer, "Application Error",
@@ -90,7 +89,7 @@ namespace GPInstaller
             }
             catch (Exception eer)
             {
-                GP.Common.Common.Log("Page2.cs : btDoChecks_Click", eer);
+                Common.Log("Page2.cs : btDoChecks_Click", eer);
                 string xx = eer.Message + "\r\n";
                 xx += eer.InnerException != null ? eer.InnerException.ToString() : string.Empty;
                 System.Windows.Forms.MessageBox.Show(xx, "Application Error",
@@ -140,7 +139,7 @@ namespace GPInstaller
             }
             catch (Exception eer)
             {
-                GP.Common.Common.Log("Page2.cs : SqlServerAgentRunning - database: " + _formData.SystemDatabase, eer);
+                Common.Log("Page2.cs : SqlServerAgentRunning - database: " + _formData.SystemDatabase, eer);
                 string xx = eer.Message + "\r\n";
                 xx += eer.InnerException != null ? eer.InnerException.ToString() : string.Empty;
                 System.Windows.Forms.MessageBox.Show(xx, "Application Error",
@@ -185,9 +184,9 @@ namespace GPInstaller
 
                     // Placeholders stand for the system database, the trimmed company database and
                     // the default currency.
-                    sqlScript = sqlScript.Replace(GPInstaller.Default.SYSDBNAME_PLC, compDatabase.SystemDatabaseName);
-                    sqlScript = sqlScript.Replace(GPInstaller.Default.COMPANYDBNAME_PLC, compDatabase.CompanyDatabaseName.Trim());
-                    sqlScript = sqlScript.Replace(GPInstaller.Default.DefaultCurrency_PLC, GPInstaller.Default.DefaultCurrency);
+                    sqlScript = sqlScript.Replace(Properties.Settings.Default.SYSDBNAME_PLC, compDatabase.SystemDatabaseName);
+                    sqlScript = sqlScript.Replace(Properties.Settings.Default.COMPANYDBNAME_PLC, compDatabase.CompanyDatabaseName.Trim());
+                    sqlScript = sqlScript.Replace(Properties.Settings.Default.DefaultCurrency_PLC, Properties.Settings.Default.DefaultCurrency);
                     try
                     {
                         DataTable dt = clientDB.RunQuery(sqlScript);
@@ -221,7 +220,7 @@ namespace GPInstaller
             }
             catch (Exception eer)
             {
-                GP.Common.Common.Log("Page2.cs : CheckCurrency", eer);
+                Common.Log("Page2.cs : CheckCurrency", eer);
                 string xx = eer.Message + "\r\n";
                 xx += eer.InnerException != null ? eer.InnerException.ToString() : string.Empty;
                 System.Windows.Forms.MessageBox.Show(xx, "Application Error",
@@ -252,9 +251,9 @@ namespace GPInstaller
             {
                 // Minimum build numbers come from settings; a non-numeric value throws, which is
                 // caught below and fails the check.
-                int build2010 = int.Parse(Default.Build2010);
-                int build2013 = int.Parse(Default.Build2013);
-                int build2015 = int.Parse(Default.Build2015);
+                int build2010 = int.Parse(Properties.Settings.Default.Build2010);
+                int build2013 = int.Parse(Properties.Settings.Default.Build2013);
+                int build2015 = int.Parse(Properties.Settings.Default.Build2015);
 
                 ClientDBParam dbParam = new ClientDBParam();
 
@@ -338,7 +337,7 @@ namespace GPInstaller
 
             catch (Exception eer)
             {
-                GP.Common.Common.Log("Page2.cs : CheckCompanyValidation", eer);
+                Common.Log("Page2.cs : CheckCompanyValidation", eer);
                 string xx = eer.Message + "\r\n";
                 xx += eer.InnerException != null ? eer.InnerException.ToString() : string.Empty;
                 System.Windows.Forms.MessageBox.Show(xx, "Application Error",

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using GP.Common;
 using Microsoft.SqlServer.Management.Common;
 using Microsoft.SqlServer.Management.Smo;
 using System.IO;
@@ -90,7 +89,7 @@ namespace GPInstaller
             }
             catch (Exception ex)
             {
-                GP.Common.Common.Log("Page1.cs : PopulateProducts", ex);
+                Common.Log("Page1.cs : PopulateProducts", ex);
                 string eer = ex.Message + "\r\n";
                 eer += ex.InnerException != null ? ex.InnerException.ToString() : string.Empty;
                 System.Windows.Forms.MessageBox.Show(eer, "Application Error",
@@ -125,7 +124,7 @@ namespace GPInstaller
             }
             catch (Exception ex)
             {
-                GP.Common.Common.Log("Page3.cs : PopulateDatabaseList", ex);
+                Common.Log("Page3.cs : PopulateDatabaseList", ex);
                 string eer = ex.Message + "\r\n";
                 eer += ex.InnerException != null ? ex.InnerException.ToString() : string.Empty;
                 System.Windows.Forms.MessageBox.Show(eer, "Application Error",
@@ -196,7 +195,7 @@ namespace GPInstaller
             }
             catch (Exception ex)
             {
-                GP.Common.Common.Log("Page3.cs : PopulateCurrentDatabases", ex);
+                Common.Log("Page3.cs : PopulateCurrentDatabases", ex);
                 string eer = ex.Message + "\r\n";
                 eer += ex.InnerException != null ? ex.InnerException.ToString() : string.Empty;
                 System.Windows.Forms.MessageBox.Show(eer, "Application Error",
@@ -225,7 +224,7 @@ namespace GPInstaller
             }
             catch (Exception ex)
             {
-                GP.Common.Common.Log("Page3.cs : Init", ex);
+                Common.Log("Page3.cs : Init", ex);
                 string eer = ex.Message + "\r\n";
                 eer += ex.InnerException != null ? ex.InnerException.ToString() : string.Empty;
                 System.Windows.Forms.MessageBox.Show(eer, "Application Error",

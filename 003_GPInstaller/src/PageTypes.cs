@@ -39,6 +39,10 @@ namespace GPInstaller
         SystemDatabase = 2,
         ElmahDatabase = 3,
         Config = 4,
-        Unknown = 5
+        Unknown = 5,
+        // The install runs name the Common folder's runs System and the company folders' runs
+        // Production; they are the Common and CustomerDatabase folders.
+        System = Common,
+        Production = CustomerDatabase
     }
 }
