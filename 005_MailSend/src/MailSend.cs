@@ -162,6 +162,14 @@ namespace MailSend
             {
                 var msg = new MailMessage(from, to, subject, body);
                 msg.IsBodyHtml = true;
+                if (!string.IsNullOrWhiteSpace(cc))
+                {
+                    msg.CC.Add(new MailAddress(cc));
+                }
+                if (!string.IsNullOrWhiteSpace(bcc))
+                {
+                    msg.Bcc.Add(new MailAddress(bcc));
+                }
                 if (!string.IsNullOrWhiteSpace(attachments))
                 {
                     string[] attachment_files = attachments.Split(';');
