@@ -81,7 +81,7 @@ namespace PMpassData
                 struser = "";
                 struser = getPath();
                 
-                struser.Substring(0, struser.Length - 15);
+                struser = struser.Substring(0, struser.Length - 15);
 
                 wrkSW = new StreamWriter(struser + "\\zalmeZo_Commit.txt", false); ;
                 EventLog1.WriteEntry(struser + "\\zalmeZo_Commit.txt");
