@@ -109,7 +109,10 @@ namespace SqlServerStandIn
         string CrossViewName(string schema, string name)
         {
             string dbn = DbNameOf(schema);
-            return crossViews.TryGetValue(dbn, out var set) && set.Contains(name) ? dbn + "." + name : null;
+            if (crossViews.TryGetValue(dbn, out var set) && set.Contains(name)) return dbn + "." + name;
+            if (schema == "temp" || Exec1("SELECT 1 FROM \"" + schema + "\".__xviews WHERE name = @n", new Ctx { Vars = { ["@n"] = name } }).Rows.Count == 0) return null;
+            CreateCrossViews(); // made by another session since this one opened
+            return crossViews.TryGetValue(dbn, out set) && set.Contains(name) ? dbn + "." + name : null;
         }
 
         /// <summary>Gives the unqualified table names after FROM / JOIN / ',' (in a FROM list) the database schema.</summary>

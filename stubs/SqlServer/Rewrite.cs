@@ -109,6 +109,15 @@ namespace SqlServerStandIn
                     depth--; r.Add(x); continue;
                 }
                 if (x.Kind == K.SysVar) { r.AddRange(SysVar(x.Text)); continue; }
+                if (x.Is("TOP") && r.Count > 0 && (r[r.Count - 1].IsAny("SELECT", "DISTINCT", "ALL")))
+                {
+                    var n = new List<Tok>(); int k = i + 1;
+                    if (t[k].IsOp("(")) { int cl = TSql.Close(t, k); n.AddRange(t.Skip(k + 1).Take(cl - k - 1)); k = cl + 1; } else { n.Add(t[k]); k++; }
+                    bool percent = k < t.Count && t[k].Is("PERCENT"); if (percent) k++;
+                    if (k < t.Count && t[k].Is("WITH") && k + 1 < t.Count && t[k + 1].Is("TIES")) k += 2;
+                    if (!percent) limits[depth] = new[] { Tok.W("LIMIT") }.Concat(Funcs(n, ctx)).ToList();
+                    i = k - 1; continue;
+                }
                 if (x.Kind == K.Word && call)
                 {
                     string n = x.Text.ToUpperInvariant();
@@ -151,15 +160,6 @@ namespace SqlServerStandIn
                 {
                     if (x.IsAny("CURRENT_TIMESTAMP")) { r.AddRange(TSql.Lex(Now)); continue; }
                     if (x.IsAny("SYSTEM_USER", "CURRENT_USER", "SESSION_USER")) { r.Add(Tok.S(Login)); continue; }
-                    if (x.Is("TOP") && r.Count > 0 && (r[r.Count - 1].IsAny("SELECT", "DISTINCT", "ALL")))
-                    {
-                        var n = new List<Tok>(); int k = i + 1;
-                        if (t[k].IsOp("(")) { int cl = TSql.Close(t, k); n.AddRange(t.Skip(k + 1).Take(cl - k - 1)); k = cl + 1; } else { n.Add(t[k]); k++; }
-                        bool percent = k < t.Count && t[k].Is("PERCENT"); if (percent) k++;
-                        if (k < t.Count && t[k].Is("WITH") && k + 1 < t.Count && t[k + 1].Is("TIES")) k += 2;
-                        if (!percent) limits[depth] = new[] { Tok.W("LIMIT") }.Concat(Funcs(n, ctx)).ToList();
-                        i = k - 1; continue;
-                    }
                     if (x.Is("WITH") && i + 2 < t.Count && t[i + 1].IsOp("(") && t[i + 2].Kind == K.Word && Hints.Contains(t[i + 2].Text)) { i = TSql.Close(t, i + 1); continue; }
                 }
                 if (x.Kind == K.Word && x.IsAny("varchar", "nvarchar", "varbinary") && i + 3 < t.Count && t[i + 1].IsOp("(") && t[i + 2].Is("max"))

@@ -339,10 +339,14 @@ namespace SqlServerStandIn
         /// <summary>Translates and runs one statement on SQLite.</summary>
         ResultSet Query(List<Tok> t, Ctx ctx)
         {
-            string sql = Translate(t);
+            string sql = Translate(t, ctx);
             if (Program.Verbose) Program.Log("   -> " + sql);
-            var rs = Exec1(sql, ctx);
-            return rs;
+            try { return Exec1(sql, ctx); }
+            catch (SqliteException e) when (e.Message.StartsWith("no such table: ") && !e.Message.Contains("."))
+            {   // perhaps a cross-database view that another session made since this one opened
+                if (CrossViewName("main", e.Message.Substring(15)) == null) throw;
+                return Exec1(sql, ctx);
+            }
         }
 
         void Done(Ctx ctx, int curCmd, long count)
