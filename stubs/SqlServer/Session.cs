@@ -152,7 +152,8 @@ namespace SqlServerStandIn
                 try { status = CallRpc(name, procId, ps, ctx); }
                 catch (Exception e)
                 {
-                    Error(w, e, 0xFE);
+                    if (e is AlreadyReported) w.Done(0xFE, TokenWriter.DoneError | TokenWriter.DoneMore, 0, 0);
+                    else Error(w, e, 0xFE);
                     if (!more) return;
                     continue;
                 }
@@ -172,7 +173,7 @@ namespace SqlServerStandIn
             n = n.Trim('[', ']');
             if (procId == 10 || n.Equals("sp_executesql", StringComparison.OrdinalIgnoreCase))
             {
-                foreach (var p in ps.Skip(2)) ctx.Vars[p.Name] = p.Value;
+                BindPositional(ps.Count > 1 ? Convert.ToString(ps[1].Value) : "", ps.Skip(2).ToList(), ctx);
                 RunBatch(ps.Count > 0 ? Convert.ToString(ps[0].Value) : "", ctx, true);
                 return 0;
             }

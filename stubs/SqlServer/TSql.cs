@@ -170,7 +170,7 @@ namespace SqlServerStandIn
         static List<Tok> ReadSimple(List<Tok> t, ref int p, bool condition)
         {
             int start = p, depth = 0, caseDepth = 0; Tok head = t[p];
-            bool seenSet = false, seenSelect = false;
+            bool seenSet = false, seenSelect = false, seenValues = false;
             for (; p < t.Count; p++)
             {
                 Tok x = t[p];
@@ -181,10 +181,11 @@ namespace SqlServerStandIn
                 if (depth > 0 || caseDepth > 0) continue;
                 if (x.IsOp(";")) { var r0 = t.GetRange(start, p - start); p++; return r0; }
                 if (p == start && !condition) { if (x.Is("SELECT")) seenSelect = true; continue; }
+                if (x.Is("VALUES")) seenValues = true;
                 if (x.Kind != K.Word || !Starts.Contains(x.Text)) continue;
                 Tok prev = t[p - 1];
                 if (x.Is("SET") && head.Is("UPDATE") && !seenSet) { seenSet = true; continue; }
-                if (x.Is("SELECT") && (prev.IsAny("UNION", "ALL", "EXCEPT", "INTERSECT") || (head.Is("INSERT") && !seenSelect))) { seenSelect = true; continue; }
+                if (x.Is("SELECT") && (prev.IsAny("UNION", "ALL", "EXCEPT", "INTERSECT") || (head.Is("INSERT") && !seenSelect && !seenValues))) { seenSelect = true; continue; }
                 if (x.IsAny("INSERT", "UPDATE", "DELETE", "SELECT", "EXEC", "EXECUTE", "ALTER", "CREATE", "DROP", "REFERENCES") && (prev.IsAny("ON", "FOR", "OF") || prev.IsOp(",") || head.IsAny("GRANT", "REVOKE", "DENY"))) continue;
                 if (x.Is("DROP") && head.Is("ALTER")) continue;
                 if (x.IsAny("TRAN", "TRANSACTION")) continue;
