@@ -1,0 +1,8 @@
+USE %COMPANYDBNAME%
+GO
+CREATE TABLE dbo.zalmeZo0004 (
+    VCHRNMBR char(21) NOT NULL,
+    DOCTYPE smallint NOT NULL,
+    SERIES smallint NOT NULL,
+    zalmeZo_Image_Exists tinyint NOT NULL
+)
