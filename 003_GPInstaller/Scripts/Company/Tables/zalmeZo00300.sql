@@ -1,0 +1,10 @@
+USE %COMPANYDBNAME%
+GO
+CREATE TABLE dbo.zalmeZo00300 (
+    QueryName char(50) NOT NULL,
+    USERID char(50) NOT NULL,
+    QueryObject char(50) NOT NULL,
+    DEX_ROW_ID int IDENTITY(1,1) NOT NULL,
+    CONSTRAINT PKzalmeZo00300 PRIMARY KEY (QueryName, USERID)
+)
+GO

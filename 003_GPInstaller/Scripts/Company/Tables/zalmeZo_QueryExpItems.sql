@@ -1,0 +1,36 @@
+USE %COMPANYDBNAME%
+GO
+CREATE TABLE dbo.zalmeZo_QueryExpItems (
+    RowID bigint NULL,
+    Requisitioner nvarchar(15) NOT NULL,
+    [Company ID] nvarchar(5) NOT NULL,
+    [Company Name] char(65) NOT NULL,
+    [Expense Type ID] nvarchar(15) NOT NULL,
+    Mileage decimal(19,2) NOT NULL,
+    [Document Amount] decimal(19,5) NOT NULL,
+    [Originating Document Amount] decimal(19,5) NOT NULL,
+    [Currency ID] nvarchar(15) NULL,
+    [Posted Date] datetime NOT NULL,
+    [Document Date] datetime NOT NULL,
+    [Has Receipt] smallint NOT NULL,
+    Description nvarchar(100) NULL,
+    [Project Number] nvarchar(15) NULL,
+    [Cost Category] nvarchar(15) NULL,
+    Customer nvarchar(15) NULL,
+    Billable smallint NOT NULL,
+    Reimbursable smallint NOT NULL,
+    Account int NULL,
+    GLCode char(129) NULL,
+    AACode1 nvarchar(15) NULL,
+    AACode2 nvarchar(15) NULL,
+    XCHGRATE decimal(19,5) NOT NULL,
+    USERDEF1 nvarchar(20) NULL,
+    USERDEFINT1 int NULL,
+    USERDEFDAT1 datetime NULL,
+    USERDEFCHK1 smallint NULL,
+    USERDEF2 nvarchar(20) NULL,
+    USERDEFINT2 int NULL,
+    USERDEFDAT2 datetime NULL,
+    USERDEFCHK2 smallint NULL
+)
+GO

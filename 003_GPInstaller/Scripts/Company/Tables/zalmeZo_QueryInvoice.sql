@@ -1,0 +1,35 @@
+USE %COMPANYDBNAME%
+GO
+CREATE TABLE dbo.zalmeZo_QueryInvoice (
+    [Document Type] varchar(7) NOT NULL,
+    [Document Status] varchar(11) NOT NULL,
+    Creator varchar(1) NOT NULL,
+    [Company ID] varchar(5) NOT NULL,
+    [Company Name] varchar(23) NULL,
+    [Document Number] char(21) NOT NULL,
+    [Line Number] int NOT NULL,
+    [Vendor ID] char(15) NOT NULL,
+    [Vendor Name] char(65) NOT NULL,
+    [Voucher Number] char(21) NOT NULL,
+    [Document Amount] decimal(19,5) NULL,
+    [Originating Document Amount] int NOT NULL,
+    [Currency ID] char(15) NULL,
+    [Exchange Rate] int NOT NULL,
+    Series int NOT NULL,
+    Approver char(15) NOT NULL,
+    [List ID] char(15) NOT NULL,
+    [List Order] smallint NOT NULL,
+    [Posted Date] datetime NOT NULL,
+    [Approval Date] datetime NOT NULL,
+    [Document Date] datetime NOT NULL,
+    [Due Date] datetime NOT NULL,
+    [Received Date] datetime NOT NULL,
+    [PO Number] char(21) NOT NULL,
+    [Account Number] varchar(129) NULL,
+    [Expense Type ID] varchar(1) NOT NULL,
+    [Customer Number] varchar(1) NOT NULL,
+    [Customer Name] varchar(1) NOT NULL,
+    [Customer PO No] varchar(1) NOT NULL,
+    [Rule ID] char(15) NULL
+)
+GO

@@ -1,0 +1,35 @@
+USE %COMPANYDBNAME%
+GO
+CREATE TABLE dbo.zalmeZo_QueryReceipt (
+    RowID bigint NULL,
+    [Document Type] varchar(9) NOT NULL,
+    [Document Status] varchar(10) NOT NULL,
+    Creator nvarchar(15) NOT NULL,
+    [Company ID] nvarchar(5) NOT NULL,
+    [Company Name] char(65) NOT NULL,
+    [Document Number] varchar(20) NOT NULL,
+    [Line Number] int NOT NULL,
+    [Vendor ID] nvarchar(15) NULL,
+    [Vendor Name] nvarchar(64) NULL,
+    [Voucher Number] nvarchar(21) NOT NULL,
+    [Document Amount] decimal(19,5) NOT NULL,
+    [Originating Document Amount] decimal(19,5) NOT NULL,
+    [Currency ID] varchar(15) NOT NULL,
+    [Exchange Rate] int NOT NULL,
+    Series int NOT NULL,
+    Approver nvarchar(15) NOT NULL,
+    [List ID] varchar(1) NOT NULL,
+    [List Order] int NOT NULL,
+    [Posted Date] datetime NOT NULL,
+    [Approval Date] datetime NOT NULL,
+    [Document Date] datetime NOT NULL,
+    [Due Date] datetime NOT NULL,
+    [Received Date] datetime NOT NULL,
+    [PO Number] varchar(17) NOT NULL,
+    [Account Number] char(129) NOT NULL,
+    [Expense Type ID] varchar(1) NOT NULL,
+    [Customer Number] varchar(1) NOT NULL,
+    [Customer Name] varchar(1) NOT NULL,
+    [Customer PO No] varchar(1) NOT NULL
+)
+GO
