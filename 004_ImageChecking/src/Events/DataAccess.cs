@@ -47,5 +47,37 @@ namespace ImageChecking.Events
                 error = true;
             }
         }
+
+        /// <summary>
+        /// Runs a query through SellaVia and returns its results. As in runData, a failure is written
+        /// to the event log and sets the error flag, which is never cleared; the DataSet is then empty.
+        /// Area is accepted but not used here.
+        /// </summary>
+        public System.Data.DataSet getData(string SQLQuery, string Area, ref bool error)
+        {
+            string ErrorMessage = "";
+            System.Data.DataSet results = new System.Data.DataSet();
+            try
+            {
+                SellaVia.DataAccess myColStats = new SellaVia.DataAccess();
+                myColStats.IgnoreSQLChecks = true;
+                myColStats.SQLTimeout = 0;
+                myColStats.CreateConnection(Connection_details);
+                myColStats.RunSQLScript(SQLQuery, out results, out ErrorMessage);
+                if (ErrorMessage != "")
+                {
+                    eventLog1.WriteEntry(@"DataAccess.getData - " + ErrorMessage);
+                    error = true;
+                }
+            }
+
+            catch (Exception)
+            {
+                eventLog1.WriteEntry(@"DataAccess.getData - " + ErrorMessage);
+                error = true;
+            }
+
+            return results;
+        }
     }
 }

@@ -1,7 +1,9 @@
+using System;
+
 namespace ImageChecking.Events
 {
     /// <summary>
-    /// Has no members beyond the constructor in this file; callers also use testConnection on it.
+    /// Checks a connection before any work is done on it.
     /// </summary>
     class Errorlog
     {
@@ -10,6 +12,29 @@ namespace ImageChecking.Events
 
         public Errorlog()
         {
+        }
+
+        /// <summary>
+        /// Returns whether a connection with this string opens; a failure is written to the event log.
+        /// </summary>
+        public bool testConnection(string connectionString, System.Diagnostics.EventLog eventLog1)
+        {
+            bool retVal = false;
+            try
+            {
+                System.Data.SqlClient.SqlConnection testConn = new System.Data.SqlClient.SqlConnection(connectionString);
+                testConn.Open();
+                testConn.Close();
+                retVal = true;
+            }
+
+            catch (Exception ex)
+            {
+                eventLog1.WriteEntry(@"Errorlog.testConnection - " + ex.Message);
+                retVal = false;
+            }
+
+            return retVal;
         }
     }
 }
