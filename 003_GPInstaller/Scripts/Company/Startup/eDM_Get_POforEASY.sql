@@ -1,0 +1,3 @@
+USE %COMPANYDBNAME%
+GO
+CREATE VIEW dbo.eDM_Get_POforEASY AS SELECT zalmeZo_Company_EASY AS eDM_Company_EASY, GP_No FROM dbo.zalmeZo_Get_POforEASY

@@ -1,0 +1,7 @@
+CREATE TABLE dbo.SY90000 (
+    ObjectType char(31) NOT NULL,
+    ObjectID char(61) NOT NULL,
+    PropertyName char(31) NOT NULL,
+    PropertyValue char(133) NOT NULL,
+    DEX_ROW_ID int IDENTITY(1,1) NOT NULL
+)
