@@ -1,20 +1,17 @@
 using System;
 using System.Data;
+using System.Linq;
 using SellaVia;
 using TestShared;
 using Xunit;
 
 namespace SellaVia.Tests
 {
-    /// <summary>One stand-in for the class: a company database with a keyed table.</summary>
+    /// <summary>One stand-in for the class with a company database TWO.</summary>
     public sealed class SqlFixture : IDisposable
     {
         public SqlStandIn Sql { get; } = new SqlStandIn();
-        public SqlFixture()
-        {
-            Sql.CreateDatabase("TWO");
-            Sql.Execute("TWO", "CREATE TABLE dbo.ITEMS (ITEMNMBR char(31) NOT NULL, ITEMDESC varchar(101) NOT NULL, QTY smallint NOT NULL, PRICE numeric(19,5) NOT NULL, NOTES text NULL, CONSTRAINT PK_ITEMS PRIMARY KEY (ITEMNMBR))");
-        }
+        public SqlFixture() { Sql.CreateDatabase("TWO"); }
         public void Dispose() => Sql.Dispose();
     }
 
@@ -23,13 +20,123 @@ namespace SellaVia.Tests
         readonly SqlStandIn sql;
         public DataAccessTests(SqlFixture f) { sql = f.Sql; }
 
-        [Fact]
-        public void ListsDatabases()
+        /// <summary>A keyed item table with two rows; each test takes its own name.</summary>
+        void Items(string name)
+        {
+            sql.Execute("TWO", "CREATE TABLE dbo." + name + " (ITEMNMBR char(31) NOT NULL, ITEMDESC varchar(101) NOT NULL, ITMCLSCD char(11) NOT NULL, QTY smallint NOT NULL, PRICE numeric(19,5) NOT NULL, NOTES text NULL, CONSTRAINT PK_" + name + " PRIMARY KEY (ITEMNMBR))");
+            sql.Execute("TWO", "INSERT INTO " + name + " VALUES ('A1', 'First [one]', 'RAW', 1, 1.5, 'long note'), ('A2', 'Second', 'PART', 2, 2.25, NULL)");
+        }
+
+        DataAccess Open(string user, string table)
         {
             var da = new DataAccess();
-            da.CreateConnection(sql.Server, "sa", "x", "TWO");
+            da.CreateConnection(sql.ConnectionString("TWO", user, "pw"));
+            da.TableName = table;
+            return da;
+        }
+
+        static DataRowView Row(DataAccess da, string item) => da.TableView.Cast<DataRowView>().Single(r => r["ITEMNMBR"].ToString().Trim() == item);
+
+        [Fact]
+        public void EditsThroughTheTableViewReachTheTable()
+        {
+            Items("ED_ITEMS");
+            var da = Open("sa", "ED_ITEMS"); string err = "";
+            Assert.True(da.CreateTable(ref err), err);
+            Assert.True(da.GetTable(ref err), err);
+            Assert.Equal(2, da.TableView.Count);
+
+            Row(da, "A1")["QTY"] = 5;
+            Row(da, "A2").Delete();
+            var added = da.TableView.AddNew();
+            added["ITEMNMBR"] = "A3"; added["ITEMDESC"] = "Third"; added["ITMCLSCD"] = "RAW"; added["QTY"] = 3; added["PRICE"] = 9.75m; added.EndEdit();
+            Assert.True(da.UpdateTable(ref err), err);
+
+            var rows = sql.Query("TWO", "SELECT ITEMNMBR, QTY, PRICE FROM ED_ITEMS ORDER BY ITEMNMBR");
+            Assert.Equal(new[] { "A1", "A3" }, rows.Rows.Cast<DataRow>().Select(r => r[0].ToString().Trim()));
+            Assert.Equal((short)5, rows.Rows[0]["QTY"]);
+            Assert.Equal(9.75m, rows.Rows[1]["PRICE"]);
+        }
+
+        [Fact]
+        public void ListsTheServersDatabases()
+        {
+            var da = new DataAccess();
+            da.CreateConnection(sql.Server, "sa", "pw", "TWO");
             Assert.True(da.ReturnDatabases(out string[] names) >= 2);
             Assert.Contains("TWO", names);
+        }
+
+        [Fact]
+        public void CreateTableTakesChosenColumnsOrAReadOnlyJoin()
+        {
+            Items("JN_ITEMS");
+            sql.Execute("TWO", "CREATE TABLE JN_CLASSES (ITMCLSCD char(11) NOT NULL PRIMARY KEY, CLASSDESC varchar(31) NOT NULL)");
+            sql.Execute("TWO", "INSERT INTO JN_CLASSES VALUES ('RAW', 'Raw material')");
+            string err = "";
+
+            var cols = Open("sa", "JN_ITEMS");
+            Assert.True(cols.CreateTable(new[] { "ITEMNMBR", "QTY" }, ref err) && cols.GetTable(ref err), err);
+            Assert.Equal(new[] { "ITEMNMBR", "QTY" }, cols.TableView.Table.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
+
+            var join = Open("sa", "");
+            Assert.True(join.CreateTable(new[] { "JN_ITEMS", "JN_CLASSES" }, "JN_ITEMS.ITMCLSCD = JN_CLASSES.ITMCLSCD", ref err) && join.GetTable(ref err), err);
+            var only = Assert.Single(join.TableView.Cast<DataRowView>());
+            Assert.Equal("Raw material", only["CLASSDESC"]);
+            only["QTY"] = 7;
+            Assert.False(join.UpdateTable(ref err));
+        }
+
+        [Fact]
+        public void AnotherUserNeedsAGrantThroughTheUserOrItsGroupUnlessChecksAreIgnored()
+        {
+            Items("AC_ITEMS");
+            string err = "";
+            Assert.False(Open("clerk", "AC_ITEMS").CreateTable(ref err));
+
+            sql.Execute("TWO", "GRANT SELECT ON dbo.AC_ITEMS TO GPUSERS; EXEC sp_addrolemember 'GPUSERS', 'clerk'");
+            var granted = Open("clerk", "AC_ITEMS");
+            Assert.True(granted.CreateTable(ref err) && granted.GetTable(ref err), err);
+            Assert.Equal(2, granted.TableView.Count);
+
+            var column = Open("auditor", "AC_ITEMS");
+            sql.Execute("TWO", "GRANT SELECT (ITEMNMBR, QTY) ON AC_ITEMS TO auditor");
+            Assert.True(column.CreateTable(ref err), err);
+
+            var ignoring = Open("temp", "AC_ITEMS");
+            ignoring.IgnoreSQLChecks = true;
+            Assert.True(ignoring.CreateTable(ref err) && ignoring.GetTable(ref err), err);
+        }
+
+        [Fact]
+        public void AnEditThatAnotherSessionChangedFirstIsRefusedUnlessOverridden()
+        {
+            Items("CC_ITEMS");
+            var da = Open("sa", "CC_ITEMS"); string err = "";
+            Assert.True(da.CreateTable(ref err) && da.GetTable(ref err), err);
+            sql.Execute("TWO", "UPDATE CC_ITEMS SET QTY = 9 WHERE ITEMNMBR = 'A1'");
+
+            Row(da, "A1")["ITEMDESC"] = "Changed here";
+            Assert.False(da.UpdateTable(ref err));
+            Assert.StartsWith("Concurrency error", err);
+
+            Assert.True(da.UpdateTable(ref err, true), err);
+            var row = sql.Query("TWO", "SELECT ITEMDESC, QTY FROM CC_ITEMS WHERE ITEMNMBR = 'A1'").Rows[0];
+            Assert.Equal("Changed here", row[0]);
+            Assert.Equal((short)1, row[1]); // the override writes the whole row as this session holds it
+        }
+
+        [Fact]
+        public void RunSQLScriptRunsOrReturnsResultsAndReportsSqlErrors()
+        {
+            Items("RS_ITEMS");
+            var da = Open("sa", "RS_ITEMS");
+            Assert.True(da.RunSQLScript("UPDATE RS_ITEMS SET QTY = QTY + 10", out string err), err);
+            Assert.True(da.RunSQLScript("SELECT SUM(QTY) AS total FROM RS_ITEMS", out DataSet ds, out err), err);
+            Assert.Equal(23, Convert.ToInt32(ds.Tables[0].Rows[0]["total"]));
+
+            Assert.False(da.RunSQLScript("UPDATE RS_MISSING SET QTY = 1", out err));
+            Assert.Contains("Invalid object name 'RS_MISSING'", err);
         }
     }
 }
