@@ -40,7 +40,7 @@ namespace ImageChecking.Tests
             return path;
         }
 
-        ImageExists Checker() => new ImageExists("Data Source=" + f.Sql.Server + ";User ID=sa;Password=sa;Initial Catalog=", "DYNAMICS", f.Log, 0);
+        ImageExists Checker() => new ImageExists("Data Source=" + f.Sql.Server + ";ConnectRetryCount=0;User ID=sa;Password=sa;Initial Catalog=", "DYNAMICS", f.Log, 0);
 
         int Flag(string db, string sql, params object[] args) => Convert.ToInt32(f.Sql.Scalar(db, sql, args));
 
@@ -64,6 +64,29 @@ namespace ImageChecking.Tests
             Assert.Equal(1, Flag("DYNAMICS", "SELECT zalmeZo_Image_Exists FROM zalmeZo30005 WHERE VCHRNMBR = 'INV100'"));
             Assert.Equal(0, Flag("TWO", "SELECT zalmeZo_Image_Exists FROM zalmeZo0004 WHERE VCHRNMBR = 'INV101'"));
             Assert.Equal(0, Flag("DYNAMICS", "SELECT zalmeZo_Image_Exists FROM zalmeZo30005 WHERE VCHRNMBR = 'INV101'"));
+        }
+    
+
+        [Fact]
+        public void StandardPMatchesSeries12ByReceiptNumberAndItsDocumentType()
+        {
+            string present = Doc("RCT200.tif");
+            f.Sql.Execute("TWO", "INSERT INTO zalmeZo30004 (VCHRNMBR, RCPTNMBR, SERIES, DOCTYPE, DocumentType, Status, zalmeZo_List_Order, zalmeZo_Image_Exists, zalmeZo_Document_Path) VALUES ('RCT200', 'RCT200', 12, 2, 'Invoice', 0, 1, 0, @p0)", present);
+            f.Sql.Execute("DYNAMICS", "INSERT INTO zalmeZo30005 (VCHRNMBR, DOCTYPE, INTERID, zalmeZo_Image_Exists) VALUES ('RCT200', 2, 'TWO', 0), ('RCT200', 1, 'TWO', 0)");
+
+            Checker().checkExists("TWO", "StandardP", "");
+
+            Assert.Equal(1, Flag("TWO", "SELECT zalmeZo_Image_Exists FROM zalmeZo30004 WHERE RCPTNMBR = 'RCT200'"));
+            Assert.Equal(1, Flag("DYNAMICS", "SELECT zalmeZo_Image_Exists FROM zalmeZo30005 WHERE VCHRNMBR = 'RCT200' AND DOCTYPE = 2"));
+            Assert.Equal(0, Flag("DYNAMICS", "SELECT zalmeZo_Image_Exists FROM zalmeZo30005 WHERE VCHRNMBR = 'RCT200' AND DOCTYPE = 1"));
+        }
+
+        [Fact]
+        public void ACompanyThatCannotBeReachedIsOnlyLogged()
+        {
+            Checker().checkExists("NOCOMPANY", "Standard", "");
+
+            Assert.Contains(f.Log.Entries.Cast<EventLogEntry>(), e => e.Message.StartsWith("Errorlog.testConnection - ") && e.Message.Contains("NOCOMPANY"));
         }
     }
 }
