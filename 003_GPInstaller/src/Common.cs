@@ -103,11 +103,10 @@ namespace GPInstaller
 
             var folder = "";
 
-            // When the setting holds the text "true", that same text becomes the folder prefix, so
-            // the returned path starts with "true".
+            // When the setting holds the text "true", the custom script folder becomes the prefix.
             if (Properties.Settings.Default.UseScriptFolder_Custom.ToLower() == "true")
             {
-                folder = Properties.Settings.Default.UseScriptFolder_Custom;
+                folder = Properties.Settings.Default.ScriptFolder_Custom;
             }
             else
             {
@@ -207,7 +206,7 @@ namespace GPInstaller
 
             if (Properties.Settings.Default.UseScriptFolder_Custom.ToLower() == "true")
             {
-                folder = Properties.Settings.Default.UseScriptFolder_Custom;
+                folder = Properties.Settings.Default.ScriptFolder_Custom;
             }
             else
             {

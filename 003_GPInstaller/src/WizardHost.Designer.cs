@@ -716,6 +716,7 @@ namespace GPInstaller
                 {
                     var type = (folder == ScriptFolderType.Common ? ScriptType.System : ScriptType.SystemDatabase);
                     var files = System.IO.Directory.GetFiles(Common.GetScriptFolder(folder, type), "*.sql");
+                    System.Array.Sort(files);
                     UpdateDatabasePBMessage(sysDBName + " - " + folder.ToString());
                     if (files.Length > 0)
                     {
@@ -832,6 +833,7 @@ namespace GPInstaller
                     UpdateDatabasePBMessage(sysDBName + " - " + folder.ToString());
                     var type = (folder == ScriptFolderType.Common ? ScriptType.System : ScriptType.SystemDatabase);
                     var files = System.IO.Directory.GetFiles(Common.GetScriptFolder(folder, type), "*.sql");
+                    System.Array.Sort(files);
                     
                     if (files.Length > 0)
                     {
@@ -963,6 +965,7 @@ namespace GPInstaller
                     UpdateDatabasePBMessage(formData.SystemDatabase + " - " + folder.ToString());
                     var type = (folder == ScriptFolderType.Common ? ScriptType.System : ScriptType.SystemDatabase);
                     var files = System.IO.Directory.GetFiles(Common.GetScriptFolder(folder, type), "*.sql");
+                    System.Array.Sort(files);
                     if (files.Length > 0)
                     {
                         string message = "Running scripts for database: " + dbname + " - " + folder.ToString() + " folder";

@@ -1,0 +1,3 @@
+SELECT s.INTERID AS interid, s.DEX_ROW_ID AS dex_row_id, s.CMPNYNAM
+FROM dbo.SY01500 s
+ORDER BY s.INTERID

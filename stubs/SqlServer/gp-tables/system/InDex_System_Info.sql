@@ -1,0 +1,6 @@
+CREATE TABLE dbo.InDex_System_Info (
+    INTERID char(5) NOT NULL,
+    InDex_Majver_InDex smallint NOT NULL,
+    InDex_Minver_InDex smallint NOT NULL,
+    InDex_Build_InDex smallint NOT NULL
+)
