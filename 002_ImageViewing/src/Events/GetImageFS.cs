@@ -300,17 +300,22 @@ namespace ImageViewing.Events
                         //we get the path from the custom SearchSingleDocumentEx method
                         path = ConnectionDetails.GetConnectionString((int)ConnectionStringKey.WSFilestreamUrl, 1, _configurationManager).Trim() + sGetPath;
                     }
-                    // The service messages are always added to the error log, even when they are
-                    // empty.
-                    AddError("ErrMsg:" + ErrMsg);
-                    AddError("ServerMsg:" + Msg);
+                    // The service messages are added to the error log when the service sent any.
+                    if (!string.IsNullOrEmpty(ErrMsg) || !string.IsNullOrEmpty(Msg))
+                    {
+                        AddError("ErrMsg:" + ErrMsg);
+                        AddError("ServerMsg:" + Msg);
+                    }
                 }
                 else
                 {
                     Guid guidSession = sApi.Login(ServerName, adminName, adminPass, ref ErrMsg, ref Msg);
 
-                    AddError("ErrMsg:" + ErrMsg);
-                    AddError("ServerMsg:" + Msg);
+                    if (!string.IsNullOrEmpty(ErrMsg) || !string.IsNullOrEmpty(Msg))
+                    {
+                        AddError("ErrMsg:" + ErrMsg);
+                        AddError("ServerMsg:" + Msg);
+                    }
                     try
                     {
                         AddNote("building search");
@@ -364,8 +369,14 @@ namespace ImageViewing.Events
                             AddNote("Sending xml");
                             writer.WriteStartElement("images");
                             string facility = ConnectionDetails.GetConnectionString((int)ConnectionStringKey.FilestreamUrl, 1, _configurationManager).Trim();
-                            // The list is completed and path set only when more than one document
-                            // matches. With one match or none, path stays "" on this branch.
+                            // The list is completed and path set when more than one document
+                            // matches. One match gives that document's URL, as the list entries
+                            // are built; with none, path stays "" on this branch.
+                            if (xmlnodelist.Count == 1)
+                            {
+                                string searchDoc = sApi.SearchSingleDocument(guidSession, comp.Trim() + "_IA", "Voucher Number .EQ. " + vnumber.Trim(), ref ErrMsg, ref Msg);
+                                path = facility.Trim() + searchDoc.Trim();
+                            }
                             if (xmlnodelist.Count > 1)
                             {
                                 foreach (XmlNode node in xmlnodelist)
@@ -646,8 +657,11 @@ namespace ImageViewing.Events
 
                     try
                     {
-                        AddError("ErrMsg:" + Msg);
-                        AddError("ServerMsg:" + SvrMsg);
+                        if (!string.IsNullOrEmpty(Msg) || !string.IsNullOrEmpty(SvrMsg))
+                        {
+                            AddError("ErrMsg:" + Msg);
+                            AddError("ServerMsg:" + SvrMsg);
+                        }
 
 
 

@@ -1,0 +1,5 @@
+CREATE TABLE dbo.CO00105 (
+    DOCNUMBR char(21) NOT NULL,
+    Attachment_ID char(37) NOT NULL,
+    DEX_ROW_ID int IDENTITY(1,1) NOT NULL
+)
