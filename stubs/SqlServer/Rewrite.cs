@@ -222,6 +222,32 @@ namespace SqlServerStandIn
             return false;
         }
 
+        /// <summary>Gives the expression columns of a SELECT without a name the empty name, as SQL Server does.</summary>
+        static List<Tok> NameExpressions(List<Tok> t)
+        {
+            int i = 1;
+            while (i < t.Count && t[i].IsAny("DISTINCT", "ALL")) i++;
+            if (i < t.Count && t[i].Is("TOP")) { i++; if (i < t.Count && t[i].IsOp("(")) i = TSql.Close(t, i) + 1; else i++; if (i < t.Count && t[i].Is("PERCENT")) i++; }
+            int end = FindDepth0(t, i, "FROM"); if (end < 0) end = t.Count;
+            foreach (var w in new[] { "UNION", "ORDER", "WHERE", "GROUP", "HAVING" }) { int k = FindDepth0(t, i, w); if (k >= 0 && k < end) end = k; }
+            var r = t.Take(i).ToList();
+            var items = TSql.SplitCommas(t, i, end);
+            for (int k = 0; k < items.Count; k++)
+            {
+                var it = items[k]; if (k > 0) r.Add(Tok.O(","));
+                r.AddRange(it);
+                if (it.Count == 0) continue;
+                Tok last = it[it.Count - 1], before = it.Count > 1 ? it[it.Count - 2] : null;
+                bool star = last.IsOp("*") && (before == null || before.IsOp("."));
+                bool column = it.All(x => x.IsName || x.IsOp("."));
+                bool alias = last.IsName && !last.IsAny("END", "NULL") && before != null && (before.Is("AS") || before.IsOp(")") || before.IsName || before.Kind == K.Str || before.Kind == K.Num || before.Kind == K.Var);
+                bool assign = it.Count > 1 && it[0].Kind == K.Var && it[1].IsOp("=");
+                if (!star && !column && !alias && !assign) { r.Add(Tok.W("AS")); r.Add(new Tok(K.Quoted, "", -1)); }
+            }
+            r.AddRange(t.Skip(end));
+            return r;
+        }
+
         // ---- statement forms ----
         List<Tok> Forms(List<Tok> t)
         {

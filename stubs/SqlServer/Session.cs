@@ -477,7 +477,7 @@ namespace SqlServerStandIn
                 Done(ctx, 0xC1, rs.Rows.Count); return;
             }
             if (FindDepth0(t, 1, "INTO") > 0) { Dml(t, ctx); return; }
-            var r = Query(t, ctx);
+            var r = Query(NameExpressions(t), ctx);
             Send(r, ctx);
         }
 
