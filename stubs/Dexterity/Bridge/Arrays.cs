@@ -145,7 +145,7 @@ namespace Microsoft.Dexterity.Bridge
             Argument[] args = new Argument[values.Length];
             for (int i = 0; i < args.Length; i++)
             {
-                args[i] = new Argument(values[i].Value);
+                args[i] = new ValueArgument<T>(values[i].Value);
             }
             return new Argument(args);
         }

@@ -96,6 +96,21 @@ namespace Microsoft.Dexterity.Bridge
         }
     }
 
+    /// <summary>An argument of a declared type holding its own value: a value written to it is
+    /// converted to that type (as a script's typed parameter would hold it).</summary>
+    internal sealed class ValueArgument<T> : Argument
+    {
+        internal ValueArgument(T value) : base(value)
+        {
+        }
+
+        public override object Value
+        {
+            get { return base.Value; }
+            set { base.Value = Field<T>.ConvertTo(value); }
+        }
+    }
+
     /// <summary>An argument bound to a field in the store.</summary>
     internal sealed class FieldArgument : Argument
     {

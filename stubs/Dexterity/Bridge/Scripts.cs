@@ -214,13 +214,13 @@ namespace Microsoft.Dexterity.Bridge
         {
             if (field == null)
             {
-                return new Argument(Field<T>.DefaultValue());
+                return new ValueArgument<T>(Field<T>.DefaultValue());
             }
             if (field.IsAnchored)
             {
                 return new FieldArgument(field);
             }
-            return new Argument(field.Value);
+            return new ValueArgument<T>(field.Value);
         }
     }
 
