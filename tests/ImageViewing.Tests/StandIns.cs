@@ -1,5 +1,5 @@
-// Test helper: one DocumentServices stand-in (and, where the job reads SQL, the SQL Server
-// stand-in) for all ImageViewing tests, a site folder with Views and Docs, and the configuration
+// Test helper: one DocumentServices stand-in and one SQL Server stand-in (DYNAMICS with the
+// company TWO, Fabrikam, Inc.) for all ImageViewing tests, a site folder with Views and Docs, and the configuration
 // pointed at them. The tests share them and so run one after another (one collection).
 using System;
 using System.IO;
@@ -11,11 +11,18 @@ namespace ImageViewing.Tests
     public sealed class StandIns : IDisposable
     {
         public DocumentServicesStandIn Docs { get; private set; }
+        public SqlStandIn Sql { get; private set; }
+        public string Dynamics => Sql.ConnectionString("DYNAMICS");
+        public string Two => Sql.ConnectionString("TWO");
         public string Site { get; private set; }
         public string DocsFolder => Path.Combine(Site, "Docs");
 
         public StandIns()
         {
+            Sql = new SqlStandIn();
+            Sql.CreateSystemDatabase("DYNAMICS");
+            Sql.CreateCompanyDatabase("TWO", "DYNAMICS");
+            Sql.Execute("DYNAMICS", "INSERT INTO dbo.SY01500 (CMPANYID, CMPNYNAM, INTERID) VALUES (@p0, @p1, @p2)", 1, "Fabrikam, Inc.", "TWO");
             Docs = new DocumentServicesStandIn();
             Docs.AddUser("fsadmin", "fspass");
             Docs.AddUser("ktuser", "ktpass");
@@ -23,7 +30,7 @@ namespace ImageViewing.Tests
             Site = Path.Combine(Path.GetTempPath(), "ivsite-" + Guid.NewGuid().ToString("N")) + "/";
             Directory.CreateDirectory(Path.Combine(Site, "Views"));
             Directory.CreateDirectory(Path.Combine(Site, "Docs"));
-            TestHost.Configure(0, Docs.Port, Site);
+            TestHost.Configure(Sql.Port, Docs.Port, Site);
         }
 
         /// <summary>The context of a request to the site's approved-invoices page.</summary>
@@ -32,6 +39,7 @@ namespace ImageViewing.Tests
         public void Dispose()
         {
             Docs.Dispose();
+            Sql.Dispose();
             try { Directory.Delete(Site, true); } catch (IOException) { }
         }
     }

@@ -97,7 +97,8 @@ namespace ImageViewing.Events
             count = 0;
             while (reader.Read())
             {
-                fileNameOnly = Path.GetFileName(reader.GetString(1).ToString()); 
+                // fileName is a char(255) column: the padding is cut off the name.
+                fileNameOnly = Path.GetFileName(reader.GetString(1).ToString().Trim()); 
                 filename =httpPath+fileNameOnly;
                 url = urlPath + fileNameOnly;
                 count++;
