@@ -115,7 +115,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
                     // The cast assumes the dictionary field really holds a bool. If the field type
                     // were changed, this would throw InvalidCastException when the property is
                     // read, not when the class loads.
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)this.root.Dictionary.Forms["zalmeZo_Purchase_Accruals"].Windows["zalmeZo_Purchase_Accruals"].ScrollingWindows["Accruals_Scroll"].Fields["(L) Apply Select"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)root.Dictionary.Forms["zalmeZo_Purchase_Accruals"].Windows["zalmeZo_Purchase_Accruals"].ScrollingWindows["Accruals_Scroll"].Fields["(L) Apply Select"];
                 }
             }
             
@@ -129,7 +129,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)this.root.Dictionary.Forms["zalmeZo_Purchase_Accruals"].Windows["zalmeZo_Purchase_Accruals"].ScrollingWindows["Accruals_Scroll"].Fields["(L) Originating Applied Amount"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)root.Dictionary.Forms["zalmeZo_Purchase_Accruals"].Windows["zalmeZo_Purchase_Accruals"].ScrollingWindows["Accruals_Scroll"].Fields["(L) Originating Applied Amount"];
                 }
             }
             
@@ -138,7 +138,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)this.root.Dictionary.Forms["zalmeZo_Purchase_Accruals"].Windows["zalmeZo_Purchase_Accruals"].ScrollingWindows["Accruals_Scroll"].Fields["Originating Discount Taken Amount"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)root.Dictionary.Forms["zalmeZo_Purchase_Accruals"].Windows["zalmeZo_Purchase_Accruals"].ScrollingWindows["Accruals_Scroll"].Fields["Originating Discount Taken Amount"];
                 }
             }
             
@@ -147,7 +147,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)this.root.Dictionary.Forms["zalmeZo_Purchase_Accruals"].Windows["zalmeZo_Purchase_Accruals"].ScrollingWindows["Accruals_Scroll"].Fields["Originating Write Off Amount"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)root.Dictionary.Forms["zalmeZo_Purchase_Accruals"].Windows["zalmeZo_Purchase_Accruals"].ScrollingWindows["Accruals_Scroll"].Fields["Originating Write Off Amount"];
                 }
             }
             
@@ -156,7 +156,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)this.root.Dictionary.Forms["zalmeZo_Purchase_Accruals"].Windows["zalmeZo_Purchase_Accruals"].ScrollingWindows["Accruals_Scroll"].Fields["(L) Applied Amount"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)root.Dictionary.Forms["zalmeZo_Purchase_Accruals"].Windows["zalmeZo_Purchase_Accruals"].ScrollingWindows["Accruals_Scroll"].Fields["(L) Applied Amount"];
                 }
             }
             
@@ -165,7 +165,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)this.root.Dictionary.Forms["zalmeZo_Purchase_Accruals"].Windows["zalmeZo_Purchase_Accruals"].ScrollingWindows["Accruals_Scroll"].Fields["Discount Taken Amount"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)root.Dictionary.Forms["zalmeZo_Purchase_Accruals"].Windows["zalmeZo_Purchase_Accruals"].ScrollingWindows["Accruals_Scroll"].Fields["Discount Taken Amount"];
                 }
             }
             
@@ -174,7 +174,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)this.root.Dictionary.Forms["zalmeZo_Purchase_Accruals"].Windows["zalmeZo_Purchase_Accruals"].ScrollingWindows["Accruals_Scroll"].Fields["Write Off Amount"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)root.Dictionary.Forms["zalmeZo_Purchase_Accruals"].Windows["zalmeZo_Purchase_Accruals"].ScrollingWindows["Accruals_Scroll"].Fields["Write Off Amount"];
                 }
             }
             
@@ -183,7 +183,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)this.root.Dictionary.Forms["zalmeZo_Purchase_Accruals"].Windows["zalmeZo_Purchase_Accruals"].ScrollingWindows["Accruals_Scroll"].Fields["Originating Discount Amount Available"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)root.Dictionary.Forms["zalmeZo_Purchase_Accruals"].Windows["zalmeZo_Purchase_Accruals"].ScrollingWindows["Accruals_Scroll"].Fields["Originating Discount Amount Available"];
                 }
             }
             
@@ -197,7 +197,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)this.root.Dictionary.Forms["zalmeZo_Purchase_Accruals"].Windows["zalmeZo_Purchase_Accruals"].ScrollingWindows["Accruals_Scroll"].Fields["Originating Current Trx Amount"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)root.Dictionary.Forms["zalmeZo_Purchase_Accruals"].Windows["zalmeZo_Purchase_Accruals"].ScrollingWindows["Accruals_Scroll"].Fields["Originating Current Trx Amount"];
                 }
             }
             
@@ -206,7 +206,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)this.root.Dictionary.Forms["zalmeZo_Purchase_Accruals"].Windows["zalmeZo_Purchase_Accruals"].ScrollingWindows["Accruals_Scroll"].Fields["Document Number"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["zalmeZo_Purchase_Accruals"].Windows["zalmeZo_Purchase_Accruals"].ScrollingWindows["Accruals_Scroll"].Fields["Document Number"];
                 }
             }
             
@@ -215,7 +215,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)this.root.Dictionary.Forms["zalmeZo_Purchase_Accruals"].Windows["zalmeZo_Purchase_Accruals"].ScrollingWindows["Accruals_Scroll"].Fields["Due Date"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)root.Dictionary.Forms["zalmeZo_Purchase_Accruals"].Windows["zalmeZo_Purchase_Accruals"].ScrollingWindows["Accruals_Scroll"].Fields["Due Date"];
                 }
             }
             
@@ -224,7 +224,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)this.root.Dictionary.Forms["zalmeZo_Purchase_Accruals"].Windows["zalmeZo_Purchase_Accruals"].ScrollingWindows["Accruals_Scroll"].Fields["Current Trx Amount"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)root.Dictionary.Forms["zalmeZo_Purchase_Accruals"].Windows["zalmeZo_Purchase_Accruals"].ScrollingWindows["Accruals_Scroll"].Fields["Current Trx Amount"];
                 }
             }
             
@@ -233,7 +233,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)this.root.Dictionary.Forms["zalmeZo_Purchase_Accruals"].Windows["zalmeZo_Purchase_Accruals"].ScrollingWindows["Accruals_Scroll"].Fields["Discount Date"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)root.Dictionary.Forms["zalmeZo_Purchase_Accruals"].Windows["zalmeZo_Purchase_Accruals"].ScrollingWindows["Accruals_Scroll"].Fields["Discount Date"];
                 }
             }
             
@@ -242,7 +242,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)this.root.Dictionary.Forms["zalmeZo_Purchase_Accruals"].Windows["zalmeZo_Purchase_Accruals"].ScrollingWindows["Accruals_Scroll"].Fields["Discount Amount Available"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)root.Dictionary.Forms["zalmeZo_Purchase_Accruals"].Windows["zalmeZo_Purchase_Accruals"].ScrollingWindows["Accruals_Scroll"].Fields["Discount Amount Available"];
                 }
             }
             
@@ -251,7 +251,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)this.root.Dictionary.Forms["zalmeZo_Purchase_Accruals"].Windows["zalmeZo_Purchase_Accruals"].ScrollingWindows["Accruals_Scroll"].Fields["Voucher Number"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["zalmeZo_Purchase_Accruals"].Windows["zalmeZo_Purchase_Accruals"].ScrollingWindows["Accruals_Scroll"].Fields["Voucher Number"];
                 }
             }
             
@@ -260,7 +260,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)this.root.Dictionary.Forms["zalmeZo_Purchase_Accruals"].Windows["zalmeZo_Purchase_Accruals"].ScrollingWindows["Accruals_Scroll"].Fields["Tax Detail ID"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["zalmeZo_Purchase_Accruals"].Windows["zalmeZo_Purchase_Accruals"].ScrollingWindows["Accruals_Scroll"].Fields["Tax Detail ID"];
                 }
             }
             
@@ -269,7 +269,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)this.root.Dictionary.Forms["zalmeZo_Purchase_Accruals"].Windows["zalmeZo_Purchase_Accruals"].ScrollingWindows["Accruals_Scroll"].Fields["Document Date"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)root.Dictionary.Forms["zalmeZo_Purchase_Accruals"].Windows["zalmeZo_Purchase_Accruals"].ScrollingWindows["Accruals_Scroll"].Fields["Document Date"];
                 }
             }
             
@@ -283,7 +283,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)this.root.Dictionary.Forms["zalmeZo_Purchase_Accruals"].Windows["zalmeZo_Purchase_Accruals"].ScrollingWindows["Accruals_Scroll"].Fields["Document Type"];
+                    return (Microsoft.Dexterity.Bridge.SingleSelectList<System.Int16>)root.Dictionary.Forms["zalmeZo_Purchase_Accruals"].Windows["zalmeZo_Purchase_Accruals"].ScrollingWindows["Accruals_Scroll"].Fields["Document Type"];
                 }
             }
             
@@ -292,7 +292,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)this.root.Dictionary.Forms["zalmeZo_Purchase_Accruals"].Windows["zalmeZo_Purchase_Accruals"].ScrollingWindows["Accruals_Scroll"].Fields["Hold"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)root.Dictionary.Forms["zalmeZo_Purchase_Accruals"].Windows["zalmeZo_Purchase_Accruals"].ScrollingWindows["Accruals_Scroll"].Fields["Hold"];
                 }
             }
             
@@ -301,7 +301,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)this.root.Dictionary.Forms["zalmeZo_Purchase_Accruals"].Windows["zalmeZo_Purchase_Accruals"].ScrollingWindows["Accruals_Scroll"].Fields["Currency ID"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["zalmeZo_Purchase_Accruals"].Windows["zalmeZo_Purchase_Accruals"].ScrollingWindows["Accruals_Scroll"].Fields["Currency ID"];
                 }
             }
             
@@ -310,7 +310,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)this.root.Dictionary.Forms["zalmeZo_Purchase_Accruals"].Windows["zalmeZo_Purchase_Accruals"].ScrollingWindows["Accruals_Scroll"].Fields["Exchange Rate"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)root.Dictionary.Forms["zalmeZo_Purchase_Accruals"].Windows["zalmeZo_Purchase_Accruals"].ScrollingWindows["Accruals_Scroll"].Fields["Exchange Rate"];
                 }
             }
             
@@ -319,7 +319,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)this.root.Dictionary.Forms["zalmeZo_Purchase_Accruals"].Windows["zalmeZo_Purchase_Accruals"].ScrollingWindows["Accruals_Scroll"].Fields["Realized Gain-Loss Amount"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)root.Dictionary.Forms["zalmeZo_Purchase_Accruals"].Windows["zalmeZo_Purchase_Accruals"].ScrollingWindows["Accruals_Scroll"].Fields["Realized Gain-Loss Amount"];
                 }
             }
             
@@ -333,7 +333,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int16>)this.root.Dictionary.Forms["zalmeZo_Purchase_Accruals"].Windows["zalmeZo_Purchase_Accruals"].ScrollingWindows["Accruals_Scroll"].Fields["Currency Index"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int16>)root.Dictionary.Forms["zalmeZo_Purchase_Accruals"].Windows["zalmeZo_Purchase_Accruals"].ScrollingWindows["Accruals_Scroll"].Fields["Currency Index"];
                 }
             }
             
@@ -342,7 +342,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int16>)this.root.Dictionary.Forms["zalmeZo_Purchase_Accruals"].Windows["zalmeZo_Purchase_Accruals"].ScrollingWindows["Accruals_Scroll"].Fields["Functional Currency Index"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<System.Int16>)root.Dictionary.Forms["zalmeZo_Purchase_Accruals"].Windows["zalmeZo_Purchase_Accruals"].ScrollingWindows["Accruals_Scroll"].Fields["Functional Currency Index"];
                 }
             }
             
@@ -355,7 +355,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)this.root.Dictionary.Forms["zalmeZo_Purchase_Accruals"].Windows["zalmeZo_Purchase_Accruals"].ScrollingWindows["Accruals_Scroll"].Fields["(L) Exchange Method"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["zalmeZo_Purchase_Accruals"].Windows["zalmeZo_Purchase_Accruals"].ScrollingWindows["Accruals_Scroll"].Fields["(L) Exchange Method"];
                 }
             }
             
@@ -364,7 +364,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)this.root.Dictionary.Forms["zalmeZo_Purchase_Accruals"].Windows["zalmeZo_Purchase_Accruals"].ScrollingWindows["Accruals_Scroll"].Fields["Originating Discount Available Taken"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<decimal>)root.Dictionary.Forms["zalmeZo_Purchase_Accruals"].Windows["zalmeZo_Purchase_Accruals"].ScrollingWindows["Accruals_Scroll"].Fields["Originating Discount Available Taken"];
                 }
             }
             
@@ -373,7 +373,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)this.root.Dictionary.Forms["zalmeZo_Purchase_Accruals"].Windows["zalmeZo_Purchase_Accruals"].ScrollingWindows["Accruals_Scroll"].Fields["Exchange Table ID"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["zalmeZo_Purchase_Accruals"].Windows["zalmeZo_Purchase_Accruals"].ScrollingWindows["Accruals_Scroll"].Fields["Exchange Table ID"];
                 }
             }
             
@@ -382,7 +382,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)this.root.Dictionary.Forms["zalmeZo_Purchase_Accruals"].Windows["zalmeZo_Purchase_Accruals"].ScrollingWindows["Accruals_Scroll"].Fields["Rate Type ID"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<string>)root.Dictionary.Forms["zalmeZo_Purchase_Accruals"].Windows["zalmeZo_Purchase_Accruals"].ScrollingWindows["Accruals_Scroll"].Fields["Rate Type ID"];
                 }
             }
             
@@ -396,7 +396,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
                 get
                 {
-                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)this.root.Dictionary.Forms["zalmeZo_Purchase_Accruals"].Windows["zalmeZo_Purchase_Accruals"].ScrollingWindows["Accruals_Scroll"].Fields["Exchange Date"];
+                    return (Microsoft.Dexterity.Bridge.FieldWithEvents<System.DateTime>)root.Dictionary.Forms["zalmeZo_Purchase_Accruals"].Windows["zalmeZo_Purchase_Accruals"].ScrollingWindows["Accruals_Scroll"].Fields["Exchange Date"];
                 }
             }
         }

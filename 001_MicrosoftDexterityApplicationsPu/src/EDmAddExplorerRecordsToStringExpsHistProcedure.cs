@@ -139,7 +139,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
         /// <param name="EDmApproversExplorer">
         /// This is an input/output passed by reference parameter.  The parameter accepts values of type <see cref="EDmApproversExplorerTable"/>.  To provide an argument for this parameter, pass a <see cref="EDmApproversExplorerTable"/> instance.
         /// </param>
-        public void Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<System.Int16> InFieldId, Microsoft.Dexterity.Bridge.FieldReadOnly<bool> InSearching, ref Microsoft.Dexterity.Bridge.Field<string> IoFieldString, ref Microsoft.Dexterity.Bridge.Field<System.DateTime> IoFieldDate, ref Microsoft.Dexterity.Bridge.Field<decimal> LOFieldCurrency, ref Microsoft.Dexterity.Bridge.Field<int> LOFieldInteger, ref Microsoft.Dexterity.Bridge.Field<System.Int16> IoDatatype, Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmApproversExplorerTable EDmApproversExplorer) {
+        public void Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<System.Int16> InFieldId, Microsoft.Dexterity.Bridge.FieldReadOnly<bool> InSearching, ref Microsoft.Dexterity.Bridge.Field<string> IoFieldString, ref Microsoft.Dexterity.Bridge.Field<System.DateTime> IoFieldDate, ref Microsoft.Dexterity.Bridge.Field<decimal> LOFieldCurrency, ref Microsoft.Dexterity.Bridge.Field<int> LOFieldInteger, ref Microsoft.Dexterity.Bridge.Field<System.Int16> IoDatatype, Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoApproversExplorerTable EDmApproversExplorer) {
             // The order of these eight slots has to match the procedure's parameter order; the
             // event-args class and the copy-back below read them by the same fixed positions, 0 to
             // 7.
@@ -204,7 +204,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
         /// <param name="EDmApproversExplorer">
         /// This is an input/output passed by reference Dexterity parameter of type <c>__EDMApproversExplorer</c>.
         /// </param>
-        public void Invoke(short InFieldId, bool InSearching, ref string IoFieldString, ref System.DateTime IoFieldDate, ref decimal LOFieldCurrency, ref int LOFieldInteger, ref short IoDatatype, EDmApproversExplorerTable EDmApproversExplorer) {
+        public void Invoke(short InFieldId, bool InSearching, ref string IoFieldString, ref System.DateTime IoFieldDate, ref decimal LOFieldCurrency, ref int LOFieldInteger, ref short IoDatatype, ZalmeZoApproversExplorerTable EDmApproversExplorer) {
             // Each plain value is wrapped in a field through implicit conversion so this overload
             // can hand off to the field-based Invoke; that keeps one place for marshalling.
             Microsoft.Dexterity.Bridge.FieldReadOnly<System.Int16> tempInFieldId = InFieldId;
@@ -214,7 +214,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             Microsoft.Dexterity.Bridge.Field<decimal> tempLOFieldCurrency = LOFieldCurrency;
             Microsoft.Dexterity.Bridge.Field<int> tempLOFieldInteger = LOFieldInteger;
             Microsoft.Dexterity.Bridge.Field<short> tempIoDatatype = IoDatatype;
-            Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmApproversExplorerTable tempEDmApproversExplorer = EDmApproversExplorer;
+            Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoApproversExplorerTable tempEDmApproversExplorer = EDmApproversExplorer;
             // The temporaries are passed by ref so the field-based overload can write results into
             // them.
             this.Invoke(tempInFieldId, tempInSearching, ref tempIoFieldString, ref tempIoFieldDate, ref tempLOFieldCurrency, ref tempLOFieldInteger, ref tempIoDatatype, tempEDmApproversExplorer);
@@ -247,7 +247,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             
             private short _IoDatatype;
             
-            private Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmApproversExplorerTable _EDmApproversExplorer;
+            private Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoApproversExplorerTable _EDmApproversExplorer;
             
             /// <summary>
             /// Takes a snapshot of the arguments when the event is raised; the getters return this
@@ -266,7 +266,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
                 this._IoDatatype = ((short)(global::System.Convert.ChangeType(args[6].Value, typeof(short))));
                 // The table parameter is cloned from the argument rather than wrapped as it is, so
                 // the handler gets its own table object for that buffer.
-                this._EDmApproversExplorer = Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmApproversExplorerTable._Instance.Clone(args[7].Value);
+                this._EDmApproversExplorer = Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoApproversExplorerTable._Instance.Clone((Microsoft.Dexterity.Bridge.TableReferenceValue)args[7].Value);
             }
             
             /// <summary>
@@ -388,7 +388,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             /// <remarks>
             /// The parameter accepts values of type <see cref="EDmApproversExplorerTable"/>.
             /// </remarks>
-            public virtual Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmApproversExplorerTable inoutParam8 {
+            public virtual Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoApproversExplorerTable inoutParam8 {
                 // There is no setter, so a handler can work on the table object it is given but
                 // cannot swap in another one.
                 get {

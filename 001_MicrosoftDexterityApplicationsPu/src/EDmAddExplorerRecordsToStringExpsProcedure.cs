@@ -124,7 +124,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 		/// <param name="EDmApproversExplorer"></param>
 		public void Invoke(FieldReadOnly<Int16> InFieldId, FieldReadOnly<Boolean> InSearching, ref Field<String> IoFieldString,
 			ref Field<DateTime> IoFieldDate, ref Field<Decimal> LOFieldCurrency, ref Field<Int32> LOFieldInteger, ref Field<Int16> IoDatatype,
-			EDmApproversExplorerTable EDmApproversExplorer)
+			ZalmeZoApproversExplorerTable EDmApproversExplorer)
 		{
 			// Slot positions are the procedure's parameter order; the event data class reads the
 			// same indexes, so both must change together.
@@ -164,7 +164,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 		/// <param name="IoDatatype"></param>
 		/// <param name="EDmApproversExplorer"></param>
 		public void Invoke(Int16 InFieldId, Boolean InSearching, ref String IoFieldString, ref DateTime IoFieldDate, ref Decimal LOFieldCurrency,
-			ref Int32 LOFieldInteger, ref Int16 IoDatatype, EDmApproversExplorerTable EDmApproversExplorer)
+			ref Int32 LOFieldInteger, ref Int16 IoDatatype, ZalmeZoApproversExplorerTable EDmApproversExplorer)
 		{
 			// The plain-value overload wraps each value in a field so it can reuse the field-based
 			// overload and its copy-back.
@@ -175,7 +175,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 			Field<Decimal> tmpLOFieldCurrency = (Field<Decimal>) LOFieldCurrency;
 			Field<Int32> tmpLOFieldInteger = (Field<Int32>) LOFieldInteger;
 			Field<Int16> tmpIoDatatype = (Field<Int16>) IoDatatype;
-			EDmApproversExplorerTable tmpEDmApproversExplorer = EDmApproversExplorer;
+			ZalmeZoApproversExplorerTable tmpEDmApproversExplorer = EDmApproversExplorer;
 						
 			Invoke(tmpInFieldId, tmpInSearching, ref tmpIoFieldString, ref tmpIoFieldDate, ref tmpLOFieldCurrency, ref tmpLOFieldInteger, ref tmpIoDatatype, tmpEDmApproversExplorer);
 			// The wrappers are unwrapped into the ref parameters so the caller sees the returned
@@ -203,7 +203,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 			private Decimal _LOFieldCurrency;
 			private Int32 _LOFieldInteger;
 			private Int16 _IoDatatype;
-			private EDmApproversExplorerTable _EDmApproversExplorer;
+			private ZalmeZoApproversExplorerTable _EDmApproversExplorer;
 
 			/// <summary>
 			/// Creation of an event data given the Bridge Argument objects.
@@ -223,7 +223,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 				_IoDatatype = (Int16) Convert.ChangeType(args[6].Value, typeof(Int16));
 				// The table argument is wrapped in a clone bound to the passed table reference,
 				// not the shared singleton table.
-				this._EDmApproversExplorer = EDmApproversExplorerTable._Instance.Clone((TableReferenceValue) args[7].Value);
+				this._EDmApproversExplorer = ZalmeZoApproversExplorerTable._Instance.Clone((TableReferenceValue) args[7].Value);
 			}
 
 			/// <summary>
@@ -275,7 +275,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 			/// No setter, so a handler cannot swap the table, though it can work with the
 			/// referenced buffer.
 			/// </summary>
-			public virtual EDmApproversExplorerTable inoutParam8
+			public virtual ZalmeZoApproversExplorerTable inoutParam8
 			{
 				get { return _EDmApproversExplorer; }
 			}

@@ -4,8 +4,8 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
     /// <summary>
     /// Definition for form eDM_Approval_Transfer
     /// </summary>
-    [Microsoft.Dexterity.Bridge.OriginalNameAttribute("eDM_Approval_Transfer")]
-    public partial class EDmApprovalTransferForm : Microsoft.Dexterity.Bridge.FormProxy, System.IDisposable {
+    [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zalmeZo_Approval_Transfer")]
+    public partial class ZalmeZoApprovalTransferForm : Microsoft.Dexterity.Bridge.FormProxy, System.IDisposable {
         
         /// <summary>
         /// Definition for local procedure eDM_Approval_Transfer.Set_Approved_Reqs
@@ -134,7 +134,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
                 get {
                     // The script is looked up by its dictionary name each time, so the form and
                     // procedure names must match the dictionary exactly.
-                    return (root.Dictionary.Forms["eDM_Approval_Transfer"].Procedures["Get_List_Exps"]);
+                    return (root.Dictionary.Forms["zalmeZo_Approval_Transfer"].Procedures["Get_List_Exps"]);
                 }
             }
             
@@ -244,7 +244,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return (root.Dictionary.Forms["eDM_Approval_Transfer"].Procedures["Transfer_EXPS"]);
+                    return (root.Dictionary.Forms["zalmeZo_Approval_Transfer"].Procedures["Transfer_EXPS"]);
                 }
             }
             
@@ -291,7 +291,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
                 method(this, new TransferExpsProcedure.InvokeEventArgs(args));
             }
             
-            public void Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<string> BatchNumber, Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmInvoiceApprovalAwaitingTable EDmInvoiceApprovalAwaiting) {
+            public void Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<string> BatchNumber, Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoInvoiceApprovalAwaitingTable EDmInvoiceApprovalAwaiting) {
                 Microsoft.Dexterity.Bridge.Argument[] arguments = new Microsoft.Dexterity.Bridge.Argument[2];
                 arguments[0] = PrimitiveToArgument(BatchNumber);
                 // Tables are passed by reference through Table.ToArgument rather than as a
@@ -307,7 +307,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 
                 private string _BatchNumber;
                 
-                private Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmInvoiceApprovalAwaitingTable _EDmInvoiceApprovalAwaiting;
+                private Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoInvoiceApprovalAwaitingTable _EDmInvoiceApprovalAwaiting;
                 
                 internal InvokeEventArgs(Microsoft.Dexterity.Bridge.Argument[] args) : 
                         base(args) {
@@ -316,7 +316,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
                     // table's singleton, so handlers work with the buffer the script received and
                     // changes they make reach the script; the property is named as in-out for this
                     // reason.
-                    _EDmInvoiceApprovalAwaiting = Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmInvoiceApprovalAwaitingTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[1].Value)));
+                    _EDmInvoiceApprovalAwaiting = Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoInvoiceApprovalAwaitingTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[1].Value)));
                 }
                 
                 /// <summary>
@@ -331,7 +331,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
                 /// <summary>
                 /// Provides access to the value of argument EDmInvoiceApprovalAwaiting
                 /// </summary>
-                public virtual Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmInvoiceApprovalAwaitingTable inoutParam2 {
+                public virtual Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoInvoiceApprovalAwaitingTable inoutParam2 {
                     get {
                         return _EDmInvoiceApprovalAwaiting;
                     }
@@ -372,7 +372,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return (root.Dictionary.Forms["eDM_Approval_Transfer"].Procedures["Set_Approved_Exps"]);
+                    return (root.Dictionary.Forms["zalmeZo_Approval_Transfer"].Procedures["Set_Approved_Exps"]);
                 }
             }
             
@@ -469,114 +469,114 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             }
 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Add_Note_Comments")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmApprovalTransferForm.AddNoteCommentsProcedure AddNoteComments {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoApprovalTransferForm.AddNoteCommentsProcedure AddNoteComments {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmApprovalTransferForm.AddNoteCommentsProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoApprovalTransferForm.AddNoteCommentsProcedure._Instance;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Fill_Temp")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmApprovalTransferForm.FillTempProcedure FillTemp {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoApprovalTransferForm.FillTempProcedure FillTemp {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmApprovalTransferForm.FillTempProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoApprovalTransferForm.FillTempProcedure._Instance;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Initialize_For_User")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmApprovalTransferForm.InitializeForUserProcedure InitializeForUser {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoApprovalTransferForm.InitializeForUserProcedure InitializeForUser {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmApprovalTransferForm.InitializeForUserProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoApprovalTransferForm.InitializeForUserProcedure._Instance;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Initialize_Sort_By_GB")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmApprovalTransferForm.InitializeSortByGbProcedure InitializeSortByGb {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoApprovalTransferForm.InitializeSortByGbProcedure InitializeSortByGb {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmApprovalTransferForm.InitializeSortByGbProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoApprovalTransferForm.InitializeSortByGbProcedure._Instance;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Transfer_Complete_Document")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmApprovalTransferForm.TransferCompleteDocumentProcedure TransferCompleteDocument {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoApprovalTransferForm.TransferCompleteDocumentProcedure TransferCompleteDocument {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmApprovalTransferForm.TransferCompleteDocumentProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoApprovalTransferForm.TransferCompleteDocumentProcedure._Instance;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Transfer_One_Approver")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmApprovalTransferForm.TransferOneApproverProcedure TransferOneApprover {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoApprovalTransferForm.TransferOneApproverProcedure TransferOneApprover {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmApprovalTransferForm.TransferOneApproverProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoApprovalTransferForm.TransferOneApproverProcedure._Instance;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Transfer_REQS")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmApprovalTransferForm.TransferReqsProcedure TransferReqs {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoApprovalTransferForm.TransferReqsProcedure TransferReqs {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmApprovalTransferForm.TransferReqsProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoApprovalTransferForm.TransferReqsProcedure._Instance;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Transfer_PM")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmApprovalTransferForm.TransferPmProcedure TransferPm {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoApprovalTransferForm.TransferPmProcedure TransferPm {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmApprovalTransferForm.TransferPmProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoApprovalTransferForm.TransferPmProcedure._Instance;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Transfer_POP_RCPT")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmApprovalTransferForm.TransferPopRcptProcedure TransferPopRcpt {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoApprovalTransferForm.TransferPopRcptProcedure TransferPopRcpt {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmApprovalTransferForm.TransferPopRcptProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoApprovalTransferForm.TransferPopRcptProcedure._Instance;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Call_eConnect")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmApprovalTransferForm.CallEConnectProcedure CallEConnect {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoApprovalTransferForm.CallEConnectProcedure CallEConnect {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmApprovalTransferForm.CallEConnectProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoApprovalTransferForm.CallEConnectProcedure._Instance;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Get_List_Reqs")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmApprovalTransferForm.GetListReqsProcedure GetListReqs {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoApprovalTransferForm.GetListReqsProcedure GetListReqs {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmApprovalTransferForm.GetListReqsProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoApprovalTransferForm.GetListReqsProcedure._Instance;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Fill_Email_Temp")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmApprovalTransferForm.FillEmailTempProcedure FillEmailTemp {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoApprovalTransferForm.FillEmailTempProcedure FillEmailTemp {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmApprovalTransferForm.FillEmailTempProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoApprovalTransferForm.FillEmailTempProcedure._Instance;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Set_Approved_Reqs")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmApprovalTransferForm.SetApprovedReqsProcedure SetApprovedReqs {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoApprovalTransferForm.SetApprovedReqsProcedure SetApprovedReqs {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmApprovalTransferForm.SetApprovedReqsProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoApprovalTransferForm.SetApprovedReqsProcedure._Instance;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Get_List_Exps")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmApprovalTransferForm.GetListExpsProcedure GetListExps {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoApprovalTransferForm.GetListExpsProcedure GetListExps {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmApprovalTransferForm.GetListExpsProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoApprovalTransferForm.GetListExpsProcedure._Instance;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Transfer_EXPS")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmApprovalTransferForm.TransferExpsProcedure TransferExps {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoApprovalTransferForm.TransferExpsProcedure TransferExps {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmApprovalTransferForm.TransferExpsProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoApprovalTransferForm.TransferExpsProcedure._Instance;
                 }
             }
             
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Set_Approved_Exps")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmApprovalTransferForm.SetApprovedExpsProcedure SetApprovedExps {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoApprovalTransferForm.SetApprovedExpsProcedure SetApprovedExps {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmApprovalTransferForm.SetApprovedExpsProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoApprovalTransferForm.SetApprovedExpsProcedure._Instance;
                 }
             }
         }
@@ -612,7 +612,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return (root.Dictionary.Forms["eDM_Approval_Transfer"].Functions["Any_Ticked"]);
+                    return (root.Dictionary.Forms["zalmeZo_Approval_Transfer"].Functions["Any_Ticked"]);
                 }
             }
             
@@ -748,7 +748,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return (root.Dictionary.Forms["eDM_Approval_Transfer"].Functions["First_Horizontal"]);
+                    return (root.Dictionary.Forms["zalmeZo_Approval_Transfer"].Functions["First_Horizontal"]);
                 }
             }
             
@@ -917,7 +917,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return (root.Dictionary.Forms["eDM_Approval_Transfer"].Functions["Get_First_After_Marking"]);
+                    return (root.Dictionary.Forms["zalmeZo_Approval_Transfer"].Functions["Get_First_After_Marking"]);
                 }
             }
             

@@ -507,7 +507,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
                 private System.Int16 _InCount;
                 private System.Int16 _InDdl;
                 private System.DateTime _InDd;
-                private Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmApproversOrderTable _EDmApproversOrder;
+                private Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoApproversOrderTable _EDmApproversOrder;
 
                 internal InvokeEventArgs(Dex.Argument[] args) : base(args) 
                 {
@@ -521,7 +521,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
                     _InDd = (System.DateTime) System.Convert.ChangeType( args[7].Value, typeof( System.DateTime ) );
                     // The table argument is cloned from the reference the script passed, so the
                     // handler works with its own table object that points at the same data.
-                    _EDmApproversOrder = EDmApproversOrderTable._Instance.Clone((Microsoft.Dexterity.Bridge.TableReferenceValue) args[8].Value);
+                    _EDmApproversOrder = ZalmeZoApproversOrderTable._Instance.Clone((Microsoft.Dexterity.Bridge.TableReferenceValue) args[8].Value);
                 }
 
                 public virtual System.String inParam1 { get { return _InUniqueNumber; } }
@@ -549,7 +549,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
                 /// Has no setter: handlers can work with the table's records, but they cannot swap
                 /// in another table.
                 /// </summary>
-                public virtual Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmApproversOrderTable inoutParam9 { get { return _EDmApproversOrder; } }
+                public virtual Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoApproversOrderTable inoutParam9 { get { return _EDmApproversOrder; } }
             }
 
             /// <summary>
@@ -604,7 +604,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             /// Slot 6 is the only by-reference value, and slot 8 is a table passed by reference
             /// rather than a primitive value.
             /// </summary>
-            public void Invoke(Dex.FieldReadOnly<System.String> InUniqueNumber, Dex.FieldReadOnly<System.String> InDn, Dex.FieldReadOnly<System.String> InVi, Dex.FieldReadOnly<System.Int16> InDt, Dex.FieldReadOnly<System.Int16> InSeries, Dex.FieldReadOnly<System.Int16> InCount, ref Dex.Field<System.Int16> InDdl, Dex.FieldReadOnly<System.DateTime> InDd, Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmApproversOrderTable EDmApproversOrder) 
+            public void Invoke(Dex.FieldReadOnly<System.String> InUniqueNumber, Dex.FieldReadOnly<System.String> InDn, Dex.FieldReadOnly<System.String> InVi, Dex.FieldReadOnly<System.Int16> InDt, Dex.FieldReadOnly<System.Int16> InSeries, Dex.FieldReadOnly<System.Int16> InCount, ref Dex.Field<System.Int16> InDdl, Dex.FieldReadOnly<System.DateTime> InDd, Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoApproversOrderTable EDmApproversOrder) 
             {
                 Dex.Argument[] args = new Dex.Argument[9];
                 args[0] = PrimitiveToArgument(InUniqueNumber);
@@ -628,7 +628,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             /// Convenience overload for plain values: it wraps each one in a field, calls the
             /// field-based overload, and copies the by-reference value back.
             /// </summary>
-            public void Invoke(System.String InUniqueNumber, System.String InDn, System.String InVi, System.Int16 InDt, System.Int16 InSeries, System.Int16 InCount, ref System.Int16 InDdl, System.DateTime InDd, Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmApproversOrderTable EDmApproversOrder) 
+            public void Invoke(System.String InUniqueNumber, System.String InDn, System.String InVi, System.Int16 InDt, System.Int16 InSeries, System.Int16 InCount, ref System.Int16 InDdl, System.DateTime InDd, Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoApproversOrderTable EDmApproversOrder) 
             {
                 Dex.FieldReadOnly<System.String> InUniqueNumber_field = InUniqueNumber;
                 Dex.FieldReadOnly<System.String> InDn_field = InDn;
@@ -638,7 +638,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
                 Dex.FieldReadOnly<System.Int16> InCount_field = InCount;
                 Dex.Field<System.Int16> InDdl_field = InDdl;
                 Dex.FieldReadOnly<System.DateTime> InDd_field = InDd;
-                Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmApproversOrderTable EDmApproversOrder_table = EDmApproversOrder;
+                Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoApproversOrderTable EDmApproversOrder_table = EDmApproversOrder;
                 Invoke(InUniqueNumber_field, InDn_field, InVi_field, InDt_field, InSeries_field, InCount_field, ref InDdl_field, InDd_field, EDmApproversOrder_table);
                 // Copies the possibly changed value back to the caller's variable; without this
                 // line the ref parameter would keep its old value.
@@ -1470,84 +1470,84 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             /// </summary>
             protected internal FormTables () {}
 
-            private EDmApprovalsHolidayTrxTable _EDmApprovalsHolidayTrx;
+            private ZalmeZoApprovalsHolidayTrxTable _EDmApprovalsHolidayTrx;
 
             [Dex.OriginalName("eDM_Approvals_Holiday_TRX")]
-            public EDmApprovalsHolidayTrxTable EDmApprovalsHolidayTrx { get { if (_EDmApprovalsHolidayTrx == null) { _EDmApprovalsHolidayTrx = new EDmApprovalsHolidayTrxTable("eDM_Attach_Approvers_Batch");} return _EDmApprovalsHolidayTrx; } }
+            public ZalmeZoApprovalsHolidayTrxTable EDmApprovalsHolidayTrx { get { if (_EDmApprovalsHolidayTrx == null) { _EDmApprovalsHolidayTrx = new ZalmeZoApprovalsHolidayTrxTable("eDM_Attach_Approvers_Batch");} return _EDmApprovalsHolidayTrx; } }
 
             private PopReceiptTable _PopReceipt;
 
             [Dex.OriginalName("POP_Receipt")]
             public PopReceiptTable PopReceipt { get { if (_PopReceipt == null) { _PopReceipt = new PopReceiptTable("eDM_Attach_Approvers_Batch");} return _PopReceipt; } }
 
-            private EDmApprovalsOutstandingPopTable _EDmApprovalsOutstandingPop;
+            private ZalmeZoApprovalsOutstandingPopTable _EDmApprovalsOutstandingPop;
 
             [Dex.OriginalName("eDM_Approvals_Outstanding_POP")]
-            public EDmApprovalsOutstandingPopTable EDmApprovalsOutstandingPop { get { if (_EDmApprovalsOutstandingPop == null) { _EDmApprovalsOutstandingPop = new EDmApprovalsOutstandingPopTable("eDM_Attach_Approvers_Batch");} return _EDmApprovalsOutstandingPop; } }
+            public ZalmeZoApprovalsOutstandingPopTable EDmApprovalsOutstandingPop { get { if (_EDmApprovalsOutstandingPop == null) { _EDmApprovalsOutstandingPop = new ZalmeZoApprovalsOutstandingPopTable("eDM_Attach_Approvers_Batch");} return _EDmApprovalsOutstandingPop; } }
 
-            private EDmApprovalsListKeyPopTable _EDmApprovalsListKeyPop;
+            private ZalmeZoApprovalsListKeyPopTable _EDmApprovalsListKeyPop;
 
             [Dex.OriginalName("eDM_Approvals_List_Key_POP")]
-            public EDmApprovalsListKeyPopTable EDmApprovalsListKeyPop { get { if (_EDmApprovalsListKeyPop == null) { _EDmApprovalsListKeyPop = new EDmApprovalsListKeyPopTable("eDM_Attach_Approvers_Batch");} return _EDmApprovalsListKeyPop; } }
+            public ZalmeZoApprovalsListKeyPopTable EDmApprovalsListKeyPop { get { if (_EDmApprovalsListKeyPop == null) { _EDmApprovalsListKeyPop = new ZalmeZoApprovalsListKeyPopTable("eDM_Attach_Approvers_Batch");} return _EDmApprovalsListKeyPop; } }
 
             private McPmTransactionsTable _McPmTransactions;
 
             [Dex.OriginalName("MC_PM_Transactions")]
             public McPmTransactionsTable McPmTransactions { get { if (_McPmTransactions == null) { _McPmTransactions = new McPmTransactionsTable("eDM_Attach_Approvers_Batch");} return _McPmTransactions; } }
 
-            private EDmApproversExplorerTable _EDmApproversExplorer;
+            private ZalmeZoApproversExplorerTable _EDmApproversExplorer;
 
             [Dex.OriginalName("eDM_Approvers_Explorer")]
-            public EDmApproversExplorerTable EDmApproversExplorer { get { if (_EDmApproversExplorer == null) { _EDmApproversExplorer = new EDmApproversExplorerTable("eDM_Attach_Approvers_Batch");} return _EDmApproversExplorer; } }
+            public ZalmeZoApproversExplorerTable EDmApproversExplorer { get { if (_EDmApproversExplorer == null) { _EDmApproversExplorer = new ZalmeZoApproversExplorerTable("eDM_Attach_Approvers_Batch");} return _EDmApproversExplorer; } }
 
-            private EDmApproversEmailTable _EDmApproversEmail;
+            private ZalmeZoApproversEmailTable _EDmApproversEmail;
 
             [Dex.OriginalName("eDM_Approvers_Email")]
-            public EDmApproversEmailTable EDmApproversEmail { get { if (_EDmApproversEmail == null) { _EDmApproversEmail = new EDmApproversEmailTable("eDM_Attach_Approvers_Batch");} return _EDmApproversEmail; } }
+            public ZalmeZoApproversEmailTable EDmApproversEmail { get { if (_EDmApproversEmail == null) { _EDmApproversEmail = new ZalmeZoApproversEmailTable("eDM_Attach_Approvers_Batch");} return _EDmApproversEmail; } }
 
-            private EDmSetupTable _EDmSetup;
+            private ZalmeZoSetupTable _EDmSetup;
 
             [Dex.OriginalName("eDM_Setup")]
-            public EDmSetupTable EDmSetup { get { if (_EDmSetup == null) { _EDmSetup = new EDmSetupTable("eDM_Attach_Approvers_Batch");} return _EDmSetup; } }
+            public ZalmeZoSetupTable EDmSetup { get { if (_EDmSetup == null) { _EDmSetup = new ZalmeZoSetupTable("eDM_Attach_Approvers_Batch");} return _EDmSetup; } }
 
             private PmTransactionWorkTable _PmTransactionWork;
 
             [Dex.OriginalName("PM_Transaction_WORK")]
             public PmTransactionWorkTable PmTransactionWork { get { if (_PmTransactionWork == null) { _PmTransactionWork = new PmTransactionWorkTable("eDM_Attach_Approvers_Batch");} return _PmTransactionWork; } }
 
-            private EDmApprovalsListBatchTable _EDmApprovalsListBatch;
+            private ZalmeZoApprovalsListBatchTable _EDmApprovalsListBatch;
 
             [Dex.OriginalName("eDM_Approvals_List_Batch")]
-            public EDmApprovalsListBatchTable EDmApprovalsListBatch { get { if (_EDmApprovalsListBatch == null) { _EDmApprovalsListBatch = new EDmApprovalsListBatchTable("eDM_Attach_Approvers_Batch");} return _EDmApprovalsListBatch; } }
+            public ZalmeZoApprovalsListBatchTable EDmApprovalsListBatch { get { if (_EDmApprovalsListBatch == null) { _EDmApprovalsListBatch = new ZalmeZoApprovalsListBatchTable("eDM_Attach_Approvers_Batch");} return _EDmApprovalsListBatch; } }
 
-            private EDmApprovalsListKeyBatchTable _EDmApprovalsListKeyBatch;
+            private ZalmeZoApprovalsListKeyBatchTable _EDmApprovalsListKeyBatch;
 
             [Dex.OriginalName("eDM_Approvals_List_Key_Batch")]
-            public EDmApprovalsListKeyBatchTable EDmApprovalsListKeyBatch { get { if (_EDmApprovalsListKeyBatch == null) { _EDmApprovalsListKeyBatch = new EDmApprovalsListKeyBatchTable("eDM_Attach_Approvers_Batch");} return _EDmApprovalsListKeyBatch; } }
+            public ZalmeZoApprovalsListKeyBatchTable EDmApprovalsListKeyBatch { get { if (_EDmApprovalsListKeyBatch == null) { _EDmApprovalsListKeyBatch = new ZalmeZoApprovalsListKeyBatchTable("eDM_Attach_Approvers_Batch");} return _EDmApprovalsListKeyBatch; } }
 
-            private EDmApproversListTable _EDmApproversList;
+            private ZalmeZoApproversListTable _EDmApproversList;
 
             [Dex.OriginalName("eDM_Approvers_List")]
-            public EDmApproversListTable EDmApproversList { get { if (_EDmApproversList == null) { _EDmApproversList = new EDmApproversListTable("eDM_Attach_Approvers_Batch");} return _EDmApproversList; } }
+            public ZalmeZoApproversListTable EDmApproversList { get { if (_EDmApproversList == null) { _EDmApproversList = new ZalmeZoApproversListTable("eDM_Attach_Approvers_Batch");} return _EDmApproversList; } }
 
-            private EDmApprovalsListKeyTable _EDmApprovalsListKey;
+            private ZalmeZoApprovalsListKeyTable _EDmApprovalsListKey;
 
             [Dex.OriginalName("eDM_Approvals_List_Key")]
-            public EDmApprovalsListKeyTable EDmApprovalsListKey { get { if (_EDmApprovalsListKey == null) { _EDmApprovalsListKey = new EDmApprovalsListKeyTable("eDM_Attach_Approvers_Batch");} return _EDmApprovalsListKey; } }
+            public ZalmeZoApprovalsListKeyTable EDmApprovalsListKey { get { if (_EDmApprovalsListKey == null) { _EDmApprovalsListKey = new ZalmeZoApprovalsListKeyTable("eDM_Attach_Approvers_Batch");} return _EDmApprovalsListKey; } }
 
-            private EDmApproversOrderTable _EDmApproversOrder;
+            private ZalmeZoApproversOrderTable _EDmApproversOrder;
 
             /// <summary>
             /// This is a separate table object from the one a handler receives in the
             /// Add_to_Outstanding event args, which is cloned from the script's own reference.
             /// </summary>
             [Dex.OriginalName("eDM_Approvers_Order")]
-            public EDmApproversOrderTable EDmApproversOrder { get { if (_EDmApproversOrder == null) { _EDmApproversOrder = new EDmApproversOrderTable("eDM_Attach_Approvers_Batch");} return _EDmApproversOrder; } }
+            public ZalmeZoApproversOrderTable EDmApproversOrder { get { if (_EDmApproversOrder == null) { _EDmApproversOrder = new ZalmeZoApproversOrderTable("eDM_Attach_Approvers_Batch");} return _EDmApproversOrder; } }
 
-            private EDmApprovalsOutstandingTable _EDmApprovalsOutstanding;
+            private ZalmeZoApprovalsOutstandingTable _EDmApprovalsOutstanding;
 
             [Dex.OriginalName("eDM_Approvals_Outstanding")]
-            public EDmApprovalsOutstandingTable EDmApprovalsOutstanding { get { if (_EDmApprovalsOutstanding == null) { _EDmApprovalsOutstanding = new EDmApprovalsOutstandingTable("eDM_Attach_Approvers_Batch");} return _EDmApprovalsOutstanding; } }
+            public ZalmeZoApprovalsOutstandingTable EDmApprovalsOutstanding { get { if (_EDmApprovalsOutstanding == null) { _EDmApprovalsOutstanding = new ZalmeZoApprovalsOutstandingTable("eDM_Attach_Approvers_Batch");} return _EDmApprovalsOutstanding; } }
         }
 
         /// <summary>

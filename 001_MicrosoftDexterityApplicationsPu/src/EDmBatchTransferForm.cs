@@ -890,7 +890,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             /// <param name="InSeries">This parameter can be a straight value, a Field or a FieldReadOnly and will be passed by value.</param>
             /// <param name="Marked">This parameter can be a straight value, a Field or a FieldReadOnly and will be passed by value.</param>
             [GeneratedCode("Dexterity Dictionary Generator", "14.0.200")]
-            public void Invoke(EDmTransferBatchTempTable EDmTransferBatchTemp, FieldReadOnly<short> InSeries, FieldReadOnly<short> Marked) {
+            public void Invoke(ZalmeZoTransferBatchTempTable EDmTransferBatchTemp, FieldReadOnly<short> InSeries, FieldReadOnly<short> Marked) {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[3];
                 args[0] = Microsoft.Dexterity.Bridge.Table.ToArgument(EDmTransferBatchTemp);
                 args[1] = this.PrimitiveToArgument(InSeries);
@@ -902,7 +902,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             [GeneratedCode("Dexterity Dictionary Generator", "14.0.200")]
             public class InvokeEventArgs : ProcedureEventArgs {
                 
-                private EDmTransferBatchTempTable _EDmTransferBatchTemp;
+                private ZalmeZoTransferBatchTempTable _EDmTransferBatchTemp;
                 
                 private short _InSeries;
                 
@@ -911,7 +911,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
                 [GeneratedCode("Dexterity Dictionary Generator", "14.0.200")]
                 internal InvokeEventArgs(Microsoft.Dexterity.Bridge.Argument[] args) : 
                         base(args) {
-                    this._EDmTransferBatchTemp = EDmTransferBatchTempTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[0].Value)));
+                    this._EDmTransferBatchTemp = ZalmeZoTransferBatchTempTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[0].Value)));
                     this._InSeries = ((short)(System.Convert.ChangeType(args[1].Value, typeof(short))));
                     this._Marked = ((short)(System.Convert.ChangeType(args[2].Value, typeof(short))));
                 }
@@ -920,7 +920,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
                 /// Returns the in-out parameter EDMTransferBatchTemp.
                 /// </summary>
                 [GeneratedCode("Dexterity Dictionary Generator", "14.0.200")]
-                public virtual EDmTransferBatchTempTable inoutParam1 {
+                public virtual ZalmeZoTransferBatchTempTable inoutParam1 {
                     get {
                         return this._EDmTransferBatchTemp;
                     }
@@ -1428,7 +1428,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             /// </summary>
             /// <param name="EDmTransferBatchTemp">This input-output parameter must be a variable of type Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmTransferBatchTempTable.</param>
             [GeneratedCode("Dexterity Dictionary Generator", "14.0.200")]
-            public void Invoke(EDmTransferBatchTempTable EDmTransferBatchTemp) {
+            public void Invoke(ZalmeZoTransferBatchTempTable EDmTransferBatchTemp) {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[1];
                 args[0] = Microsoft.Dexterity.Bridge.Table.ToArgument(EDmTransferBatchTemp);
                 this.WrappedScript.Invoke(args, InvokeOptions.None);
@@ -1438,19 +1438,19 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             [GeneratedCode("Dexterity Dictionary Generator", "14.0.200")]
             public class InvokeEventArgs : ProcedureEventArgs {
                 
-                private EDmTransferBatchTempTable _EDmTransferBatchTemp;
+                private ZalmeZoTransferBatchTempTable _EDmTransferBatchTemp;
                 
                 [GeneratedCode("Dexterity Dictionary Generator", "14.0.200")]
                 internal InvokeEventArgs(Microsoft.Dexterity.Bridge.Argument[] args) : 
                         base(args) {
-                    this._EDmTransferBatchTemp = EDmTransferBatchTempTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[0].Value)));
+                    this._EDmTransferBatchTemp = ZalmeZoTransferBatchTempTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[0].Value)));
                 }
                 
                 /// <summary>
                 /// Returns the in-out parameter EDMTransferBatchTemp.
                 /// </summary>
                 [GeneratedCode("Dexterity Dictionary Generator", "14.0.200")]
-                public virtual EDmTransferBatchTempTable inoutParam1 {
+                public virtual ZalmeZoTransferBatchTempTable inoutParam1 {
                     get {
                         return this._EDmTransferBatchTemp;
                     }
@@ -1654,7 +1654,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             /// <param name="BatchNumber">This parameter can be a straight value, a Field or a FieldReadOnly and will be passed by value.</param>
             /// <param name="EDmTransferBatchTemp">This input-output parameter must be a variable of type Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmTransferBatchTempTable.</param>
             [GeneratedCode("Dexterity Dictionary Generator", "14.0.200")]
-            public void Invoke(FieldReadOnly<string> BatchNumber, EDmTransferBatchTempTable EDmTransferBatchTemp) {
+            public void Invoke(FieldReadOnly<string> BatchNumber, ZalmeZoTransferBatchTempTable EDmTransferBatchTemp) {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[2];
                 args[0] = this.PrimitiveToArgument(BatchNumber);
                 args[1] = Microsoft.Dexterity.Bridge.Table.ToArgument(EDmTransferBatchTemp);
@@ -1667,13 +1667,13 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
                 
                 private string _BatchNumber;
                 
-                private EDmTransferBatchTempTable _EDmTransferBatchTemp;
+                private ZalmeZoTransferBatchTempTable _EDmTransferBatchTemp;
                 
                 [GeneratedCode("Dexterity Dictionary Generator", "14.0.200")]
                 internal InvokeEventArgs(Microsoft.Dexterity.Bridge.Argument[] args) : 
                         base(args) {
                     this._BatchNumber = ((string)(System.Convert.ChangeType(args[0].Value, typeof(string))));
-                    this._EDmTransferBatchTemp = EDmTransferBatchTempTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[1].Value)));
+                    this._EDmTransferBatchTemp = ZalmeZoTransferBatchTempTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[1].Value)));
                 }
                 
                 /// <summary>
@@ -1690,7 +1690,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
                 /// Returns the in-out parameter EDMTransferBatchTemp.
                 /// </summary>
                 [GeneratedCode("Dexterity Dictionary Generator", "14.0.200")]
-                public virtual EDmTransferBatchTempTable inoutParam2 {
+                public virtual ZalmeZoTransferBatchTempTable inoutParam2 {
                     get {
                         return this._EDmTransferBatchTemp;
                     }
@@ -1789,7 +1789,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             /// <param name="BatchNumber">This parameter can be a straight value, a Field or a FieldReadOnly and will be passed by value.</param>
             /// <param name="EDmTransferBatchTemp">This input-output parameter must be a variable of type Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmTransferBatchTempTable.</param>
             [GeneratedCode("Dexterity Dictionary Generator", "14.0.200")]
-            public void Invoke(FieldReadOnly<string> BatchNumber, EDmTransferBatchTempTable EDmTransferBatchTemp) {
+            public void Invoke(FieldReadOnly<string> BatchNumber, ZalmeZoTransferBatchTempTable EDmTransferBatchTemp) {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[2];
                 args[0] = this.PrimitiveToArgument(BatchNumber);
                 args[1] = Microsoft.Dexterity.Bridge.Table.ToArgument(EDmTransferBatchTemp);
@@ -1802,13 +1802,13 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
                 
                 private string _BatchNumber;
                 
-                private EDmTransferBatchTempTable _EDmTransferBatchTemp;
+                private ZalmeZoTransferBatchTempTable _EDmTransferBatchTemp;
                 
                 [GeneratedCode("Dexterity Dictionary Generator", "14.0.200")]
                 internal InvokeEventArgs(Microsoft.Dexterity.Bridge.Argument[] args) : 
                         base(args) {
                     this._BatchNumber = ((string)(System.Convert.ChangeType(args[0].Value, typeof(string))));
-                    this._EDmTransferBatchTemp = EDmTransferBatchTempTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[1].Value)));
+                    this._EDmTransferBatchTemp = ZalmeZoTransferBatchTempTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[1].Value)));
                 }
                 
                 /// <summary>
@@ -1825,7 +1825,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
                 /// Returns the in-out parameter EDMTransferBatchTemp.
                 /// </summary>
                 [GeneratedCode("Dexterity Dictionary Generator", "14.0.200")]
-                public virtual EDmTransferBatchTempTable inoutParam2 {
+                public virtual ZalmeZoTransferBatchTempTable inoutParam2 {
                     get {
                         return this._EDmTransferBatchTemp;
                     }
@@ -2344,7 +2344,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             /// </summary>
             /// <param name="EDmTransferBatchTemp">This input-output parameter must be a variable of type Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmTransferBatchTempTable.</param>
             [GeneratedCode("Dexterity Dictionary Generator", "14.0.200")]
-            public bool Invoke(EDmTransferBatchTempTable EDmTransferBatchTemp) {
+            public bool Invoke(ZalmeZoTransferBatchTempTable EDmTransferBatchTemp) {
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[2];
                 Microsoft.Dexterity.Bridge.Field<bool> OutMarked = false;
                 args[0] = this.PrimitiveToArgument(OutMarked);
@@ -2362,13 +2362,13 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
                 
                 private bool _OutMarked;
                 
-                private EDmTransferBatchTempTable _EDmTransferBatchTemp;
+                private ZalmeZoTransferBatchTempTable _EDmTransferBatchTemp;
                 
                 [GeneratedCode("Dexterity Dictionary Generator", "14.0.200")]
                 internal InvokeEventArgs(Microsoft.Dexterity.Bridge.Argument[] args, Microsoft.Dexterity.Bridge.Argument returnValue) : 
                         base(args, returnValue) {
                     this._OutMarked = ((bool)(System.Convert.ChangeType(returnValue.Value, typeof(bool))));
-                    this._EDmTransferBatchTemp = EDmTransferBatchTempTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[0].Value)));
+                    this._EDmTransferBatchTemp = ZalmeZoTransferBatchTempTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[0].Value)));
                 }
                 
                 /// <summary>
@@ -2393,7 +2393,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
                 /// Returns the in-out parameter EDMTransferBatchTemp.
                 /// </summary>
                 [GeneratedCode("Dexterity Dictionary Generator", "14.0.200")]
-                public virtual EDmTransferBatchTempTable inoutParam1 {
+                public virtual ZalmeZoTransferBatchTempTable inoutParam1 {
                     get {
                         return this._EDmTransferBatchTemp;
                     }
@@ -2840,9 +2840,9 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
         /// </summary>
         public class FormTables {
             
-            private EDmSetupTable _EDmSetup;
+            private ZalmeZoSetupTable _EDmSetup;
             
-            private EDmApprovalsOutstandingPopTable _EDmApprovalsOutstandingPop;
+            private ZalmeZoApprovalsOutstandingPopTable _EDmApprovalsOutstandingPop;
             
             private PopReceiptTable _PopReceipt;
             
@@ -2850,11 +2850,11 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             
             private SyPostingJournalSettingsTable _SyPostingJournalSettings;
             
-            private EDmTransferBatchTempTable _EDmTransferBatchTemp;
+            private ZalmeZoTransferBatchTempTable _EDmTransferBatchTemp;
             
             private SyRecordNotesMstrTable _SyRecordNotesMstr;
             
-            private EDmApproversExplorerTable _EDmApproversExplorer;
+            private ZalmeZoApproversExplorerTable _EDmApproversExplorer;
             
             private PmSetpTable _PmSetp;
             
@@ -2862,7 +2862,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             
             private BatchHeadersTable _BatchHeaders;
             
-            private EDmApprovalsOutstandingTable _EDmApprovalsOutstanding;
+            private ZalmeZoApprovalsOutstandingTable _EDmApprovalsOutstanding;
             
             [GeneratedCode("Dexterity Dictionary Generator", "14.0.200")]
             protected internal FormTables() {
@@ -2872,10 +2872,10 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             /// Access to the table eDM_Setup.
             /// </summary>
             [OriginalNameAttribute("eDM_Setup")]
-            public EDmSetupTable EDmSetup {
+            public ZalmeZoSetupTable EDmSetup {
                 get {
                     if ((_EDmSetup==null)) {
-                        _EDmSetup = new EDmSetupTable("eDM_Batch_Transfer");
+                        _EDmSetup = new ZalmeZoSetupTable("eDM_Batch_Transfer");
                     }
                     return _EDmSetup;
                 }
@@ -2885,10 +2885,10 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             /// Access to the table eDM_Approvals_Outstanding_POP.
             /// </summary>
             [OriginalNameAttribute("eDM_Approvals_Outstanding_POP")]
-            public EDmApprovalsOutstandingPopTable EDmApprovalsOutstandingPop {
+            public ZalmeZoApprovalsOutstandingPopTable EDmApprovalsOutstandingPop {
                 get {
                     if ((_EDmApprovalsOutstandingPop==null)) {
-                        _EDmApprovalsOutstandingPop = new EDmApprovalsOutstandingPopTable("eDM_Batch_Transfer");
+                        _EDmApprovalsOutstandingPop = new ZalmeZoApprovalsOutstandingPopTable("eDM_Batch_Transfer");
                     }
                     return _EDmApprovalsOutstandingPop;
                 }
@@ -2937,10 +2937,10 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             /// Access to the table eDM_Transfer_Batch_Temp.
             /// </summary>
             [OriginalNameAttribute("eDM_Transfer_Batch_Temp")]
-            public EDmTransferBatchTempTable EDmTransferBatchTemp {
+            public ZalmeZoTransferBatchTempTable EDmTransferBatchTemp {
                 get {
                     if ((_EDmTransferBatchTemp==null)) {
-                        _EDmTransferBatchTemp = new EDmTransferBatchTempTable("eDM_Batch_Transfer");
+                        _EDmTransferBatchTemp = new ZalmeZoTransferBatchTempTable("eDM_Batch_Transfer");
                     }
                     return _EDmTransferBatchTemp;
                 }
@@ -2963,10 +2963,10 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             /// Access to the table eDM_Approvers_Explorer.
             /// </summary>
             [OriginalNameAttribute("eDM_Approvers_Explorer")]
-            public EDmApproversExplorerTable EDmApproversExplorer {
+            public ZalmeZoApproversExplorerTable EDmApproversExplorer {
                 get {
                     if ((_EDmApproversExplorer==null)) {
-                        _EDmApproversExplorer = new EDmApproversExplorerTable("eDM_Batch_Transfer");
+                        _EDmApproversExplorer = new ZalmeZoApproversExplorerTable("eDM_Batch_Transfer");
                     }
                     return _EDmApproversExplorer;
                 }
@@ -3015,10 +3015,10 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             /// Access to the table eDM_Approvals_Outstanding.
             /// </summary>
             [OriginalNameAttribute("eDM_Approvals_Outstanding")]
-            public EDmApprovalsOutstandingTable EDmApprovalsOutstanding {
+            public ZalmeZoApprovalsOutstandingTable EDmApprovalsOutstanding {
                 get {
                     if ((_EDmApprovalsOutstanding==null)) {
-                        _EDmApprovalsOutstanding = new EDmApprovalsOutstandingTable("eDM_Batch_Transfer");
+                        _EDmApprovalsOutstanding = new ZalmeZoApprovalsOutstandingTable("eDM_Batch_Transfer");
                     }
                     return _EDmApprovalsOutstanding;
                 }

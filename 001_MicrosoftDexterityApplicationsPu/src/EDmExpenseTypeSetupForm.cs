@@ -1092,10 +1092,10 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             private IvItemMstrTable _IvItemMstr;
             private PmVendorMstrTable _PmVendorMstr;
             private SyAccountFormatSetupTable _SyAccountFormatSetup;
-            private EDmExpenseTypeFieldsTempTable _EDmExpenseTypeFieldsTemp;
-            private EDmExpenseTypeSetupTable _EDmExpenseTypeSetup;
-            private EDmExpenseTypeFieldsSetupTable _EDmExpenseTypeFieldsSetup;
-            private EDmExpenseAccountSetupTable _EDmExpenseAccountSetup;
+            private ZalmeZoExpenseTypeFieldsTempTable _EDmExpenseTypeFieldsTemp;
+            private ZalmeZoExpenseTypeSetupTable _EDmExpenseTypeSetup;
+            private ZalmeZoExpenseTypeFieldsSetupTable _EDmExpenseTypeFieldsSetup;
+            private ZalmeZoExpenseAccountSetupTable _EDmExpenseAccountSetup;
 
             /// <summary>
             /// Protected internal: only the form proxy or subclasses create this holder, one per
@@ -1158,10 +1158,10 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             /// visible through this property until they are cleared.
             /// </summary>
             [OriginalNameAttribute("eDM_ExpenseType_Fields_TEMP")]
-            public EDmExpenseTypeFieldsTempTable EDmExpenseTypeFieldsTemp { 
+            public ZalmeZoExpenseTypeFieldsTempTable EDmExpenseTypeFieldsTemp { 
                 get { 
                     if (_EDmExpenseTypeFieldsTemp == null) 
-                        _EDmExpenseTypeFieldsTemp = new EDmExpenseTypeFieldsTempTable("eDM_ExpenseType_Setup");
+                        _EDmExpenseTypeFieldsTemp = new ZalmeZoExpenseTypeFieldsTempTable("eDM_ExpenseType_Setup");
                     return _EDmExpenseTypeFieldsTemp;
                 }
             }
@@ -1171,28 +1171,28 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             /// Here it is reached through Tables, not through the window property.
             /// </summary>
             [OriginalNameAttribute("eDM_ExpenseType_Setup")]
-            public EDmExpenseTypeSetupTable EDmExpenseTypeSetup { 
+            public ZalmeZoExpenseTypeSetupTable EDmExpenseTypeSetup { 
                 get { 
                     if (_EDmExpenseTypeSetup == null) 
-                        _EDmExpenseTypeSetup = new EDmExpenseTypeSetupTable("eDM_ExpenseType_Setup");
+                        _EDmExpenseTypeSetup = new ZalmeZoExpenseTypeSetupTable("eDM_ExpenseType_Setup");
                     return _EDmExpenseTypeSetup;
                 }
             }
             
             [OriginalNameAttribute("eDM_ExpenseType_Fields_Setup")]
-            public EDmExpenseTypeFieldsSetupTable EDmExpenseTypeFieldsSetup { 
+            public ZalmeZoExpenseTypeFieldsSetupTable EDmExpenseTypeFieldsSetup { 
                 get { 
                     if (_EDmExpenseTypeFieldsSetup == null) 
-                        _EDmExpenseTypeFieldsSetup = new EDmExpenseTypeFieldsSetupTable("eDM_ExpenseType_Setup");
+                        _EDmExpenseTypeFieldsSetup = new ZalmeZoExpenseTypeFieldsSetupTable("eDM_ExpenseType_Setup");
                     return _EDmExpenseTypeFieldsSetup;
                 }
             }
             
             [OriginalNameAttribute("eDM_ExpenseAccount_Setup")]
-            public EDmExpenseAccountSetupTable EDmExpenseAccountSetup { 
+            public ZalmeZoExpenseAccountSetupTable EDmExpenseAccountSetup { 
                 get { 
                     if (_EDmExpenseAccountSetup == null) 
-                        _EDmExpenseAccountSetup = new EDmExpenseAccountSetupTable("eDM_ExpenseType_Setup");
+                        _EDmExpenseAccountSetup = new ZalmeZoExpenseAccountSetupTable("eDM_ExpenseType_Setup");
                     return _EDmExpenseAccountSetup;
                 }
             }

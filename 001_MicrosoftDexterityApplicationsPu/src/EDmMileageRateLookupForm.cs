@@ -135,7 +135,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 			/// Created on first read by the EDmMileageRateSetup property and reused after that, so
 			/// callers share one table wrapper.
 			/// </summary>
-			private EDmMileageRateSetupTable _EDmMileageRateSetup;
+			private ZalmeZoMileageRateSetupTable _EDmMileageRateSetup;
 			
 			// Construct an instance of the table container
 			/// <summary>
@@ -150,14 +150,14 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 			/// The local Microsoft.Dexterity.Bridge.TableProxy object which is used to access this table.
 			/// </value>
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("eDM_Mileage_Rate_Setup")]
-			public EDmMileageRateSetupTable EDmMileageRateSetup
+			public ZalmeZoMileageRateSetupTable EDmMileageRateSetup
 			{
 				// The wrapper is bound to the lookup form's name, so reads through it go through
 				// this form's copy of the table rather than a different one.
 				get
 				{
 					// return the local table wrapper
-					return (_EDmMileageRateSetup == null ? _EDmMileageRateSetup = new EDmMileageRateSetupTable(@"eDM_Mileage_Rate_Lookup") : _EDmMileageRateSetup);
+					return (_EDmMileageRateSetup == null ? _EDmMileageRateSetup = new ZalmeZoMileageRateSetupTable(@"eDM_Mileage_Rate_Lookup") : _EDmMileageRateSetup);
 				}
 			}
 		}

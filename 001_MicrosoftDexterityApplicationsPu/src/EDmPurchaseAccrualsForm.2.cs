@@ -4,7 +4,7 @@ using Microsoft.Dexterity.Bridge;
 using Dict = global::Microsoft.Dexterity.Applications.PurchaseManagementDictionary;
 
 namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
-	public partial class EDmPurchaseAccrualsForm: FormProxy, IDisposable {
+	public partial class ZalmeZoPurchaseAccrualsForm: FormProxy, IDisposable {
 		public partial class GetKeySourceProcedure : ProcedureBase {
 			/// <summary>
 			/// Event args for the key source procedure: the first parameter can be read and
@@ -73,7 +73,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 			protected override Script WrappedScript {
 				// The form and procedure names must match the dictionary exactly; a misspelt name
 				// fails only when the script is looked up, not at compile time.
-				get { return root.Dictionary.Forms["eDM_Purchase_Accruals"].Procedures["InitializePostingDate"]; }
+				get { return root.Dictionary.Forms["zalmeZo_Purchase_Accruals"].Procedures["InitializePostingDate"]; }
 			}
 	
 			[CLSCompliant(false)]
@@ -175,7 +175,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 			}
 	
 			protected override Script WrappedScript {
-				get { return root.Dictionary.Forms["eDM_Purchase_Accruals"].Procedures["Initialize_Sort_By_GB"]; }
+				get { return root.Dictionary.Forms["zalmeZo_Purchase_Accruals"].Procedures["Initialize_Sort_By_GB"]; }
 			}
 	
 			[CLSCompliant(false)]
@@ -256,7 +256,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 			}
 	
 			protected override Script WrappedScript {
-				get { return root.Dictionary.Forms["eDM_Purchase_Accruals"].Procedures["POST_Out_GL_Trxs"]; }
+				get { return root.Dictionary.Forms["zalmeZo_Purchase_Accruals"].Procedures["POST_Out_GL_Trxs"]; }
 			}
 	
 			[CLSCompliant(false)]
@@ -344,7 +344,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 			}
 	
 			protected override Script WrappedScript {
-				get { return root.Dictionary.Forms["eDM_Purchase_Accruals"].Procedures["Scroll_Fill_Script_Get_Multicurrency_Info"]; }
+				get { return root.Dictionary.Forms["zalmeZo_Purchase_Accruals"].Procedures["Scroll_Fill_Script_Get_Multicurrency_Info"]; }
 			}
 	
 			[CLSCompliant(false)]
@@ -430,7 +430,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 			}
 	
 			protected override Script WrappedScript {
-				get { return root.Dictionary.Forms["eDM_Purchase_Accruals"].Procedures["Temp_Control_Number"]; }
+				get { return root.Dictionary.Forms["zalmeZo_Purchase_Accruals"].Procedures["Temp_Control_Number"]; }
 			}
 	
 			[CLSCompliant(false)]
@@ -507,7 +507,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 			}
 	
 			protected override Script WrappedScript {
-				get { return root.Dictionary.Forms["eDM_Purchase_Accruals"].Procedures["ValidateBatchFrequency"]; }
+				get { return root.Dictionary.Forms["zalmeZo_Purchase_Accruals"].Procedures["ValidateBatchFrequency"]; }
 			}
 	
 			[CLSCompliant(false)]
@@ -595,9 +595,9 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 		/// <summary>
 		/// Wraps the script that saves a document header from the transaction work table.
 		/// </summary>
-		public class EDmHdrSaveProcedure : ProcedureBase {
+		public class ZalmeZoHdrSaveProcedure : ProcedureBase {
     
-			private static EDmHdrSaveProcedure instance = null;
+			private static ZalmeZoHdrSaveProcedure instance = null;
 			private Dictionary<string, string> userProperties;
 			private string documentation;
 			public event InvokeEventHandler InvokeBeforeOriginal {
@@ -609,18 +609,18 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 				remove { RemoveEventHandler(value); }
 			}
     
-			private EDmHdrSaveProcedure() {
+			private ZalmeZoHdrSaveProcedure() {
 			}
 	
 			protected override Script WrappedScript {
-				get { return root.Dictionary.Forms["eDM_Purchase_Accruals"].Procedures["eDM_Hdr_Save"]; }
+				get { return root.Dictionary.Forms["zalmeZo_Purchase_Accruals"].Procedures["zalmeZo_Hdr_Save"]; }
 			}
 	
 			[CLSCompliant(false)]
-			public static EDmHdrSaveProcedure _Instance {
+			public static ZalmeZoHdrSaveProcedure _Instance {
 				get {
 					if (instance == null) { 
-						instance = new EDmHdrSaveProcedure();
+						instance = new ZalmeZoHdrSaveProcedure();
 					}
 					return instance;
 				}
@@ -673,10 +673,10 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 				}
 			} /* class InvokeEventArgs */
 			public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
-		} /* class EDmHdrSaveProcedure */
-		public partial class EDmHdrSaveFunctionalProcedure : ProcedureBase {
+		} /* class ZalmeZoHdrSaveProcedure */
+		public partial class ZalmeZoHdrSaveFunctionalProcedure : ProcedureBase {
     
-			private static EDmHdrSaveFunctionalProcedure instance = null;
+			private static ZalmeZoHdrSaveFunctionalProcedure instance = null;
 			private Dictionary<string, string> userProperties;
 			private string documentation;
 			public event InvokeEventHandler InvokeBeforeOriginal {
@@ -692,8 +692,8 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 			/// Private like the other wrappers, so the procedure is reached only through its single
 			/// instance.
 			/// </summary>
-			private EDmHdrSaveFunctionalProcedure() {
+			private ZalmeZoHdrSaveFunctionalProcedure() {
 			}
-		} /* class EDmHdrSaveFunctionalProcedure */
-	} /* Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmPurchaseAccrualsForm */
+		} /* class ZalmeZoHdrSaveFunctionalProcedure */
+	} /* Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoPurchaseAccrualsForm */
 } /* Microsoft.Dexterity.Applications */

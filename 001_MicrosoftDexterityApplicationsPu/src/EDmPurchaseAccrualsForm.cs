@@ -7,7 +7,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 	/// <summary>
 	/// Represents the Dexterity Base eDM_Purchase_Accruals Form.
 	/// </summary>
-	public partial class EDmPurchaseAccrualsForm : FormProxy, IDisposable
+	public partial class ZalmeZoPurchaseAccrualsForm : FormProxy, IDisposable
 	{
 		/// <summary>
 		/// Represents the Dexterity Base Accruals_Scroll Scrolling Window.
@@ -23,7 +23,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 				// Each read looks up the field by form, window, scrolling window and field name,
 				// and casts the result to the typed wrapper. A name that is not in the dictionary,
 				// or a field of a different type, fails only when this property is read.
-				get { return ((FieldWithEvents<Decimal>)(root.Dictionary.Forms["eDM_Purchase_Accruals"].Windows["eDM_Purchase_Accruals"].ScrollingWindows["Accruals_Scroll"].Fields["(L) Open Open Orig Writeoff"])); }
+				get { return ((FieldWithEvents<Decimal>)(root.Dictionary.Forms["zalmeZo_Purchase_Accruals"].Windows["zalmeZo_Purchase_Accruals"].ScrollingWindows["Accruals_Scroll"].Fields["(L) Open Open Orig Writeoff"])); }
 			}
 			/// <summary>
 			/// Gets the Dexterity Base (L) Apply GL Posting Date field.
@@ -31,7 +31,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 			[OriginalNameAttribute("(L) Apply GL Posting Date")]
 			public FieldWithEvents<DateTime> LocalApplyGlPostingDate
 			{
-				get { return ((FieldWithEvents<DateTime>)(root.Dictionary.Forms["eDM_Purchase_Accruals"].Windows["eDM_Purchase_Accruals"].ScrollingWindows["Accruals_Scroll"].Fields["(L) Apply GL Posting Date"])); }
+				get { return ((FieldWithEvents<DateTime>)(root.Dictionary.Forms["zalmeZo_Purchase_Accruals"].Windows["zalmeZo_Purchase_Accruals"].ScrollingWindows["Accruals_Scroll"].Fields["(L) Apply GL Posting Date"])); }
 			}
 			/// <summary>
 			/// Gets the Dexterity Base Originating Currency Index field.
@@ -41,7 +41,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 			{
 				// The field is exposed as Int16, so the currency index is limited to the Int16
 				// range.
-				get { return ((FieldWithEvents<Int16>)(root.Dictionary.Forms["eDM_Purchase_Accruals"].Windows["eDM_Purchase_Accruals"].ScrollingWindows["Accruals_Scroll"].Fields["Originating Currency Index"])); }
+				get { return ((FieldWithEvents<Int16>)(root.Dictionary.Forms["zalmeZo_Purchase_Accruals"].Windows["zalmeZo_Purchase_Accruals"].ScrollingWindows["Accruals_Scroll"].Fields["Originating Currency Index"])); }
 			}
 			/// <summary>
 			/// Gets the Dexterity Base (L) fChanged field.
@@ -51,7 +51,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 			{
 				// The window field behind this property holds a Boolean, so the cast uses
 				// FieldWithEvents<Boolean>.
-				get { return ((FieldWithEvents<Boolean>)(root.Dictionary.Forms["eDM_Purchase_Accruals"].Windows["eDM_Purchase_Accruals"].ScrollingWindows["Accruals_Scroll"].Fields["(L) fChanged"])); }
+				get { return ((FieldWithEvents<Boolean>)(root.Dictionary.Forms["zalmeZo_Purchase_Accruals"].Windows["zalmeZo_Purchase_Accruals"].ScrollingWindows["Accruals_Scroll"].Fields["(L) fChanged"])); }
 			}
 			/// <summary>
 			/// Gets the Dexterity Base Batch Number field.
@@ -59,7 +59,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 			[OriginalNameAttribute("Batch Number")]
 			public FieldWithEvents<String> BatchNumber
 			{
-				get { return ((FieldWithEvents<String>)(root.Dictionary.Forms["eDM_Purchase_Accruals"].Windows["eDM_Purchase_Accruals"].ScrollingWindows["Accruals_Scroll"].Fields["Batch Number"])); }
+				get { return ((FieldWithEvents<String>)(root.Dictionary.Forms["zalmeZo_Purchase_Accruals"].Windows["zalmeZo_Purchase_Accruals"].ScrollingWindows["Accruals_Scroll"].Fields["Batch Number"])); }
 			}
 			/// <summary>
 			/// Gets the Dexterity Base Vendor ID field.
@@ -67,34 +67,34 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 			[OriginalNameAttribute("Vendor ID")]
 			public FieldWithEvents<String> VendorId
 			{
-				get { return ((FieldWithEvents<String>)(root.Dictionary.Forms["eDM_Purchase_Accruals"].Windows["eDM_Purchase_Accruals"].ScrollingWindows["Accruals_Scroll"].Fields["Vendor ID"])); }
+				get { return ((FieldWithEvents<String>)(root.Dictionary.Forms["zalmeZo_Purchase_Accruals"].Windows["zalmeZo_Purchase_Accruals"].ScrollingWindows["Accruals_Scroll"].Fields["Vendor ID"])); }
 			}
 			/// <summary>
 			/// Gets the Dexterity Base eDM Last Accrued field.
 			/// </summary>
-			[OriginalNameAttribute("eDM Last Accrued")]
+			[OriginalNameAttribute("zalmeZo Last Accrued")]
 			public FieldWithEvents<DateTime> EDmLastAccrued
 			{
 				// Both eDM date fields are read through DateTime wrappers and come back as
 				// DateTime values.
-				get { return ((FieldWithEvents<DateTime>)(root.Dictionary.Forms["eDM_Purchase_Accruals"].Windows["eDM_Purchase_Accruals"].ScrollingWindows["Accruals_Scroll"].Fields["eDM Last Accrued"])); }
+				get { return ((FieldWithEvents<DateTime>)(root.Dictionary.Forms["zalmeZo_Purchase_Accruals"].Windows["zalmeZo_Purchase_Accruals"].ScrollingWindows["Accruals_Scroll"].Fields["zalmeZo Last Accrued"])); }
 			}
 			/// <summary>
 			/// Gets the Dexterity Base eDM Last Reversed field.
 			/// </summary>
-			[OriginalNameAttribute("eDM Last Reversed")]
+			[OriginalNameAttribute("zalmeZo Last Reversed")]
 			public FieldWithEvents<DateTime> EDmLastReversed
 			{
-				get { return ((FieldWithEvents<DateTime>)(root.Dictionary.Forms["eDM_Purchase_Accruals"].Windows["eDM_Purchase_Accruals"].ScrollingWindows["Accruals_Scroll"].Fields["eDM Last Reversed"])); }
+				get { return ((FieldWithEvents<DateTime>)(root.Dictionary.Forms["zalmeZo_Purchase_Accruals"].Windows["zalmeZo_Purchase_Accruals"].ScrollingWindows["Accruals_Scroll"].Fields["zalmeZo Last Reversed"])); }
 			}
 			/// <summary>
 			/// Gets the Dexterity Base eDM Postings field.
 			/// </summary>
-			[OriginalNameAttribute("eDM Postings")]
+			[OriginalNameAttribute("zalmeZo Postings")]
 			public FieldWithEvents<Int16> EDmPostings
 			{
 				// The field is exposed as Int16, so its count is limited to the Int16 range.
-				get { return ((FieldWithEvents<Int16>)(root.Dictionary.Forms["eDM_Purchase_Accruals"].Windows["eDM_Purchase_Accruals"].ScrollingWindows["Accruals_Scroll"].Fields["eDM Postings"])); }
+				get { return ((FieldWithEvents<Int16>)(root.Dictionary.Forms["zalmeZo_Purchase_Accruals"].Windows["zalmeZo_Purchase_Accruals"].ScrollingWindows["Accruals_Scroll"].Fields["zalmeZo Postings"])); }
 			}
 			/// <summary>
 			/// Gets the Dexterity Base Purchases Amount field.
@@ -103,7 +103,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 			public FieldWithEvents<Decimal> PurchasesAmount
 			{
 				// Amounts use Decimal, which keeps their base-10 digits without binary rounding.
-				get { return ((FieldWithEvents<Decimal>)(root.Dictionary.Forms["eDM_Purchase_Accruals"].Windows["eDM_Purchase_Accruals"].ScrollingWindows["Accruals_Scroll"].Fields["Purchases Amount"])); }
+				get { return ((FieldWithEvents<Decimal>)(root.Dictionary.Forms["zalmeZo_Purchase_Accruals"].Windows["zalmeZo_Purchase_Accruals"].ScrollingWindows["Accruals_Scroll"].Fields["Purchases Amount"])); }
 			}
 			/// <summary>
 			/// Gets the Dexterity Base Control Type field.
@@ -112,7 +112,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 			public FieldWithEvents<Int16> ControlType
 			{
 				// The field is exposed as Int16, so this field is limited to the Int16 range.
-				get { return ((FieldWithEvents<Int16>)(root.Dictionary.Forms["eDM_Purchase_Accruals"].Windows["eDM_Purchase_Accruals"].ScrollingWindows["Accruals_Scroll"].Fields["Control Type"])); }
+				get { return ((FieldWithEvents<Int16>)(root.Dictionary.Forms["zalmeZo_Purchase_Accruals"].Windows["zalmeZo_Purchase_Accruals"].ScrollingWindows["Accruals_Scroll"].Fields["Control Type"])); }
 			}
 			/// <summary>
 			/// Gets the Dexterity Base Series field.
@@ -122,7 +122,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 			{
 				// This field is a single-select list rather than a plain field, so it is cast to
 				// SingleSelectList<Int16>. Its value is the selected item's Int16 position.
-				get { return ((SingleSelectList<Int16>)(root.Dictionary.Forms["eDM_Purchase_Accruals"].Windows["eDM_Purchase_Accruals"].ScrollingWindows["Accruals_Scroll"].Fields["Series"])); }
+				get { return ((SingleSelectList<Int16>)(root.Dictionary.Forms["zalmeZo_Purchase_Accruals"].Windows["zalmeZo_Purchase_Accruals"].ScrollingWindows["Accruals_Scroll"].Fields["Series"])); }
 			}
 			/// <summary>
 			/// Gets the Dexterity Base PA Vendor Invoice Document No. field.
@@ -132,7 +132,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 			{
 				// The field name includes the trailing period, and the lookup needs that exact
 				// text.
-				get { return ((FieldWithEvents<String>)(root.Dictionary.Forms["eDM_Purchase_Accruals"].Windows["eDM_Purchase_Accruals"].ScrollingWindows["Accruals_Scroll"].Fields["PA Vendor Invoice Document No."])); }
+				get { return ((FieldWithEvents<String>)(root.Dictionary.Forms["zalmeZo_Purchase_Accruals"].Windows["zalmeZo_Purchase_Accruals"].ScrollingWindows["Accruals_Scroll"].Fields["PA Vendor Invoice Document No."])); }
 			}
 		}
 		/// <summary>
@@ -145,7 +145,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 			/// This holds the single shared wrapper. It hides the base member of the same name so
 			/// that each procedure class keeps its own instance.
 			/// </summary>
-			new private static EDmPurchaseAccrualsForm.BuildBatchProcedure instance = null;
+			new private static ZalmeZoPurchaseAccrualsForm.BuildBatchProcedure instance = null;
 			
 			private System.Collections.Generic.Dictionary<string, string> userProperties;
 			
@@ -181,14 +181,14 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 				// The script is found by form and procedure name on every access. Both names must
 				// match the dictionary exactly, or the lookup fails at run time rather than at
 				// compile time.
-				get { return root.Dictionary.Forms["eDM_Purchase_Accruals"].Procedures["Build_Batch"]; }
+				get { return root.Dictionary.Forms["zalmeZo_Purchase_Accruals"].Procedures["Build_Batch"]; }
 			}
 
 			/// <summary>
 			/// Access singleton instance.
 			/// </summary>
 			[global::System.CLSCompliant(false)]
-			new public static EDmPurchaseAccrualsForm.BuildBatchProcedure _Instance
+			new public static ZalmeZoPurchaseAccrualsForm.BuildBatchProcedure _Instance
 			{
 				get 
 				{
@@ -196,7 +196,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 					// and user properties therefore live on this one object for the whole session.
 					if (instance == null)
 					{
-						instance = new EDmPurchaseAccrualsForm.BuildBatchProcedure();
+						instance = new ZalmeZoPurchaseAccrualsForm.BuildBatchProcedure();
 					}
 					return instance;
 				}
@@ -277,7 +277,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 		public class CheckValidSourceDocProcedure : ProcedureBase
 		{
 			
-			new private static EDmPurchaseAccrualsForm.CheckValidSourceDocProcedure instance = null;
+			new private static ZalmeZoPurchaseAccrualsForm.CheckValidSourceDocProcedure instance = null;
 			
 			private System.Collections.Generic.Dictionary<string, string> userProperties;
 			
@@ -303,20 +303,20 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 			{
 				// The script is found by name on every access, so the procedure name must match
 				// the dictionary exactly.
-				get { return root.Dictionary.Forms["eDM_Purchase_Accruals"].Procedures["Check_Valid_Source_Doc"]; }
+				get { return root.Dictionary.Forms["zalmeZo_Purchase_Accruals"].Procedures["Check_Valid_Source_Doc"]; }
 			}
 
 			/// <summary>
 			/// Access singleton instance.
 			/// </summary>
 			[global::System.CLSCompliant(false)]
-			new public static EDmPurchaseAccrualsForm.CheckValidSourceDocProcedure _Instance
+			new public static ZalmeZoPurchaseAccrualsForm.CheckValidSourceDocProcedure _Instance
 			{
 				get 
 				{
 					if (instance == null)
 					{
-						instance = new EDmPurchaseAccrualsForm.CheckValidSourceDocProcedure();
+						instance = new ZalmeZoPurchaseAccrualsForm.CheckValidSourceDocProcedure();
 					}
 					return instance;
 				}
@@ -391,7 +391,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 		public class FillInDexImportTableProcedure : ProcedureBase
 		{
 			
-			new private static EDmPurchaseAccrualsForm.FillInDexImportTableProcedure instance = null;
+			new private static ZalmeZoPurchaseAccrualsForm.FillInDexImportTableProcedure instance = null;
 			
 			private System.Collections.Generic.Dictionary<string, string> userProperties;
 			
@@ -417,20 +417,20 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 			{
 				// The script is found by name on every access, so the procedure name must match
 				// the dictionary exactly.
-				get { return root.Dictionary.Forms["eDM_Purchase_Accruals"].Procedures["Fill_InDex_Import_Table"]; }
+				get { return root.Dictionary.Forms["zalmeZo_Purchase_Accruals"].Procedures["Fill_InDex_Import_Table"]; }
 			}
 
 			/// <summary>
 			/// Access singleton instance.
 			/// </summary>
 			[global::System.CLSCompliant(false)]
-			new public static EDmPurchaseAccrualsForm.FillInDexImportTableProcedure _Instance
+			new public static ZalmeZoPurchaseAccrualsForm.FillInDexImportTableProcedure _Instance
 			{
 				get 
 				{
 					if (instance == null)
 					{
-						instance = new EDmPurchaseAccrualsForm.FillInDexImportTableProcedure();
+						instance = new ZalmeZoPurchaseAccrualsForm.FillInDexImportTableProcedure();
 					}
 					return instance;
 				}
@@ -505,7 +505,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 		public class FillTempTablesProcedure : ProcedureBase
 		{
 			
-			new private static EDmPurchaseAccrualsForm.FillTempTablesProcedure instance = null;
+			new private static ZalmeZoPurchaseAccrualsForm.FillTempTablesProcedure instance = null;
 			
 			private System.Collections.Generic.Dictionary<string, string> userProperties;
 			
@@ -531,20 +531,20 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 			{
 				// The script is found by name on every access, so the procedure name must match
 				// the dictionary exactly.
-				get { return root.Dictionary.Forms["eDM_Purchase_Accruals"].Procedures["Fill_Temp_Tables"]; }
+				get { return root.Dictionary.Forms["zalmeZo_Purchase_Accruals"].Procedures["Fill_Temp_Tables"]; }
 			}
 
 			/// <summary>
 			/// Access singleton instance.
 			/// </summary>
 			[global::System.CLSCompliant(false)]
-			new public static EDmPurchaseAccrualsForm.FillTempTablesProcedure _Instance
+			new public static ZalmeZoPurchaseAccrualsForm.FillTempTablesProcedure _Instance
 			{
 				get 
 				{
 					if (instance == null)
 					{
-						instance = new EDmPurchaseAccrualsForm.FillTempTablesProcedure();
+						instance = new ZalmeZoPurchaseAccrualsForm.FillTempTablesProcedure();
 					}
 					return instance;
 				}
@@ -591,7 +591,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 			/// <summary>
 			/// Invokes the Fill_Temp_Tables Procedure with all parameters.
 			/// </summary>
-			public void Invoke(EDmCombinedApprovalsTempTable EDmCombinedApprovalsTemp)
+			public void Invoke(ZalmeZoCombinedApprovalsTempTable EDmCombinedApprovalsTemp)
 			{
 				// The procedure takes one table parameter, so the array has exactly one slot.
 				// Table.ToArgument turns the typed table into the form the script call accepts.
@@ -602,7 +602,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 
 			public class InvokeEventArgs : ProcedureEventArgs
 			{
-				private EDmCombinedApprovalsTempTable _EDmCombinedApprovalsTemp;
+				private ZalmeZoCombinedApprovalsTempTable _EDmCombinedApprovalsTemp;
 				
 				internal InvokeEventArgs(Argument[] args) : 
 						base(args)
@@ -610,14 +610,14 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 					// The raw table reference in args[0] is wrapped in a new table object through
 					// Clone, so handlers get a typed table for the procedure's first parameter.
 					// Building these args assumes that at least one argument is present.
-					this._EDmCombinedApprovalsTemp = global::Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmCombinedApprovalsTempTable._Instance.Clone(((TableReferenceValue)(args[0].Value)));
+					this._EDmCombinedApprovalsTemp = global::Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoCombinedApprovalsTempTable._Instance.Clone(((TableReferenceValue)(args[0].Value)));
 				}
 				#region inout properties
 				/// <summary>
 				/// This exposes the table object built in the constructor. Every read returns that
 				/// same instance.
 				/// </summary>
-				public virtual global::Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmCombinedApprovalsTempTable inoutParam1
+				public virtual global::Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoCombinedApprovalsTempTable inoutParam1
 				{
 					get { return this._EDmCombinedApprovalsTemp; }
 				}
@@ -632,7 +632,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 		public partial class GetKeySourceProcedure : ProcedureBase
 		{
 			
-			new private static EDmPurchaseAccrualsForm.GetKeySourceProcedure instance = null;
+			new private static ZalmeZoPurchaseAccrualsForm.GetKeySourceProcedure instance = null;
 			
 			private System.Collections.Generic.Dictionary<string, string> userProperties;
 			
@@ -658,20 +658,20 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 			{
 				// The script is found by name on every access, so the procedure name must match
 				// the dictionary exactly.
-				get { return root.Dictionary.Forms["eDM_Purchase_Accruals"].Procedures["GetKeySource"]; }
+				get { return root.Dictionary.Forms["zalmeZo_Purchase_Accruals"].Procedures["GetKeySource"]; }
 			}
 
 			/// <summary>
 			/// Access singleton instance.
 			/// </summary>
 			[global::System.CLSCompliant(false)]
-			new public static EDmPurchaseAccrualsForm.GetKeySourceProcedure _Instance
+			new public static ZalmeZoPurchaseAccrualsForm.GetKeySourceProcedure _Instance
 			{
 				get 
 				{
 					if (instance == null)
 					{
-						instance = new EDmPurchaseAccrualsForm.GetKeySourceProcedure();
+						instance = new ZalmeZoPurchaseAccrualsForm.GetKeySourceProcedure();
 					}
 					return instance;
 				}

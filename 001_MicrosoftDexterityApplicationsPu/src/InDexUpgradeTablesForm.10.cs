@@ -10,8 +10,6 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
     /// <summary />
     public partial class FormTables
     {
-      private SyCompanyMstrTable _SyCompanyMstr;
-
       /// <summary />
       [OriginalNameAttribute("SY_Company_MSTR")]
       public SyCompanyMstrTable SyCompanyMstr

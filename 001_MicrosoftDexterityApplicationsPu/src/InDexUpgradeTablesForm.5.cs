@@ -816,36 +816,6 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 		
 		public partial class InDexCheckUpgradeV9SmartlistsHistExtraFunction : FunctionBase
 		{
-			public class InvokeEventArgs : FunctionEventArgs
-			{
-				private short _result;
-				
-				internal InvokeEventArgs(Argument[] args, Argument returnValue) : base(args, returnValue)
-				{
-					// The return value is converted to short once, here; later changes to
-					// returnValue made elsewhere are not seen by result.
-					_result = ((short)(Convert.ChangeType(returnValue.Value, typeof(short))));
-				}
-				
-				public virtual short result
-				{
-					get
-					 {
-						return _result;
-					}
-					
-					// Setting result writes to both the cached field and the underlying return
-					// value, so a handler can replace what the function returns to its caller.
-					set
-					 {
-						_result = value;
-						_returnValue.Value = ((short)(value));
-					}
-				}
-			}
-			
-			public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
-			
 			private static InDexCheckUpgradeV9SmartlistsHistExtraFunction instance;
 			
 			/// <summary>

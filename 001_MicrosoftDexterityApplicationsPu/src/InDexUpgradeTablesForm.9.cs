@@ -122,26 +122,26 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 			/// letter raised to upper case.
 			/// </summary>
 			[OriginalNameAttribute("zalmeZo_Approvals_Outstanding_Rule_v11preNewV")]
-			public ZalmeZoApprovalsOutstandingRuleV11preNewVTable ZalmeZoApprovalsOutstandingRuleV11preNewV
+			public EDmApprovalsOutstandingRuleV11preNewVTable ZalmeZoApprovalsOutstandingRuleV11preNewV
 			{
 				get 
 				{ 
 					if (_ZalmeZoApprovalsOutstandingRuleV11preNewV == null)
 					{
-						_ZalmeZoApprovalsOutstandingRuleV11preNewV = new ZalmeZoApprovalsOutstandingRuleV11preNewVTable("InDex_Upgrade_Tables");
+						_ZalmeZoApprovalsOutstandingRuleV11preNewV = new EDmApprovalsOutstandingRuleV11preNewVTable("InDex_Upgrade_Tables");
 					}
 					return _ZalmeZoApprovalsOutstandingRuleV11preNewV;
 				}
 			}
 			
 			[OriginalNameAttribute("zalmeZo_Reqs_Line_Transfer")]
-			public ZalmeZoReqsLineTransferTable ZalmeZoReqsLineTransfer
+			public EDmReqsLineTransferTable ZalmeZoReqsLineTransfer
 			{
 				get 
 				{ 
 					if (_ZalmeZoReqsLineTransfer == null)
 					{
-						_ZalmeZoReqsLineTransfer = new ZalmeZoReqsLineTransferTable("InDex_Upgrade_Tables");
+						_ZalmeZoReqsLineTransfer = new EDmReqsLineTransferTable("InDex_Upgrade_Tables");
 					}
 					return _ZalmeZoReqsLineTransfer;
 				}
@@ -844,8 +844,8 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 			private ZalmeZoRequisitionsOptionsV3Table _ZalmeZoRequisitionsOptionsV3;
 			private ZalmeZoRequisitionsOptionsV4Table _ZalmeZoRequisitionsOptionsV4;
 			private ZalmeZoApprovalsOutstandingRuleTable _ZalmeZoApprovalsOutstandingRule;
-			private ZalmeZoApprovalsOutstandingRuleV11preNewVTable _ZalmeZoApprovalsOutstandingRuleV11preNewV;
-			private ZalmeZoReqsLineTransferTable _ZalmeZoReqsLineTransfer;
+			private EDmApprovalsOutstandingRuleV11preNewVTable _ZalmeZoApprovalsOutstandingRuleV11preNewV;
+			private EDmReqsLineTransferTable _ZalmeZoReqsLineTransfer;
 			private ZalmeZoApprovalsOutstandingHistV11preNewVTable _ZalmeZoApprovalsOutstandingHistV11preNewV;
 			private ZalmeZoApproversExplorerV10IiTable _ZalmeZoApproversExplorerV10Ii;
 			private ZalmeZoCompanyOptionSetupTable _ZalmeZoCompanyOptionSetup;

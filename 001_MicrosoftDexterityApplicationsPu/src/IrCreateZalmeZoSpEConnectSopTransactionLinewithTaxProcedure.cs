@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Dynamics = Microsoft.Dexterity.Bridge;
 
 using Microsoft.Dexterity.Applications;
 using Microsoft.Dexterity.Applications.DynamicsDictionary;
@@ -9,6 +8,7 @@ using Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 {
+    using Dynamics = Microsoft.Dexterity.Bridge;
     /// <summary>
     /// Wraps the parameterless dictionary procedure that creates the line routine with tax;
     /// handlers get no arguments to read or change.

@@ -98,33 +98,33 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             typedHandler(this, new InvokeEventArgs(args));
         }
         
-        public void Invoke(EDmUserCompanyReportTempTable EDmUserCompanyReportTemp)
+        public void Invoke(ZalmeZoUserCompanyReportTempTable EDmUserCompanyReportTemp)
         {
             Argument[] arguments = new Argument[1];
             // The table goes across as a reference, so rows the script writes land in the caller's
             // table buffer; no copy-back step is needed.
-            arguments[0] = EDmUserCompanyReportTempTable.ToArgument(EDmUserCompanyReportTemp);
+            arguments[0] = ZalmeZoUserCompanyReportTempTable.ToArgument(EDmUserCompanyReportTemp);
             WrappedScript.Invoke(arguments);
         }
         
         public class InvokeEventArgs : ProcedureEventArgs
         {
             
-            private EDmUserCompanyReportTempTable _EDmUserCompanyReportTemp;
+            private ZalmeZoUserCompanyReportTempTable _EDmUserCompanyReportTemp;
             
             internal InvokeEventArgs(Argument[] args) : 
                     base(args)
             {
                 // Handlers get a clone bound to the same table reference, so they reach the same
                 // work table through their own wrapper object.
-                this._EDmUserCompanyReportTemp = EDmUserCompanyReportTempTable._Instance.Clone(((TableReferenceValue)(args[0].Value)));
+                this._EDmUserCompanyReportTemp = ZalmeZoUserCompanyReportTempTable._Instance.Clone(((TableReferenceValue)(args[0].Value)));
             }
             
             /// <summary>
             /// The property is named in/out but has no setter; handlers change the table's rows,
             /// not which table is passed.
             /// </summary>
-            public virtual EDmUserCompanyReportTempTable inoutParam1
+            public virtual ZalmeZoUserCompanyReportTempTable inoutParam1
             {
                 get
                 {

@@ -733,7 +733,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             /// Takes a requisition line table buffer in place of a voucher number; the script reads
             /// the line from the buffer's current record.
             /// </summary>
-            public System.DateTime Invoke(ZalmeZoReqsLineTransferTable ZalmeZoReqsLineTransfer, ref Microsoft.Dexterity.Bridge.Field<decimal> OutAmount, ref Microsoft.Dexterity.Bridge.Field<System.DateTime> OutDiscdate, ref Microsoft.Dexterity.Bridge.Field<string> OutTransdesc, ref Microsoft.Dexterity.Bridge.Field<string> OutCi, ref Microsoft.Dexterity.Bridge.Field<string> OutBatch) {
+            public System.DateTime Invoke(EDmReqsLineTransferTable ZalmeZoReqsLineTransfer, ref Microsoft.Dexterity.Bridge.Field<decimal> OutAmount, ref Microsoft.Dexterity.Bridge.Field<System.DateTime> OutDiscdate, ref Microsoft.Dexterity.Bridge.Field<string> OutTransdesc, ref Microsoft.Dexterity.Bridge.Field<string> OutCi, ref Microsoft.Dexterity.Bridge.Field<string> OutBatch) {
                 Microsoft.Dexterity.Bridge.Argument[] __args = new Microsoft.Dexterity.Bridge.Argument[7];
                 Microsoft.Dexterity.Bridge.Field<System.DateTime> OutDate = new System.DateTime();
                 __args[0] = this.PrimitiveToArgument(OutDate);

@@ -20,8 +20,8 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 			/// output slots start at zero, the default date and empty strings before the values are
 			/// copied to the out parameters.
 			/// </summary>
-			public DateTime Invoke(ZalmeZoReqsLineTransferTable ZalmeZoReqsLineTransfer, out decimal OutAmount, out DateTime OutDiscdate, out string OutTransdesc, out string OutCi, out string OutBatch) {
-				ZalmeZoReqsLineTransferTable ZalmeZoReqsLineTransfer0 = ZalmeZoReqsLineTransfer;
+			public DateTime Invoke(EDmReqsLineTransferTable ZalmeZoReqsLineTransfer, out decimal OutAmount, out DateTime OutDiscdate, out string OutTransdesc, out string OutCi, out string OutBatch) {
+				EDmReqsLineTransferTable ZalmeZoReqsLineTransfer0 = ZalmeZoReqsLineTransfer;
 				Field<decimal> OutAmount0 = ((Field<decimal>)(new decimal(0)));
 				Field<DateTime> OutDiscdate0 = ((Field<DateTime>)(default(DateTime)));
 				Field<string> OutTransdesc0 = ((Field<string>)(string.Empty));
@@ -40,7 +40,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 				
 				private System.DateTime _OutDate;
 				
-				private ZalmeZoReqsLineTransferTable _ZalmeZoReqsLineTransfer;
+				private EDmReqsLineTransferTable _ZalmeZoReqsLineTransfer;
 				
 				private decimal _OutAmount;
 				
@@ -57,7 +57,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 					this._OutDate = ((System.DateTime)(Convert.ChangeType(returnValue.Value, typeof(System.DateTime))));
 					// The table argument arrives as a TableReferenceValue. It is turned into a
 					// typed table through the static _Instance rather than being cast directly.
-					this._ZalmeZoReqsLineTransfer = ZalmeZoReqsLineTransferTable._Instance.Clone(((TableReferenceValue)(args[0].Value)));
+					this._ZalmeZoReqsLineTransfer = EDmReqsLineTransferTable._Instance.Clone(((TableReferenceValue)(args[0].Value)));
 					// args[0] is the table, so OutAmount is at args[1]. This is the same one-off
 					// shift relative to the invoke array as the other functions.
 					this._OutAmount = ((decimal)(Convert.ChangeType(args[1].Value, typeof(decimal))));
@@ -83,7 +83,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 				/// <summary>
 				/// Gets the value of the function parameter <c>ZalmeZoReqsLineTransfer</c>.
 				/// </summary>
-				public virtual ZalmeZoReqsLineTransferTable inParam1 {
+				public virtual EDmReqsLineTransferTable inParam1 {
 					get {
 						return this._ZalmeZoReqsLineTransfer;
 					}

@@ -9,16 +9,6 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         [OriginalNameAttribute("zalmeZo_Approval_Transfer")]
         public partial class ZalmeZoApprovalTransferWindow : WindowProxy
         {
-            /// <summary>
-            /// Rows of the approval list are reached through this property; it has no setter and is
-            /// never assigned in the code shown, so any initialization has to happen elsewhere in
-            /// the class.
-            /// </summary>
-            public ScrollScrollingWindow Scroll
-            {
-                get;
-            }
-        
             [OriginalNameAttribute("zalmeZo Approval Name")]
             public FieldWithEvents<string> ZalmeZoApprovalName
             {

@@ -1,6 +1,5 @@
 using System;
 using Microsoft.Dexterity.Bridge;
-using RootDictionaryBase = Microsoft.Dexterity.Applications.PurchaseManagementDictionary.PURCHASEMANAGEMENTDictionary;
 
 namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 {

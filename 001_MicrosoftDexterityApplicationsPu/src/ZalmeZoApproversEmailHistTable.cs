@@ -92,7 +92,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         public FieldReadWrite<string> BatchNumber
         {
                 get {
-                                return this.WrappedTable.Fields["Batch Number"];
+                                return (FieldReadWrite<string>)this.WrappedTable.Fields["Batch Number"];
                             }
         }
         
@@ -100,7 +100,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         public FieldReadWrite<string> BatchSource
         {
                 get {
-                                return this.WrappedTable.Fields["Batch Source"];
+                                return (FieldReadWrite<string>)this.WrappedTable.Fields["Batch Source"];
                             }
         }
         
@@ -108,7 +108,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         public FieldReadWrite<string> ZalmeZoListId
         {
                 get {
-                                return this.WrappedTable.Fields["zalmeZo List ID"];
+                                return (FieldReadWrite<string>)this.WrappedTable.Fields["zalmeZo List ID"];
                             }
         }
         
@@ -120,7 +120,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         public FieldReadWrite<Int16> ZalmeZoListOrder
         {
                 get {
-                                return this.WrappedTable.Fields["zalmeZo List Order"];
+                                return (FieldReadWrite<Int16>)this.WrappedTable.Fields["zalmeZo List Order"];
                             }
         }
         
@@ -128,7 +128,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         public FieldReadWrite<string> VoucherNumber
         {
                 get {
-                                return this.WrappedTable.Fields["Voucher Number"];
+                                return (FieldReadWrite<string>)this.WrappedTable.Fields["Voucher Number"];
                             }
         }
         
@@ -136,7 +136,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         public FieldReadWrite<string> DocumentNumber
         {
                 get {
-                                return this.WrappedTable.Fields["Document Number"];
+                                return (FieldReadWrite<string>)this.WrappedTable.Fields["Document Number"];
                             }
         }
         
@@ -144,7 +144,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         public FieldReadWrite<string> VendorId
         {
                 get {
-                                return this.WrappedTable.Fields["Vendor ID"];
+                                return (FieldReadWrite<string>)this.WrappedTable.Fields["Vendor ID"];
                             }
         }
         
@@ -152,7 +152,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         public FieldReadWrite<string> UserId
         {
                 get {
-                                return this.WrappedTable.Fields["User ID"];
+                                return (FieldReadWrite<string>)this.WrappedTable.Fields["User ID"];
                             }
         }
         
@@ -164,7 +164,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         public FieldReadWrite<Int16> Status
         {
                 get {
-                                return this.WrappedTable.Fields["Status"];
+                                return (FieldReadWrite<Int16>)this.WrappedTable.Fields["Status"];
                             }
         }
     }

@@ -95,7 +95,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         public FieldReadWrite<string> BatchNumber
         {
                 get {
-                                return this.WrappedTable.Fields["Batch Number"];
+                                return (FieldReadWrite<string>)this.WrappedTable.Fields["Batch Number"];
                             }
         }
         
@@ -103,7 +103,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         public FieldReadWrite<string> BatchSource
         {
                 get {
-                                return this.WrappedTable.Fields["Batch Source"];
+                                return (FieldReadWrite<string>)this.WrappedTable.Fields["Batch Source"];
                             }
         }
         
@@ -111,7 +111,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         public FieldReadWrite<string> ZalmeZoListId
         {
                 get {
-                                return this.WrappedTable.Fields["zalmeZo List ID"];
+                                return (FieldReadWrite<string>)this.WrappedTable.Fields["zalmeZo List ID"];
                             }
         }
         
@@ -122,7 +122,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         public FieldReadWrite<Int16> ZalmeZoListOrder
         {
                 get {
-                                return this.WrappedTable.Fields["zalmeZo List Order"];
+                                return (FieldReadWrite<Int16>)this.WrappedTable.Fields["zalmeZo List Order"];
                             }
         }
         
@@ -130,7 +130,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         public FieldReadWrite<string> VoucherNumber
         {
                 get {
-                                return this.WrappedTable.Fields["Voucher Number"];
+                                return (FieldReadWrite<string>)this.WrappedTable.Fields["Voucher Number"];
                             }
         }
         
@@ -138,7 +138,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         public FieldReadWrite<string> DocumentNumber
         {
                 get {
-                                return this.WrappedTable.Fields["Document Number"];
+                                return (FieldReadWrite<string>)this.WrappedTable.Fields["Document Number"];
                             }
         }
         
@@ -146,7 +146,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         public FieldReadWrite<string> VendorId
         {
                 get {
-                                return this.WrappedTable.Fields["Vendor ID"];
+                                return (FieldReadWrite<string>)this.WrappedTable.Fields["Vendor ID"];
                             }
         }
         
@@ -154,7 +154,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         public FieldReadWrite<string> UserId
         {
                 get {
-                                return this.WrappedTable.Fields["User ID"];
+                                return (FieldReadWrite<string>)this.WrappedTable.Fields["User ID"];
                             }
         }
         
@@ -166,7 +166,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         public FieldReadWrite<Int16> Status
         {
                 get {
-                                return this.WrappedTable.Fields["Status"];
+                                return (FieldReadWrite<Int16>)this.WrappedTable.Fields["Status"];
                             }
         }
     }

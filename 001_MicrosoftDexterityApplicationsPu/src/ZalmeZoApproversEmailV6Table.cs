@@ -91,7 +91,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         public FieldReadWrite<string> BatchNumber
         {
                 get {
-                                return this.WrappedTable.Fields["Batch Number"];
+                                return (FieldReadWrite<string>)this.WrappedTable.Fields["Batch Number"];
                             }
         }
         
@@ -99,7 +99,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         public FieldReadWrite<string> BatchSource
         {
                 get {
-                                return this.WrappedTable.Fields["Batch Source"];
+                                return (FieldReadWrite<string>)this.WrappedTable.Fields["Batch Source"];
                             }
         }
         
@@ -111,7 +111,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         public FieldReadWrite<string> ZalmeZoListId
         {
                 get {
-                                return this.WrappedTable.Fields["zalmeZo List ID"];
+                                return (FieldReadWrite<string>)this.WrappedTable.Fields["zalmeZo List ID"];
                             }
         }
         
@@ -119,7 +119,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         public FieldReadWrite<string> VoucherNumber
         {
                 get {
-                                return this.WrappedTable.Fields["Voucher Number"];
+                                return (FieldReadWrite<string>)this.WrappedTable.Fields["Voucher Number"];
                             }
         }
         
@@ -127,7 +127,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         public FieldReadWrite<string> DocumentNumber
         {
                 get {
-                                return this.WrappedTable.Fields["Document Number"];
+                                return (FieldReadWrite<string>)this.WrappedTable.Fields["Document Number"];
                             }
         }
         
@@ -135,7 +135,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         public FieldReadWrite<string> VendorId
         {
                 get {
-                                return this.WrappedTable.Fields["Vendor ID"];
+                                return (FieldReadWrite<string>)this.WrappedTable.Fields["Vendor ID"];
                             }
         }
         
@@ -143,7 +143,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         public FieldReadWrite<string> UserId
         {
                 get {
-                                return this.WrappedTable.Fields["User ID"];
+                                return (FieldReadWrite<string>)this.WrappedTable.Fields["User ID"];
                             }
         }
         
@@ -154,7 +154,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         public FieldReadWrite<Int16> Status
         {
                 get {
-                                return this.WrappedTable.Fields["Status"];
+                                return (FieldReadWrite<Int16>)this.WrappedTable.Fields["Status"];
                             }
         }
     }

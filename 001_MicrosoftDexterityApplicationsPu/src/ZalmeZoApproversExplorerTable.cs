@@ -91,7 +91,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         public FieldReadWrite<string> VoucherNumber
         {
                 get {
-                                return this.WrappedTable.Fields["Voucher Number"];
+                                return (FieldReadWrite<string>)this.WrappedTable.Fields["Voucher Number"];
                             }
         }
         
@@ -99,7 +99,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         public FieldReadWrite<string> BatchNumber
         {
                 get {
-                                return this.WrappedTable.Fields["Batch Number"];
+                                return (FieldReadWrite<string>)this.WrappedTable.Fields["Batch Number"];
                             }
         }
         
@@ -107,7 +107,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         public FieldReadWrite<string> BatchSource
         {
                 get {
-                                return this.WrappedTable.Fields["Batch Source"];
+                                return (FieldReadWrite<string>)this.WrappedTable.Fields["Batch Source"];
                             }
         }
         
@@ -115,7 +115,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         public FieldReadWrite<string> ZalmeZoListId
         {
                 get {
-                                return this.WrappedTable.Fields["zalmeZo List ID"];
+                                return (FieldReadWrite<string>)this.WrappedTable.Fields["zalmeZo List ID"];
                             }
         }
         
@@ -123,7 +123,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         public FieldReadWrite<string> DocumentNumber
         {
                 get {
-                                return this.WrappedTable.Fields["Document Number"];
+                                return (FieldReadWrite<string>)this.WrappedTable.Fields["Document Number"];
                             }
         }
         
@@ -131,7 +131,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         public FieldReadWrite<string> VendorId
         {
                 get {
-                                return this.WrappedTable.Fields["Vendor ID"];
+                                return (FieldReadWrite<string>)this.WrappedTable.Fields["Vendor ID"];
                             }
         }
         
@@ -144,7 +144,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         public FieldReadWrite<decimal> DocumentAmount
         {
                 get {
-                                return this.WrappedTable.Fields["Document Amount"];
+                                return (FieldReadWrite<decimal>)this.WrappedTable.Fields["Document Amount"];
                             }
         }
         
@@ -152,7 +152,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         public FieldReadWrite<decimal> OriginatingDocumentAmount
         {
                 get {
-                                return this.WrappedTable.Fields["Originating Document Amount"];
+                                return (FieldReadWrite<decimal>)this.WrappedTable.Fields["Originating Document Amount"];
                             }
         }
         
@@ -160,7 +160,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         public FieldReadWrite<string> CurrencyId
         {
                 get {
-                                return this.WrappedTable.Fields["Currency ID"];
+                                return (FieldReadWrite<string>)this.WrappedTable.Fields["Currency ID"];
                             }
         }
         
@@ -171,7 +171,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         public FieldReadWrite<decimal> ExchangeRate
         {
                 get {
-                                return this.WrappedTable.Fields["Exchange Rate"];
+                                return (FieldReadWrite<decimal>)this.WrappedTable.Fields["Exchange Rate"];
                             }
         }
         
@@ -179,7 +179,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         public FieldReadWrite<DateTime> DocumentDate
         {
                 get {
-                                return this.WrappedTable.Fields["Document Date"];
+                                return (FieldReadWrite<DateTime>)this.WrappedTable.Fields["Document Date"];
                             }
         }
         
@@ -187,7 +187,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         public FieldReadWrite<Int16> Series
         {
                 get {
-                                return this.WrappedTable.Fields["Series"];
+                                return (FieldReadWrite<Int16>)this.WrappedTable.Fields["Series"];
                             }
         }
         
@@ -195,7 +195,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         public FieldReadWrite<Int16> DocumentType
         {
                 get {
-                                return this.WrappedTable.Fields["Document Type"];
+                                return (FieldReadWrite<Int16>)this.WrappedTable.Fields["Document Type"];
                             }
         }
         
@@ -208,7 +208,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         public FieldReadWrite<Int16> ZalmeZoNumberApproved
         {
                 get {
-                                return this.WrappedTable.Fields["zalmeZo Number Approved"];
+                                return (FieldReadWrite<Int16>)this.WrappedTable.Fields["zalmeZo Number Approved"];
                             }
         }
         
@@ -216,7 +216,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         public FieldReadWrite<Int16> ZalmeZoNumberRejected
         {
                 get {
-                                return this.WrappedTable.Fields["zalmeZo Number Rejected"];
+                                return (FieldReadWrite<Int16>)this.WrappedTable.Fields["zalmeZo Number Rejected"];
                             }
         }
         
@@ -227,7 +227,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         public FieldReadWrite<Int16> ZalmeZoTotal
         {
                 get {
-                                return this.WrappedTable.Fields["zalmeZo Total"];
+                                return (FieldReadWrite<Int16>)this.WrappedTable.Fields["zalmeZo Total"];
                             }
         }
         
@@ -235,7 +235,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         public FieldReadWrite<string> UserId
         {
                 get {
-                                return this.WrappedTable.Fields["User ID"];
+                                return (FieldReadWrite<string>)this.WrappedTable.Fields["User ID"];
                             }
         }
         
@@ -247,7 +247,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         public FieldReadWrite<bool> ZalmeZoApprovalHold
         {
                 get {
-                                return this.WrappedTable.Fields["zalmeZo Approval Hold"];
+                                return (FieldReadWrite<bool>)this.WrappedTable.Fields["zalmeZo Approval Hold"];
                             }
         }
         
@@ -255,7 +255,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         public FieldReadWrite<string> ZalmeZoApprovalStatus
         {
                 get {
-                                return this.WrappedTable.Fields["zalmeZo Approval Status"];
+                                return (FieldReadWrite<string>)this.WrappedTable.Fields["zalmeZo Approval Status"];
                             }
         }
         
@@ -266,7 +266,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         public FieldReadWrite<string> ZalmeZoVoucherNumber
         {
                 get {
-                                return this.WrappedTable.Fields["zalmeZo Voucher Number"];
+                                return (FieldReadWrite<string>)this.WrappedTable.Fields["zalmeZo Voucher Number"];
                             }
         }
         
@@ -274,7 +274,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         public FieldReadWrite<DateTime> DueDate
         {
                 get {
-                                return this.WrappedTable.Fields["Due Date"];
+                                return (FieldReadWrite<DateTime>)this.WrappedTable.Fields["Due Date"];
                             }
         }
         
@@ -282,7 +282,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         public FieldReadWrite<Int16> ZalmeZoListTypeDdl
         {
                 get {
-                                return this.WrappedTable.Fields["zalmeZo List Type DDL"];
+                                return (FieldReadWrite<Int16>)this.WrappedTable.Fields["zalmeZo List Type DDL"];
                             }
         }
         
@@ -294,7 +294,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         public FieldReadWrite<Int16> ZalmeZoMessageSent
         {
                 get {
-                                return this.WrappedTable.Fields["zalmeZo Message Sent"];
+                                return (FieldReadWrite<Int16>)this.WrappedTable.Fields["zalmeZo Message Sent"];
                             }
         }
         
@@ -302,7 +302,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         public FieldReadWrite<Int16> ZalmeZoGlChanged
         {
                 get {
-                                return this.WrappedTable.Fields["zalmeZo GL Changed"];
+                                return (FieldReadWrite<Int16>)this.WrappedTable.Fields["zalmeZo GL Changed"];
                             }
         }
         
@@ -313,7 +313,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         public FieldReadWrite<DateTime> ZalmeZoReceivedDate
         {
                 get {
-                                return this.WrappedTable.Fields["zalmeZo Received Date"];
+                                return (FieldReadWrite<DateTime>)this.WrappedTable.Fields["zalmeZo Received Date"];
                             }
         }
         
@@ -321,7 +321,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         public FieldReadWrite<string> ZalmeZoGpEmailer
         {
                 get {
-                                return this.WrappedTable.Fields["zalmeZo GP Emailer"];
+                                return (FieldReadWrite<string>)this.WrappedTable.Fields["zalmeZo GP Emailer"];
                             }
         }
     }

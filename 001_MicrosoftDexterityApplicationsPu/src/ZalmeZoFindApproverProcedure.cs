@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Microsoft.Dexterity.Applications;
-using Microsoft.Dexterity.Applications.Dynamics;
+using static Microsoft.Dexterity.Applications.Dynamics;
 using Microsoft.Dexterity.Shell;
 using Microsoft.Dexterity.Bridge;
 

@@ -3,7 +3,6 @@
 namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 	using System;
 	using Microsoft.Dexterity.Bridge;
-	using Dictionary = Microsoft.Dexterity.Applications.PurchaseManagementDictionary.Dictionary;
 	
 	
 	[OriginalNameAttribute("zalmeZo_List_Requirements")]

@@ -1,10 +1,10 @@
 using Microsoft.Dexterity.Bridge;
 using Microsoft.Dexterity.Bridge.SqlTypes;
 using System;
-using Dynamics = Microsoft.Dexterity.Applications.DynamicsDictionary;
 
 namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 {
+	using Dynamics = Microsoft.Dexterity.Applications.DynamicsDictionary;
 	[OriginalNameAttribute("zalmeZo_Setup_Accruals_Account")]
 	public class ZalmeZoSetupAccrualsAccountForm: FormProxy, IDisposable
 	{

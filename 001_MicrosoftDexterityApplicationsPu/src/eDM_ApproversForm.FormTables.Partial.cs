@@ -33,19 +33,19 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             /// </summary>
             private Microsoft.Dexterity.Applications.PurchaseManagementDictionary.UprMstrTable _UprMstr;
             
-            private Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmExpenseSetupTable _EDmExpenseSetup;
+            private Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoExpenseSetupTable _EDmExpenseSetup;
             
             private Microsoft.Dexterity.Applications.PurchaseManagementDictionary.PmVendorMstrTable _PmVendorMstr;
             
-            private Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmApproversExpenseTable _EDmApproversExpense;
+            private Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoApproversExpenseTable _EDmApproversExpense;
             
-            private Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmApproversAlsTable _EDmApproversAls;
+            private Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoApproversAlsTable _EDmApproversAls;
             
             private Microsoft.Dexterity.Applications.PurchaseManagementDictionary.SyCompanyMstrTable _SyCompanyMstr;
             
-            private Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmUserCompanyReportTempTable _EDmUserCompanyReportTemp;
+            private Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoUserCompanyReportTempTable _EDmUserCompanyReportTemp;
             
-            private Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmUserCompanyAccessRelTable _EDmUserCompanyAccessRel;
+            private Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoUserCompanyAccessRelTable _EDmUserCompanyAccessRel;
             
             private Microsoft.Dexterity.Applications.PurchaseManagementDictionary.SyUserCompanyAccessRelTable _SyUserCompanyAccessRel;
             
@@ -54,7 +54,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             /// <summary>
             /// Shares its name with the form, but it is a table proxy.
             /// </summary>
-            private Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmApproversTable _EDmApprovers;
+            private Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoApproversTable _EDmApprovers;
             
             /// <summary>
             /// Only code in this assembly, or derived classes, can create one; the form builds one
@@ -84,12 +84,12 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             /// </summary>
             /// <seealso cref="EDmExpenseSetupTable"/>
             [OriginalName("eDM_Expense_Setup")]
-            public EDmExpenseSetupTable EDmExpenseSetup {
+            public ZalmeZoExpenseSetupTable EDmExpenseSetup {
                 get {
                     if ((this._EDmExpenseSetup == null)) {
                         // Created once and reused, so field values remain in the buffer between
                         // accesses.
-                        this._EDmExpenseSetup = new EDmExpenseSetupTable("eDM_Approvers");
+                        this._EDmExpenseSetup = new ZalmeZoExpenseSetupTable("eDM_Approvers");
                     }
                     return this._EDmExpenseSetup;
                 }
@@ -115,11 +115,11 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             /// </summary>
             /// <seealso cref="EDmApproversExpenseTable"/>
             [OriginalName("eDM_Approvers_Expense")]
-            public EDmApproversExpenseTable EDmApproversExpense {
+            public ZalmeZoApproversExpenseTable EDmApproversExpense {
                 get {
                     if ((this._EDmApproversExpense == null)) {
                         // Bound to this form's buffer.
-                        this._EDmApproversExpense = new EDmApproversExpenseTable("eDM_Approvers");
+                        this._EDmApproversExpense = new ZalmeZoApproversExpenseTable("eDM_Approvers");
                     }
                     return this._EDmApproversExpense;
                 }
@@ -130,11 +130,11 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             /// </summary>
             /// <seealso cref="EDmApproversAlsTable"/>
             [OriginalName("eDM_Approvers_ALS")]
-            public EDmApproversAlsTable EDmApproversAls {
+            public ZalmeZoApproversAlsTable EDmApproversAls {
                 get {
                     if ((this._EDmApproversAls == null)) {
                         // Bound to this form's buffer.
-                        this._EDmApproversAls = new EDmApproversAlsTable("eDM_Approvers");
+                        this._EDmApproversAls = new ZalmeZoApproversAlsTable("eDM_Approvers");
                     }
                     return this._EDmApproversAls;
                 }
@@ -160,11 +160,11 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             /// </summary>
             /// <seealso cref="EDmUserCompanyReportTempTable"/>
             [OriginalName("eDM_User_Company_Report_Temp")]
-            public EDmUserCompanyReportTempTable EDmUserCompanyReportTemp {
+            public ZalmeZoUserCompanyReportTempTable EDmUserCompanyReportTemp {
                 get {
                     if ((this._EDmUserCompanyReportTemp == null)) {
                         // Bound to this form's buffer; the name marks it as a temp table.
-                        this._EDmUserCompanyReportTemp = new EDmUserCompanyReportTempTable("eDM_Approvers");
+                        this._EDmUserCompanyReportTemp = new ZalmeZoUserCompanyReportTempTable("eDM_Approvers");
                     }
                     return this._EDmUserCompanyReportTemp;
                 }
@@ -175,11 +175,11 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             /// </summary>
             /// <seealso cref="EDmUserCompanyAccessRelTable"/>
             [OriginalName("eDM_User_Company_Access_REL")]
-            public EDmUserCompanyAccessRelTable EDmUserCompanyAccessRel {
+            public ZalmeZoUserCompanyAccessRelTable EDmUserCompanyAccessRel {
                 get {
                     if ((this._EDmUserCompanyAccessRel == null)) {
                         // Bound to this form's buffer.
-                        this._EDmUserCompanyAccessRel = new EDmUserCompanyAccessRelTable("eDM_Approvers");
+                        this._EDmUserCompanyAccessRel = new ZalmeZoUserCompanyAccessRelTable("eDM_Approvers");
                     }
                     return this._EDmUserCompanyAccessRel;
                 }
@@ -220,11 +220,11 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             /// </summary>
             /// <seealso cref="EDmApproversTable"/>
             [OriginalName("eDM_Approvers")]
-            public EDmApproversTable EDmApprovers {
+            public ZalmeZoApproversTable EDmApprovers {
                 get {
                     if ((this._EDmApprovers == null)) {
                         // The form name is passed here as the owner, not as the table name.
-                        this._EDmApprovers = new EDmApproversTable("eDM_Approvers");
+                        this._EDmApprovers = new ZalmeZoApproversTable("eDM_Approvers");
                     }
                     return this._EDmApprovers;
                 }

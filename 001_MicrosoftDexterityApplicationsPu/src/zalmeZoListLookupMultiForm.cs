@@ -34,7 +34,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
                 if (!this.Disposed_) {
                     // This takes the form out of the dictionary's Forms collection by its original
                     // name, so that name must match the one the constructor binds to.
-                    this.root.Dictionary.Forms.Remove(this.root.Dictionary.Forms["zalmeZo_List_Lookup_Multi"]);
+                    root.Dictionary.Forms.Remove(root.Dictionary.Forms["zalmeZo_List_Lookup_Multi"]);
                     this.Disposed_ = true;
                     // Clearing the static field means the next Instance access builds a fresh
                     // proxy. Without this it would hand back a disposed one.
@@ -157,7 +157,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
                     // Each field getter looks the field up by name on every access and does not
                     // cache it. Renaming the field in the dictionary breaks only this getter, and
                     // only when it runs, with a failed lookup or a failed cast.
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["zalmeZo_List_Lookup_Multi"].Windows["zalmeZo_List_Lookup_Multi"].Fields["Note Present Button - Toolbar"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zalmeZo_List_Lookup_Multi"].Windows["zalmeZo_List_Lookup_Multi"].Fields["Note Present Button - Toolbar"]));
                 }
             }
             
@@ -167,7 +167,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Find Text")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> FindText {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["zalmeZo_List_Lookup_Multi"].Windows["zalmeZo_List_Lookup_Multi"].Fields["Find Text"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zalmeZo_List_Lookup_Multi"].Windows["zalmeZo_List_Lookup_Multi"].Fields["Find Text"]));
                 }
             }
             
@@ -177,7 +177,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("OK Button")]
             public Microsoft.Dexterity.Bridge.PushButton OkButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["zalmeZo_List_Lookup_Multi"].Windows["zalmeZo_List_Lookup_Multi"].Fields["OK Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zalmeZo_List_Lookup_Multi"].Windows["zalmeZo_List_Lookup_Multi"].Fields["OK Button"]));
                 }
             }
             
@@ -187,7 +187,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Cancel Button")]
             public Microsoft.Dexterity.Bridge.PushButton CancelButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["zalmeZo_List_Lookup_Multi"].Windows["zalmeZo_List_Lookup_Multi"].Fields["Cancel Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zalmeZo_List_Lookup_Multi"].Windows["zalmeZo_List_Lookup_Multi"].Fields["Cancel Button"]));
                 }
             }
             
@@ -197,7 +197,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Cancel")]
             public Microsoft.Dexterity.Bridge.PushButton LocalCancel {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["zalmeZo_List_Lookup_Multi"].Windows["zalmeZo_List_Lookup_Multi"].Fields["(L) Cancel"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zalmeZo_List_Lookup_Multi"].Windows["zalmeZo_List_Lookup_Multi"].Fields["(L) Cancel"]));
                 }
             }
             
@@ -208,7 +208,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             public Microsoft.Dexterity.Bridge.SingleSelectList<short> LocalSortBy {
                 get {
                     // The list value is a short, matching the Dexterity list index type.
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(this.root.Dictionary.Forms["zalmeZo_List_Lookup_Multi"].Windows["zalmeZo_List_Lookup_Multi"].Fields["(L) Sort By"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["zalmeZo_List_Lookup_Multi"].Windows["zalmeZo_List_Lookup_Multi"].Fields["(L) Sort By"]));
                 }
             }
             
@@ -218,7 +218,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Cancel Button C")]
             public Microsoft.Dexterity.Bridge.PushButton CancelButtonC {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["zalmeZo_List_Lookup_Multi"].Windows["zalmeZo_List_Lookup_Multi"].Fields["Cancel Button C"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zalmeZo_List_Lookup_Multi"].Windows["zalmeZo_List_Lookup_Multi"].Fields["Cancel Button C"]));
                 }
             }
             
@@ -228,7 +228,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Redisplay Button")]
             public Microsoft.Dexterity.Bridge.PushButton RedisplayButton {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["zalmeZo_List_Lookup_Multi"].Windows["zalmeZo_List_Lookup_Multi"].Fields["Redisplay Button"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zalmeZo_List_Lookup_Multi"].Windows["zalmeZo_List_Lookup_Multi"].Fields["Redisplay Button"]));
                 }
             }
             
@@ -238,7 +238,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Note Absent Button - Toolbar")]
             public Microsoft.Dexterity.Bridge.PushButton NoteAbsentButtonToolbar {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["zalmeZo_List_Lookup_Multi"].Windows["zalmeZo_List_Lookup_Multi"].Fields["Note Absent Button - Toolbar"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zalmeZo_List_Lookup_Multi"].Windows["zalmeZo_List_Lookup_Multi"].Fields["Note Absent Button - Toolbar"]));
                 }
             }
             
@@ -248,7 +248,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Dummy Note Show Hide")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<short> DummyNoteShowHide {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(this.root.Dictionary.Forms["zalmeZo_List_Lookup_Multi"].Windows["zalmeZo_List_Lookup_Multi"].Fields["Dummy Note Show Hide"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<short>)(root.Dictionary.Forms["zalmeZo_List_Lookup_Multi"].Windows["zalmeZo_List_Lookup_Multi"].Fields["Dummy Note Show Hide"]));
                 }
             }
             
@@ -258,7 +258,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("WindowHelp")]
             public Microsoft.Dexterity.Bridge.PushButton WindowHelp {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["zalmeZo_List_Lookup_Multi"].Windows["zalmeZo_List_Lookup_Multi"].Fields["WindowHelp"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zalmeZo_List_Lookup_Multi"].Windows["zalmeZo_List_Lookup_Multi"].Fields["WindowHelp"]));
                 }
             }
             
@@ -268,7 +268,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Send Selection")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> LocalSendSelection {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["zalmeZo_List_Lookup_Multi"].Windows["zalmeZo_List_Lookup_Multi"].Fields["(L) Send Selection"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zalmeZo_List_Lookup_Multi"].Windows["zalmeZo_List_Lookup_Multi"].Fields["(L) Send Selection"]));
                 }
             }
             
@@ -278,7 +278,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Select All")]
             public Microsoft.Dexterity.Bridge.PushButton LocalSelectAll {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["zalmeZo_List_Lookup_Multi"].Windows["zalmeZo_List_Lookup_Multi"].Fields["(L) Select All"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zalmeZo_List_Lookup_Multi"].Windows["zalmeZo_List_Lookup_Multi"].Fields["(L) Select All"]));
                 }
             }
             
@@ -288,7 +288,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zalmeZo List ID")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> ZalmeZoListId {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["zalmeZo_List_Lookup_Multi"].Windows["zalmeZo_List_Lookup_Multi"].Fields["zalmeZo List ID"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zalmeZo_List_Lookup_Multi"].Windows["zalmeZo_List_Lookup_Multi"].Fields["zalmeZo List ID"]));
                 }
             }
             
@@ -298,7 +298,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) zalmeZo List ID")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> LocalZalmeZoListId {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["zalmeZo_List_Lookup_Multi"].Windows["zalmeZo_List_Lookup_Multi"].Fields["(L) zalmeZo List ID"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zalmeZo_List_Lookup_Multi"].Windows["zalmeZo_List_Lookup_Multi"].Fields["(L) zalmeZo List ID"]));
                 }
             }
             
@@ -308,7 +308,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) Find Next")]
             public Microsoft.Dexterity.Bridge.PushButton LocalFindNext {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.PushButton)(this.root.Dictionary.Forms["zalmeZo_List_Lookup_Multi"].Windows["zalmeZo_List_Lookup_Multi"].Fields["(L) Find Next"]));
+                    return ((Microsoft.Dexterity.Bridge.PushButton)(root.Dictionary.Forms["zalmeZo_List_Lookup_Multi"].Windows["zalmeZo_List_Lookup_Multi"].Fields["(L) Find Next"]));
                 }
             }
             
@@ -320,7 +320,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
                 get {
                     // The cast to FieldWithEvents<bool> must match the field's dictionary type, or
                     // the cast throws at access time.
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(this.root.Dictionary.Forms["zalmeZo_List_Lookup_Multi"].Windows["zalmeZo_List_Lookup_Multi"].Fields["(L) Stop Close"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<bool>)(root.Dictionary.Forms["zalmeZo_List_Lookup_Multi"].Windows["zalmeZo_List_Lookup_Multi"].Fields["(L) Stop Close"]));
                 }
             }
             
@@ -330,7 +330,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("(L) zalmeZo List ID 2")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> LocalZalmeZoListId2 {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["zalmeZo_List_Lookup_Multi"].Windows["zalmeZo_List_Lookup_Multi"].Fields["(L) zalmeZo List ID 2"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zalmeZo_List_Lookup_Multi"].Windows["zalmeZo_List_Lookup_Multi"].Fields["(L) zalmeZo List ID 2"]));
                 }
             }
             
@@ -340,7 +340,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zalmeZo List Type DDL")]
             public Microsoft.Dexterity.Bridge.SingleSelectList<short> ZalmeZoListTypeDdl {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(this.root.Dictionary.Forms["zalmeZo_List_Lookup_Multi"].Windows["zalmeZo_List_Lookup_Multi"].Fields["zalmeZo List Type DDL"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["zalmeZo_List_Lookup_Multi"].Windows["zalmeZo_List_Lookup_Multi"].Fields["zalmeZo List Type DDL"]));
                 }
             }
             
@@ -350,7 +350,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Document Number")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> DocumentNumber {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["zalmeZo_List_Lookup_Multi"].Windows["zalmeZo_List_Lookup_Multi"].Fields["Document Number"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zalmeZo_List_Lookup_Multi"].Windows["zalmeZo_List_Lookup_Multi"].Fields["Document Number"]));
                 }
             }
             
@@ -360,7 +360,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Vendor ID")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> VendorId {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["zalmeZo_List_Lookup_Multi"].Windows["zalmeZo_List_Lookup_Multi"].Fields["Vendor ID"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zalmeZo_List_Lookup_Multi"].Windows["zalmeZo_List_Lookup_Multi"].Fields["Vendor ID"]));
                 }
             }
             
@@ -370,7 +370,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Batch Number")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> BatchNumber {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["zalmeZo_List_Lookup_Multi"].Windows["zalmeZo_List_Lookup_Multi"].Fields["Batch Number"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zalmeZo_List_Lookup_Multi"].Windows["zalmeZo_List_Lookup_Multi"].Fields["Batch Number"]));
                 }
             }
             
@@ -380,7 +380,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Batch Source")]
             public Microsoft.Dexterity.Bridge.FieldWithEvents<string> BatchSource {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(this.root.Dictionary.Forms["zalmeZo_List_Lookup_Multi"].Windows["zalmeZo_List_Lookup_Multi"].Fields["Batch Source"]));
+                    return ((Microsoft.Dexterity.Bridge.FieldWithEvents<string>)(root.Dictionary.Forms["zalmeZo_List_Lookup_Multi"].Windows["zalmeZo_List_Lookup_Multi"].Fields["Batch Source"]));
                 }
             }
             
@@ -390,7 +390,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Series")]
             public Microsoft.Dexterity.Bridge.SingleSelectList<short> Series {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(this.root.Dictionary.Forms["zalmeZo_List_Lookup_Multi"].Windows["zalmeZo_List_Lookup_Multi"].Fields["Series"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["zalmeZo_List_Lookup_Multi"].Windows["zalmeZo_List_Lookup_Multi"].Fields["Series"]));
                 }
             }
             
@@ -400,7 +400,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("Document Type")]
             public Microsoft.Dexterity.Bridge.SingleSelectList<short> DocumentType {
                 get {
-                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(this.root.Dictionary.Forms["zalmeZo_List_Lookup_Multi"].Windows["zalmeZo_List_Lookup_Multi"].Fields["Document Type"]));
+                    return ((Microsoft.Dexterity.Bridge.SingleSelectList<short>)(root.Dictionary.Forms["zalmeZo_List_Lookup_Multi"].Windows["zalmeZo_List_Lookup_Multi"].Fields["Document Type"]));
                 }
             }
         }
@@ -471,7 +471,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
                 get {
                     // The script is looked up by form and procedure name on every access, not
                     // cached.
-                    return this.root.Dictionary.Forms["zalmeZo_List_Lookup_Multi"].Procedures["OPEN"];
+                    return root.Dictionary.Forms["zalmeZo_List_Lookup_Multi"].Procedures["OPEN"];
                 }
             }
             
@@ -680,7 +680,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
                 get {
                     // This is the batch variant, keyed by batch number and source instead of
                     // document, vendor and type.
-                    return this.root.Dictionary.Forms["zalmeZo_List_Lookup_Multi"].Procedures["OPEN_Batch"];
+                    return root.Dictionary.Forms["zalmeZo_List_Lookup_Multi"].Procedures["OPEN_Batch"];
                 }
             }
             
@@ -895,7 +895,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
                 get {
                     // Functions are looked up under the form's Functions collection, not
                     // Procedures.
-                    return this.root.Dictionary.Forms["zalmeZo_List_Lookup_Multi"].Functions["Get_Count"];
+                    return root.Dictionary.Forms["zalmeZo_List_Lookup_Multi"].Functions["Get_Count"];
                 }
             }
             
@@ -1117,7 +1117,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             /// </summary>
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["zalmeZo_List_Lookup_Multi"].Functions["Get_Count_Batch"];
+                    return root.Dictionary.Forms["zalmeZo_List_Lookup_Multi"].Functions["Get_Count_Batch"];
                 }
             }
             
@@ -1300,7 +1300,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             /// </summary>
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["zalmeZo_List_Lookup_Multi"].Functions["Get_List_Type"];
+                    return root.Dictionary.Forms["zalmeZo_List_Lookup_Multi"].Functions["Get_List_Type"];
                 }
             }
             
@@ -1473,7 +1473,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             /// </summary>
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["zalmeZo_List_Lookup_Multi"].Functions["Name_Exists"];
+                    return root.Dictionary.Forms["zalmeZo_List_Lookup_Multi"].Functions["Name_Exists"];
                 }
             }
             
@@ -1699,7 +1699,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             /// </summary>
             protected override Microsoft.Dexterity.Bridge.Script WrappedScript {
                 get {
-                    return this.root.Dictionary.Forms["zalmeZo_List_Lookup_Multi"].Functions["Name_Exists_Batch"];
+                    return root.Dictionary.Forms["zalmeZo_List_Lookup_Multi"].Functions["Name_Exists_Batch"];
                 }
             }
             

@@ -20,11 +20,11 @@ namespace Microsoft.Dexterity.Applications
             /// Represents the IR_Create_eDM_sp_GetNextExpenseIDForUser procedure as a property.
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("IR_Create_eDM_sp_GetNextExpenseIDForUser")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpGetNextExpenseIdForUserProcedure IrCreateEDmSpGetNextExpenseIdForUser
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpGetNextExpenseIdForUserProcedure IrCreateEDmSpGetNextExpenseIdForUser
             {
                 get
                 {
-                    return PurchaseManagementDictionary.IrCreateEDmSpGetNextExpenseIdForUserProcedure._Instance;
+                    return PurchaseManagementDictionary.IrCreateZalmeZoSpGetNextExpenseIdForUserProcedure._Instance;
                 }
             }
 
@@ -32,11 +32,11 @@ namespace Microsoft.Dexterity.Applications
             /// Represents the IR_Create_eDM_ReservedExpenseNumbers procedure as a property.
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("IR_Create_eDM_ReservedExpenseNumbers")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmReservedExpenseNumbersProcedure IrCreateEDmReservedExpenseNumbers
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoReservedExpenseNumbersProcedure IrCreateEDmReservedExpenseNumbers
             {
                 get
                 {
-                    return PurchaseManagementDictionary.IrCreateEDmReservedExpenseNumbersProcedure._Instance;
+                    return PurchaseManagementDictionary.IrCreateZalmeZoReservedExpenseNumbersProcedure._Instance;
                 }
             }
 
@@ -44,11 +44,11 @@ namespace Microsoft.Dexterity.Applications
             /// Represents the IR_Create_eDM_sp_GetMileageRateforEmployee procedure as a property.
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("IR_Create_eDM_sp_GetMileageRateforEmployee")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpGetMileageRateforEmployeeProcedure IrCreateEDmSpGetMileageRateforEmployee
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpGetMileageRateforEmployeeProcedure IrCreateEDmSpGetMileageRateforEmployee
             {
                 get
                 {
-                    return PurchaseManagementDictionary.IrCreateEDmSpGetMileageRateforEmployeeProcedure._Instance;
+                    return PurchaseManagementDictionary.IrCreateZalmeZoSpGetMileageRateforEmployeeProcedure._Instance;
                 }
             }
 
@@ -56,11 +56,11 @@ namespace Microsoft.Dexterity.Applications
             /// Represents the IR_Create_eDM_sp_GetCurrentExchangeRates procedure as a property.
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("IR_Create_eDM_sp_GetCurrentExchangeRates")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpGetCurrentExchangeRatesProcedure IrCreateEDmSpGetCurrentExchangeRates
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpGetCurrentExchangeRatesProcedure IrCreateEDmSpGetCurrentExchangeRates
             {
                 get
                 {
-                    return PurchaseManagementDictionary.IrCreateEDmSpGetCurrentExchangeRatesProcedure._Instance;
+                    return PurchaseManagementDictionary.IrCreateZalmeZoSpGetCurrentExchangeRatesProcedure._Instance;
                 }
             }
 
@@ -68,11 +68,11 @@ namespace Microsoft.Dexterity.Applications
             /// Represents the IR_Create_eDM_sp_GetExpenseTypeAccount procedure as a property.
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("IR_Create_eDM_sp_GetExpenseTypeAccount")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpGetExpenseTypeAccountProcedure IrCreateEDmSpGetExpenseTypeAccount
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpGetExpenseTypeAccountProcedure IrCreateEDmSpGetExpenseTypeAccount
             {
                 get
                 {
-                    return PurchaseManagementDictionary.IrCreateEDmSpGetExpenseTypeAccountProcedure._Instance;
+                    return PurchaseManagementDictionary.IrCreateZalmeZoSpGetExpenseTypeAccountProcedure._Instance;
                 }
             }
 
@@ -80,11 +80,11 @@ namespace Microsoft.Dexterity.Applications
             /// Represents the IR_Create_eDM_FindApprover procedure as a property.
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("IR_Create_eDM_FindApprover")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmFindApproverProcedure IrCreateEDmFindApprover
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoFindApproverProcedure IrCreateEDmFindApprover
             {
                 get
                 {
-                    return PurchaseManagementDictionary.IrCreateEDmFindApproverProcedure._Instance;
+                    return PurchaseManagementDictionary.IrCreateZalmeZoFindApproverProcedure._Instance;
                 }
             }
 
@@ -92,11 +92,11 @@ namespace Microsoft.Dexterity.Applications
             /// Represents the eDM_FindApprover procedure as a property.
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("eDM_FindApprover")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmFindApproverProcedure EDmFindApprover
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoFindApproverProcedure EDmFindApprover
             {
                 get
                 {
-                    return PurchaseManagementDictionary.EDmFindApproverProcedure._Instance;
+                    return PurchaseManagementDictionary.ZalmeZoFindApproverProcedure._Instance;
                 }
             }
 
@@ -104,11 +104,11 @@ namespace Microsoft.Dexterity.Applications
             /// Represents the IR_Create_eDM_Populate_eDM_Approvers_Creation_TEMP procedure as a property.
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("IR_Create_eDM_Populate_eDM_Approvers_Creation_TEMP")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmPopulateEDmApproversCreationTempProcedure IrCreateEDmPopulateEDmApproversCreationTemp
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoPopulateZalmeZoApproversCreationTempProcedure IrCreateEDmPopulateEDmApproversCreationTemp
             {
                 get
                 {
-                    return PurchaseManagementDictionary.IrCreateEDmPopulateEDmApproversCreationTempProcedure._Instance;
+                    return PurchaseManagementDictionary.IrCreateZalmeZoPopulateZalmeZoApproversCreationTempProcedure._Instance;
                 }
             }
 
@@ -116,11 +116,11 @@ namespace Microsoft.Dexterity.Applications
             /// Represents the eDM_Populate_eDM_Approvers_Creation_TEMP procedure as a property.
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("eDM_Populate_eDM_Approvers_Creation_TEMP")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmPopulateEDmApproversCreationTempProcedure EDmPopulateEDmApproversCreationTemp
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoPopulateZalmeZoApproversCreationTempProcedure EDmPopulateEDmApproversCreationTemp
             {
                 get
                 {
-                    return PurchaseManagementDictionary.EDmPopulateEDmApproversCreationTempProcedure._Instance;
+                    return PurchaseManagementDictionary.ZalmeZoPopulateZalmeZoApproversCreationTempProcedure._Instance;
                 }
             }
 
@@ -248,11 +248,11 @@ namespace Microsoft.Dexterity.Applications
             /// Represents the IR_Create_eDM40600 procedure as a property.
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("IR_Create_eDM40600")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDM40600Procedure IrCreateEDM40600
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZALMEZO40600Procedure IrCreateEDM40600
             {
                 get
                 {
-                    return PurchaseManagementDictionary.IrCreateEDM40600Procedure._Instance;
+                    return PurchaseManagementDictionary.IrCreateZALMEZO40600Procedure._Instance;
                 }
             }
 
@@ -260,11 +260,11 @@ namespace Microsoft.Dexterity.Applications
             /// Represents the InDex_Install_eDM_Rules_Exps procedure as a property.
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("InDex_Install_eDM_Rules_Exps")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.InDexInstallEDmRulesExpsProcedure InDexInstallEDmRulesExps
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.InDexInstallZalmeZoRulesExpsProcedure InDexInstallEDmRulesExps
             {
                 get
                 {
-                    return PurchaseManagementDictionary.InDexInstallEDmRulesExpsProcedure._Instance;
+                    return PurchaseManagementDictionary.InDexInstallZalmeZoRulesExpsProcedure._Instance;
                 }
             }
 
@@ -272,11 +272,11 @@ namespace Microsoft.Dexterity.Applications
             /// Represents the IR_Create_eDM_Approval_Rules_Add_Exps procedure as a property.
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("IR_Create_eDM_Approval_Rules_Add_Exps")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmApprovalRulesAddExpsProcedure IrCreateEDmApprovalRulesAddExps
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoApprovalRulesAddExpsProcedure IrCreateEDmApprovalRulesAddExps
             {
                 get
                 {
-                    return PurchaseManagementDictionary.IrCreateEDmApprovalRulesAddExpsProcedure._Instance;
+                    return PurchaseManagementDictionary.IrCreateZalmeZoApprovalRulesAddExpsProcedure._Instance;
                 }
             }
 
@@ -284,11 +284,11 @@ namespace Microsoft.Dexterity.Applications
             /// Represents the IR_Create_eDM10602 procedure as a property.
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("IR_Create_eDM10602")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDM10602Procedure IrCreateEDM10602
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZALMEZO10602Procedure IrCreateEDM10602
             {
                 get
                 {
-                    return PurchaseManagementDictionary.IrCreateEDM10602Procedure._Instance;
+                    return PurchaseManagementDictionary.IrCreateZALMEZO10602Procedure._Instance;
                 }
             }
 
@@ -296,11 +296,11 @@ namespace Microsoft.Dexterity.Applications
             /// Represents the IR_Create_eDM_sp_SubmitExpense procedure as a property.
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("IR_Create_eDM_sp_SubmitExpense")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpSubmitExpenseProcedure IrCreateEDmSpSubmitExpense
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpSubmitExpenseProcedure IrCreateEDmSpSubmitExpense
             {
                 get
                 {
-                    return PurchaseManagementDictionary.IrCreateEDmSpSubmitExpenseProcedure._Instance;
+                    return PurchaseManagementDictionary.IrCreateZalmeZoSpSubmitExpenseProcedure._Instance;
                 }
             }
 
@@ -308,11 +308,11 @@ namespace Microsoft.Dexterity.Applications
             /// Represents the IR_Create_eDM_sp_GetMyExpenses procedure as a property.
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("IR_Create_eDM_sp_GetMyExpenses")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpGetMyExpensesProcedure IrCreateEDmSpGetMyExpenses
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpGetMyExpensesProcedure IrCreateEDmSpGetMyExpenses
             {
                 get
                 {
-                    return PurchaseManagementDictionary.IrCreateEDmSpGetMyExpensesProcedure._Instance;
+                    return PurchaseManagementDictionary.IrCreateZalmeZoSpGetMyExpensesProcedure._Instance;
                 }
             }
 
@@ -320,11 +320,11 @@ namespace Microsoft.Dexterity.Applications
             /// Represents the IR_Create_eDM_sp_SubmitApprovalsSelectionExp procedure as a property.
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("IR_Create_eDM_sp_SubmitApprovalsSelectionExp")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpSubmitApprovalsSelectionExpProcedure IrCreateEDmSpSubmitApprovalsSelectionExp
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpSubmitApprovalsSelectionExpProcedure IrCreateEDmSpSubmitApprovalsSelectionExp
             {
                 get
                 {
-                    return PurchaseManagementDictionary.IrCreateEDmSpSubmitApprovalsSelectionExpProcedure._Instance;
+                    return PurchaseManagementDictionary.IrCreateZalmeZoSpSubmitApprovalsSelectionExpProcedure._Instance;
                 }
             }
 
@@ -332,11 +332,11 @@ namespace Microsoft.Dexterity.Applications
             /// Represents the IR_Create_eDM_sp_SubmitApprovalsSelectionExp_II procedure as a property.
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("IR_Create_eDM_sp_SubmitApprovalsSelectionExp_II")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpSubmitApprovalsSelectionExpIiProcedure IrCreateEDmSpSubmitApprovalsSelectionExpIi
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpSubmitApprovalsSelectionExpIiProcedure IrCreateEDmSpSubmitApprovalsSelectionExpIi
             {
                 get
                 {
-                    return PurchaseManagementDictionary.IrCreateEDmSpSubmitApprovalsSelectionExpIiProcedure._Instance;
+                    return PurchaseManagementDictionary.IrCreateZalmeZoSpSubmitApprovalsSelectionExpIiProcedure._Instance;
                 }
             }
 
@@ -344,11 +344,11 @@ namespace Microsoft.Dexterity.Applications
             /// Represents the IR_Create_eDM_sp_eConnectPMTransaction procedure as a property.
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("IR_Create_eDM_sp_eConnectPMTransaction")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpEConnectPmTransactionProcedure IrCreateEDmSpEConnectPmTransaction
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpEConnectPmTransactionProcedure IrCreateEDmSpEConnectPmTransaction
             {
                 get
                 {
-                    return PurchaseManagementDictionary.IrCreateEDmSpEConnectPmTransactionProcedure._Instance;
+                    return PurchaseManagementDictionary.IrCreateZalmeZoSpEConnectPmTransactionProcedure._Instance;
                 }
             }
 
@@ -356,11 +356,11 @@ namespace Microsoft.Dexterity.Applications
             /// Represents the IR_Create_eDM_sp_eConnectPMTransaction_II procedure as a property.
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("IR_Create_eDM_sp_eConnectPMTransaction_II")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpEConnectPmTransactionIiProcedure IrCreateEDmSpEConnectPmTransactionIi
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpEConnectPmTransactionIiProcedure IrCreateEDmSpEConnectPmTransactionIi
             {
                 get
                 {
-                    return PurchaseManagementDictionary.IrCreateEDmSpEConnectPmTransactionIiProcedure._Instance;
+                    return PurchaseManagementDictionary.IrCreateZalmeZoSpEConnectPmTransactionIiProcedure._Instance;
                 }
             }
 
@@ -368,11 +368,11 @@ namespace Microsoft.Dexterity.Applications
             /// Represents the IR_Create_eDM_ExpensesGPLink procedure as a property.
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("IR_Create_eDM_ExpensesGPLink")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmExpensesGpLinkProcedure IrCreateEDmExpensesGpLink
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoExpensesGpLinkProcedure IrCreateEDmExpensesGpLink
             {
                 get
                 {
-                    return PurchaseManagementDictionary.IrCreateEDmExpensesGpLinkProcedure._Instance;
+                    return PurchaseManagementDictionary.IrCreateZalmeZoExpensesGpLinkProcedure._Instance;
                 }
             }
 
@@ -380,11 +380,11 @@ namespace Microsoft.Dexterity.Applications
             /// Represents the IR_Create_eDMExpenseApprovalsStatuses procedure as a property.
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("IR_Create_eDMExpenseApprovalsStatuses")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmExpenseApprovalsStatusesProcedure IrCreateEDmExpenseApprovalsStatuses
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoExpenseApprovalsStatusesProcedure IrCreateEDmExpenseApprovalsStatuses
             {
                 get
                 {
-                    return PurchaseManagementDictionary.IrCreateEDmExpenseApprovalsStatusesProcedure._Instance;
+                    return PurchaseManagementDictionary.IrCreateZalmeZoExpenseApprovalsStatusesProcedure._Instance;
                 }
             }
 
@@ -392,11 +392,11 @@ namespace Microsoft.Dexterity.Applications
             /// Represents the IR_Create_eDM_sp_InsertExpensesAsPMTransaction procedure as a property.
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("IR_Create_eDM_sp_InsertExpensesAsPMTransaction")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpInsertExpensesAsPmTransactionProcedure IrCreateEDmSpInsertExpensesAsPmTransaction
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpInsertExpensesAsPmTransactionProcedure IrCreateEDmSpInsertExpensesAsPmTransaction
             {
                 get
                 {
-                    return PurchaseManagementDictionary.IrCreateEDmSpInsertExpensesAsPmTransactionProcedure._Instance;
+                    return PurchaseManagementDictionary.IrCreateZalmeZoSpInsertExpensesAsPmTransactionProcedure._Instance;
                 }
             }
 
@@ -404,11 +404,11 @@ namespace Microsoft.Dexterity.Applications
             /// Represents the IR_Create_eDM_sp_eConnectCreateVendor procedure as a property.
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("IR_Create_eDM_sp_eConnectCreateVendor")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpEConnectCreateVendorProcedure IrCreateEDmSpEConnectCreateVendor
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpEConnectCreateVendorProcedure IrCreateEDmSpEConnectCreateVendor
             {
                 get
                 {
-                    return PurchaseManagementDictionary.IrCreateEDmSpEConnectCreateVendorProcedure._Instance;
+                    return PurchaseManagementDictionary.IrCreateZalmeZoSpEConnectCreateVendorProcedure._Instance;
                 }
             }
 
@@ -416,11 +416,11 @@ namespace Microsoft.Dexterity.Applications
             /// Represents the IR_Create_eDM_sp_InsertExpensesAsPMTransaction_II procedure as a property.
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("IR_Create_eDM_sp_InsertExpensesAsPMTransaction_II")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpInsertExpensesAsPmTransactionIiProcedure IrCreateEDmSpInsertExpensesAsPmTransactionIi
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpInsertExpensesAsPmTransactionIiProcedure IrCreateEDmSpInsertExpensesAsPmTransactionIi
             {
                 get
                 {
-                    return PurchaseManagementDictionary.IrCreateEDmSpInsertExpensesAsPmTransactionIiProcedure._Instance;
+                    return PurchaseManagementDictionary.IrCreateZalmeZoSpInsertExpensesAsPmTransactionIiProcedure._Instance;
                 }
             }
 
@@ -428,11 +428,11 @@ namespace Microsoft.Dexterity.Applications
             /// Represents the IR_Create_eDM_Delete_Stored_Emails_Exps procedure as a property.
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("IR_Create_eDM_Delete_Stored_Emails_Exps")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmDeleteStoredEmailsExpsProcedure IrCreateEDmDeleteStoredEmailsExps
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoDeleteStoredEmailsExpsProcedure IrCreateEDmDeleteStoredEmailsExps
             {
                 get
                 {
-                    return PurchaseManagementDictionary.IrCreateEDmDeleteStoredEmailsExpsProcedure._Instance;
+                    return PurchaseManagementDictionary.IrCreateZalmeZoDeleteStoredEmailsExpsProcedure._Instance;
                 }
             }
 
@@ -440,11 +440,11 @@ namespace Microsoft.Dexterity.Applications
             /// Represents the IR_Create_eDM_sp_SubmitApprovalsSelectionExpTest procedure as a property.
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("IR_Create_eDM_sp_SubmitApprovalsSelectionExpTest")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpSubmitApprovalsSelectionExpTestProcedure IrCreateEDmSpSubmitApprovalsSelectionExpTest
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpSubmitApprovalsSelectionExpTestProcedure IrCreateEDmSpSubmitApprovalsSelectionExpTest
             {
                 get
                 {
-                    return PurchaseManagementDictionary.IrCreateEDmSpSubmitApprovalsSelectionExpTestProcedure._Instance;
+                    return PurchaseManagementDictionary.IrCreateZalmeZoSpSubmitApprovalsSelectionExpTestProcedure._Instance;
                 }
             }
 
@@ -452,11 +452,11 @@ namespace Microsoft.Dexterity.Applications
             /// Represents the IR_Create_eDM_sp_GetExpensesReadyForGP procedure as a property.
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("IR_Create_eDM_sp_GetExpensesReadyForGP")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpGetExpensesReadyForGpProcedure IrCreateEDmSpGetExpensesReadyForGp
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpGetExpensesReadyForGpProcedure IrCreateEDmSpGetExpensesReadyForGp
             {
                 get
                 {
-                    return PurchaseManagementDictionary.IrCreateEDmSpGetExpensesReadyForGpProcedure._Instance;
+                    return PurchaseManagementDictionary.IrCreateZalmeZoSpGetExpensesReadyForGpProcedure._Instance;
                 }
             }
 
@@ -464,11 +464,11 @@ namespace Microsoft.Dexterity.Applications
             /// Represents the IR_Create_eDM_Update_ApprovalsCheck_Caller procedure as a property.
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("IR_Create_eDM_Update_ApprovalsCheck_Caller")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmUpdateApprovalsCheckCallerProcedure IrCreateEDmUpdateApprovalsCheckCaller
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoUpdateApprovalsCheckCallerProcedure IrCreateEDmUpdateApprovalsCheckCaller
             {
                 get
                 {
-                    return PurchaseManagementDictionary.IrCreateEDmUpdateApprovalsCheckCallerProcedure._Instance;
+                    return PurchaseManagementDictionary.IrCreateZalmeZoUpdateApprovalsCheckCallerProcedure._Instance;
                 }
             }
 
@@ -476,11 +476,11 @@ namespace Microsoft.Dexterity.Applications
             /// Represents the IR_Create_eDM_sp_ChangeToLastStatusExp procedure as a property.
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("IR_Create_eDM_sp_ChangeToLastStatusExp")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpChangeToLastStatusExpProcedure IrCreateEDmSpChangeToLastStatusExp
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpChangeToLastStatusExpProcedure IrCreateEDmSpChangeToLastStatusExp
             {
                 get
                 {
-                    return PurchaseManagementDictionary.IrCreateEDmSpChangeToLastStatusExpProcedure._Instance;
+                    return PurchaseManagementDictionary.IrCreateZalmeZoSpChangeToLastStatusExpProcedure._Instance;
                 }
             }
 
@@ -488,11 +488,11 @@ namespace Microsoft.Dexterity.Applications
             /// Represents the IR_Create_eDM_sp_GetApprovedExpenses procedure as a property.
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("IR_Create_eDM_sp_GetApprovedExpenses")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpGetApprovedExpensesProcedure IrCreateEDmSpGetApprovedExpenses
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpGetApprovedExpensesProcedure IrCreateEDmSpGetApprovedExpenses
             {
                 get
                 {
-                    return PurchaseManagementDictionary.IrCreateEDmSpGetApprovedExpensesProcedure._Instance;
+                    return PurchaseManagementDictionary.IrCreateZalmeZoSpGetApprovedExpensesProcedure._Instance;
                 }
             }
 
@@ -500,11 +500,11 @@ namespace Microsoft.Dexterity.Applications
             /// Represents the IR_Create_eDM_sp_GetMyApprovedExpenses procedure as a property.
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("IR_Create_eDM_sp_GetMyApprovedExpenses")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpGetMyApprovedExpensesProcedure IrCreateEDmSpGetMyApprovedExpenses
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpGetMyApprovedExpensesProcedure IrCreateEDmSpGetMyApprovedExpenses
             {
                 get
                 {
-                    return PurchaseManagementDictionary.IrCreateEDmSpGetMyApprovedExpensesProcedure._Instance;
+                    return PurchaseManagementDictionary.IrCreateZalmeZoSpGetMyApprovedExpensesProcedure._Instance;
                 }
             }
 
@@ -512,11 +512,11 @@ namespace Microsoft.Dexterity.Applications
             /// Represents the IR_Create_eDM_Approval_Submit_Caller procedure as a property.
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("IR_Create_eDM_Approval_Submit_Caller")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmApprovalSubmitCallerProcedure IrCreateEDmApprovalSubmitCaller
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoApprovalSubmitCallerProcedure IrCreateEDmApprovalSubmitCaller
             {
                 get
                 {
-                    return PurchaseManagementDictionary.IrCreateEDmApprovalSubmitCallerProcedure._Instance;
+                    return PurchaseManagementDictionary.IrCreateZalmeZoApprovalSubmitCallerProcedure._Instance;
                 }
             }
 
@@ -524,11 +524,11 @@ namespace Microsoft.Dexterity.Applications
             /// Represents the IR_Create_eDM_ExpCreatorLink_vw procedure as a property.
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("IR_Create_eDM_ExpCreatorLink_vw")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmExpCreatorLinkVwProcedure IrCreateEDmExpCreatorLinkVw
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoExpCreatorLinkVwProcedure IrCreateEDmExpCreatorLinkVw
             {
                 get
                 {
-                    return PurchaseManagementDictionary.IrCreateEDmExpCreatorLinkVwProcedure._Instance;
+                    return PurchaseManagementDictionary.IrCreateZalmeZoExpCreatorLinkVwProcedure._Instance;
                 }
             }
 
@@ -536,11 +536,11 @@ namespace Microsoft.Dexterity.Applications
             /// Represents the IR_Create_eDM_ExpCreatorLink_II procedure as a property.
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("IR_Create_eDM_ExpCreatorLink_II")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmExpCreatorLinkIiProcedure IrCreateEDmExpCreatorLinkIi
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoExpCreatorLinkIiProcedure IrCreateEDmExpCreatorLinkIi
             {
                 get
                 {
-                    return PurchaseManagementDictionary.IrCreateEDmExpCreatorLinkIiProcedure._Instance;
+                    return PurchaseManagementDictionary.IrCreateZalmeZoExpCreatorLinkIiProcedure._Instance;
                 }
             }
 
@@ -548,11 +548,11 @@ namespace Microsoft.Dexterity.Applications
             /// Represents the IR_Create_eDM_sp_GetQueriedExpenses procedure as a property.
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("IR_Create_eDM_sp_GetQueriedExpenses")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpGetQueriedExpensesProcedure IrCreateEDmSpGetQueriedExpenses
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpGetQueriedExpensesProcedure IrCreateEDmSpGetQueriedExpenses
             {
                 get
                 {
-                    return PurchaseManagementDictionary.IrCreateEDmSpGetQueriedExpensesProcedure._Instance;
+                    return PurchaseManagementDictionary.IrCreateZalmeZoSpGetQueriedExpensesProcedure._Instance;
                 }
             }
 
@@ -560,11 +560,11 @@ namespace Microsoft.Dexterity.Applications
             /// Represents the IR_Create_eDM_sp_GetAdminExpenses procedure as a property.
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("IR_Create_eDM_sp_GetAdminExpenses")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpGetAdminExpensesProcedure IrCreateEDmSpGetAdminExpenses
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpGetAdminExpensesProcedure IrCreateEDmSpGetAdminExpenses
             {
                 get
                 {
-                    return PurchaseManagementDictionary.IrCreateEDmSpGetAdminExpensesProcedure._Instance;
+                    return PurchaseManagementDictionary.IrCreateZalmeZoSpGetAdminExpensesProcedure._Instance;
                 }
             }
 
@@ -572,11 +572,11 @@ namespace Microsoft.Dexterity.Applications
             /// Represents the IR_Create_eDM_QueryExpenses procedure as a property.
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("IR_Create_eDM_QueryExpenses")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmQueryExpensesProcedure IrCreateEDmQueryExpenses
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoQueryExpensesProcedure IrCreateEDmQueryExpenses
             {
                 get
                 {
-                    return PurchaseManagementDictionary.IrCreateEDmQueryExpensesProcedure._Instance;
+                    return PurchaseManagementDictionary.IrCreateZalmeZoQueryExpensesProcedure._Instance;
                 }
             }
 
@@ -584,11 +584,11 @@ namespace Microsoft.Dexterity.Applications
             /// Represents the IR_Create_eDM_QueryExpItems procedure as a property.
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("IR_Create_eDM_QueryExpItems")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmQueryExpItemsProcedure IrCreateEDmQueryExpItems
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoQueryExpItemsProcedure IrCreateEDmQueryExpItems
             {
                 get
                 {
-                    return PurchaseManagementDictionary.IrCreateEDmQueryExpItemsProcedure._Instance;
+                    return PurchaseManagementDictionary.IrCreateZalmeZoQueryExpItemsProcedure._Instance;
                 }
             }
 
@@ -608,11 +608,11 @@ namespace Microsoft.Dexterity.Applications
             /// Represents the IR_Create_eDM_Reqs_HDR_Smartlist_vw procedure as a property.
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("IR_Create_eDM_Reqs_HDR_Smartlist_vw")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmReqsHdrSmartlistVwProcedure IrCreateEDmReqsHdrSmartlistVw
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoReqsHdrSmartlistVwProcedure IrCreateEDmReqsHdrSmartlistVw
             {
                 get
                 {
-                    return PurchaseManagementDictionary.IrCreateEDmReqsHdrSmartlistVwProcedure._Instance;
+                    return PurchaseManagementDictionary.IrCreateZalmeZoReqsHdrSmartlistVwProcedure._Instance;
                 }
             }
 

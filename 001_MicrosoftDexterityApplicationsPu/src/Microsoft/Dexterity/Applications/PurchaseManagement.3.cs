@@ -15,7 +15,7 @@ namespace Microsoft.Dexterity.Applications
             /// Access procedure <code>eDM_Add_Task_to_Role</code> in Microsoft Dexterity.
             /// </summary>
             [OriginalNameAttribute("eDM_Add_Task_to_Role")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmAddTaskToRoleProcedure EDmAddTaskToRole
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoAddTaskToRoleProcedure EDmAddTaskToRole
             {
                 // This getter reads the static _Instance field of the procedure type and never
                 // builds a new object, so every read of this property returns the same object. Any
@@ -27,7 +27,7 @@ namespace Microsoft.Dexterity.Applications
                     // from the dictionary name "eDM_Add_Task_to_Role". The attribute above keeps
                     // the exact dictionary spelling beside the property. Renaming the property
                     // leaves that attribute string untouched.
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmAddTaskToRoleProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoAddTaskToRoleProcedure._Instance;
                 }
             }
 
@@ -50,11 +50,11 @@ namespace Microsoft.Dexterity.Applications
             /// Access procedure <code>IR_Create_eDM_QueryReceipt</code> in Microsoft Dexterity.
             /// </summary>
             [OriginalNameAttribute("IR_Create_eDM_QueryReceipt")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmQueryReceiptProcedure IrCreateEDmQueryReceipt
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoQueryReceiptProcedure IrCreateEDmQueryReceipt
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmQueryReceiptProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoQueryReceiptProcedure._Instance;
                 }
             }
 
@@ -77,11 +77,11 @@ namespace Microsoft.Dexterity.Applications
             /// Access procedure <code>eDM_Approval_Rules_Add</code> in Microsoft Dexterity.
             /// </summary>
             [OriginalNameAttribute("eDM_Approval_Rules_Add")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmApprovalRulesAddProcedure EDmApprovalRulesAdd
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoApprovalRulesAddProcedure EDmApprovalRulesAdd
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmApprovalRulesAddProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoApprovalRulesAddProcedure._Instance;
                 }
             }
 
@@ -89,11 +89,11 @@ namespace Microsoft.Dexterity.Applications
             /// Access procedure <code>IR_Create_eDM_SalesCreatorLink_vw_III</code> in Microsoft Dexterity.
             /// </summary>
             [OriginalNameAttribute("IR_Create_eDM_SalesCreatorLink_vw_III")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSalesCreatorLinkVwIiiProcedure IrCreateEDmSalesCreatorLinkVwIii
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSalesCreatorLinkVwIiiProcedure IrCreateEDmSalesCreatorLinkVwIii
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSalesCreatorLinkVwIiiProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSalesCreatorLinkVwIiiProcedure._Instance;
                 }
             }
 
@@ -125,11 +125,11 @@ namespace Microsoft.Dexterity.Applications
             /// Access procedure <code>InDex_Set_eDM_Field_List_Size</code> in Microsoft Dexterity.
             /// </summary>
             [OriginalNameAttribute("InDex_Set_eDM_Field_List_Size")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.InDexSetEDmFieldListSizeProcedure InDexSetEDmFieldListSize
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.InDexSetZalmeZoFieldListSizeProcedure InDexSetEDmFieldListSize
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.InDexSetEDmFieldListSizeProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.InDexSetZalmeZoFieldListSizeProcedure._Instance;
                 }
             }
 
@@ -137,11 +137,11 @@ namespace Microsoft.Dexterity.Applications
             /// Access procedure <code>IR_Create_eDM_Payments_View</code> in Microsoft Dexterity.
             /// </summary>
             [OriginalNameAttribute("IR_Create_eDM_Payments_View")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmPaymentsViewProcedure IrCreateEDmPaymentsView
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoPaymentsViewProcedure IrCreateEDmPaymentsView
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmPaymentsViewProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoPaymentsViewProcedure._Instance;
                 }
             }
 
@@ -149,11 +149,11 @@ namespace Microsoft.Dexterity.Applications
             /// Access procedure <code>eDM_Add_Explorer_Columns_Payments</code> in Microsoft Dexterity.
             /// </summary>
             [OriginalNameAttribute("eDM_Add_Explorer_Columns_Payments")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmAddExplorerColumnsPaymentsProcedure EDmAddExplorerColumnsPayments
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoAddExplorerColumnsPaymentsProcedure EDmAddExplorerColumnsPayments
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmAddExplorerColumnsPaymentsProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoAddExplorerColumnsPaymentsProcedure._Instance;
                 }
             }
 
@@ -161,11 +161,11 @@ namespace Microsoft.Dexterity.Applications
             /// Access procedure <code>eDM_Add_User_Columns_Payments</code> in Microsoft Dexterity.
             /// </summary>
             [OriginalNameAttribute("eDM_Add_User_Columns_Payments")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmAddUserColumnsPaymentsProcedure EDmAddUserColumnsPayments
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoAddUserColumnsPaymentsProcedure EDmAddUserColumnsPayments
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmAddUserColumnsPaymentsProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoAddUserColumnsPaymentsProcedure._Instance;
                 }
             }
 
@@ -185,11 +185,11 @@ namespace Microsoft.Dexterity.Applications
             /// Access procedure <code>eDM_Add_Explorer_Records_To_String_Payments</code> in Microsoft Dexterity.
             /// </summary>
             [OriginalNameAttribute("eDM_Add_Explorer_Records_To_String_Payments")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmAddExplorerRecordsToStringPaymentsProcedure EDmAddExplorerRecordsToStringPayments
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoAddExplorerRecordsToStringPaymentsProcedure EDmAddExplorerRecordsToStringPayments
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmAddExplorerRecordsToStringPaymentsProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoAddExplorerRecordsToStringPaymentsProcedure._Instance;
                 }
             }
 
@@ -197,11 +197,11 @@ namespace Microsoft.Dexterity.Applications
             /// Access procedure <code>IR_Create_eDM_PPV_Calc</code> in Microsoft Dexterity.
             /// </summary>
             [OriginalNameAttribute("IR_Create_eDM_PPV_Calc")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmPpvCalcProcedure IrCreateEDmPpvCalc
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoPpvCalcProcedure IrCreateEDmPpvCalc
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmPpvCalcProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoPpvCalcProcedure._Instance;
                 }
             }
 
@@ -209,11 +209,11 @@ namespace Microsoft.Dexterity.Applications
             /// Access procedure <code>IR_Create_eDM_Email_SQL_Timed_Job</code> in Microsoft Dexterity.
             /// </summary>
             [OriginalNameAttribute("IR_Create_eDM_Email_SQL_Timed_Job")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmEmailSqlTimedJobProcedure IrCreateEDmEmailSqlTimedJob
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoEmailSqlTimedJobProcedure IrCreateEDmEmailSqlTimedJob
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmEmailSqlTimedJobProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoEmailSqlTimedJobProcedure._Instance;
                 }
             }
 
@@ -221,11 +221,11 @@ namespace Microsoft.Dexterity.Applications
             /// Access procedure <code>IR_Create_eDM_CDOSYS_TimedMail_Send</code> in Microsoft Dexterity.
             /// </summary>
             [OriginalNameAttribute("IR_Create_eDM_CDOSYS_TimedMail_Send")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmCdosysTimedMailSendProcedure IrCreateEDmCdosysTimedMailSend
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoCdosysTimedMailSendProcedure IrCreateEDmCdosysTimedMailSend
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmCdosysTimedMailSendProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoCdosysTimedMailSendProcedure._Instance;
                 }
             }
 
@@ -233,11 +233,11 @@ namespace Microsoft.Dexterity.Applications
             /// Access procedure <code>IR_Create_eDM_Update_TimedEmailStore</code> in Microsoft Dexterity.
             /// </summary>
             [OriginalNameAttribute("IR_Create_eDM_Update_TimedEmailStore")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmUpdateTimedEmailStoreProcedure IrCreateEDmUpdateTimedEmailStore
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoUpdateTimedEmailStoreProcedure IrCreateEDmUpdateTimedEmailStore
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmUpdateTimedEmailStoreProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoUpdateTimedEmailStoreProcedure._Instance;
                 }
             }
 
@@ -245,11 +245,11 @@ namespace Microsoft.Dexterity.Applications
             /// Access procedure <code>IR_Create_eDM_GetFS3Path</code> in Microsoft Dexterity.
             /// </summary>
             [OriginalNameAttribute("IR_Create_eDM_GetFS3Path")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmGetFS3PathProcedure IrCreateEDmGetFS3Path
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoGetFS3PathProcedure IrCreateEDmGetFS3Path
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmGetFS3PathProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoGetFS3PathProcedure._Instance;
                 }
             }
 
@@ -281,11 +281,11 @@ namespace Microsoft.Dexterity.Applications
             /// Access procedure <code>IR_Create_eDMConvertBase10NumberToAnyBase</code> in Microsoft Dexterity.
             /// </summary>
             [OriginalNameAttribute("IR_Create_eDMConvertBase10NumberToAnyBase")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmConvertBase10NumberToAnyBaseProcedure IrCreateEDmConvertBase10NumberToAnyBase
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoConvertBase10NumberToAnyBaseProcedure IrCreateEDmConvertBase10NumberToAnyBase
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmConvertBase10NumberToAnyBaseProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoConvertBase10NumberToAnyBaseProcedure._Instance;
                 }
             }
 
@@ -293,11 +293,11 @@ namespace Microsoft.Dexterity.Applications
             /// Access procedure <code>IR_Change_eDM_Changekey3oneDM0004</code> in Microsoft Dexterity.
             /// </summary>
             [OriginalNameAttribute("IR_Change_eDM_Changekey3oneDM0004")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrChangeEDmChangekey3oneDM0004Procedure IrChangeEDmChangekey3oneDM0004
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrChangeZalmeZoChangekey3oneDM0004Procedure IrChangeEDmChangekey3oneDM0004
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrChangeEDmChangekey3oneDM0004Procedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrChangeZalmeZoChangekey3oneDM0004Procedure._Instance;
                 }
             }
 
@@ -305,11 +305,11 @@ namespace Microsoft.Dexterity.Applications
             /// Access procedure <code>eDM_Attach_Acct_Details</code> in Microsoft Dexterity.
             /// </summary>
             [OriginalNameAttribute("eDM_Attach_Acct_Details")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmAttachAcctDetailsProcedure EDmAttachAcctDetails
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoAttachAcctDetailsProcedure EDmAttachAcctDetails
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmAttachAcctDetailsProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoAttachAcctDetailsProcedure._Instance;
                 }
             }
 
@@ -317,11 +317,11 @@ namespace Microsoft.Dexterity.Applications
             /// Access procedure <code>eDM_Attach_Acct_Details_POP</code> in Microsoft Dexterity.
             /// </summary>
             [OriginalNameAttribute("eDM_Attach_Acct_Details_POP")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmAttachAcctDetailsPopProcedure EDmAttachAcctDetailsPop
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoAttachAcctDetailsPopProcedure EDmAttachAcctDetailsPop
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmAttachAcctDetailsPopProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoAttachAcctDetailsPopProcedure._Instance;
                 }
             }
 
@@ -329,11 +329,11 @@ namespace Microsoft.Dexterity.Applications
             /// Access procedure <code>IR_Create_eDM_Get_Deferrals_Amount</code> in Microsoft Dexterity.
             /// </summary>
             [OriginalNameAttribute("IR_Create_eDM_Get_Deferrals_Amount")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmGetDeferralsAmountProcedure IrCreateEDmGetDeferralsAmount
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoGetDeferralsAmountProcedure IrCreateEDmGetDeferralsAmount
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmGetDeferralsAmountProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoGetDeferralsAmountProcedure._Instance;
                 }
             }
 
@@ -341,11 +341,11 @@ namespace Microsoft.Dexterity.Applications
             /// Access procedure <code>IR_Create_eDM_Get_Deferrals_Account_No</code> in Microsoft Dexterity.
             /// </summary>
             [OriginalNameAttribute("IR_Create_eDM_Get_Deferrals_Account_No")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmGetDeferralsAccountNoProcedure IrCreateEDmGetDeferralsAccountNo
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoGetDeferralsAccountNoProcedure IrCreateEDmGetDeferralsAccountNo
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmGetDeferralsAccountNoProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoGetDeferralsAccountNoProcedure._Instance;
                 }
             }
 
@@ -353,7 +353,7 @@ namespace Microsoft.Dexterity.Applications
             /// Access procedure <code>eDM_Get_Deferrals_Account_No</code> in Microsoft Dexterity.
             /// </summary>
             [OriginalNameAttribute("eDM_Get_Deferrals_Account_No")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmGetDeferralsAccountNoProcedure EDmGetDeferralsAccountNo
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoGetDeferralsAccountNoProcedure EDmGetDeferralsAccountNo
             {
                 get
                 {
@@ -361,7 +361,7 @@ namespace Microsoft.Dexterity.Applications
                     // two distinct dictionary entries with two distinct types. The getter must
                     // return the type that matches its own attribute, not the similarly named
                     // sibling.
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmGetDeferralsAccountNoProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoGetDeferralsAccountNoProcedure._Instance;
                 }
             }
 
@@ -369,11 +369,11 @@ namespace Microsoft.Dexterity.Applications
             /// Access procedure <code>IR_Create_edmChangePassword</code> in Microsoft Dexterity.
             /// </summary>
             [OriginalNameAttribute("IR_Create_edmChangePassword")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEdmChangePasswordProcedure IrCreateEdmChangePassword
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmezoChangePasswordProcedure IrCreateEdmChangePassword
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEdmChangePasswordProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmezoChangePasswordProcedure._Instance;
                 }
             }
 
@@ -381,11 +381,11 @@ namespace Microsoft.Dexterity.Applications
             /// Access procedure <code>IR_Create_edmEnterUserNamesSaveRecord</code> in Microsoft Dexterity.
             /// </summary>
             [OriginalNameAttribute("IR_Create_edmEnterUserNamesSaveRecord")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEdmEnterUserNamesSaveRecordProcedure IrCreateEdmEnterUserNamesSaveRecord
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmezoEnterUserNamesSaveRecordProcedure IrCreateEdmEnterUserNamesSaveRecord
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEdmEnterUserNamesSaveRecordProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmezoEnterUserNamesSaveRecordProcedure._Instance;
                 }
             }
 
@@ -393,11 +393,11 @@ namespace Microsoft.Dexterity.Applications
             /// Access procedure <code>eDM_Get_Deferrals_Amount</code> in Microsoft Dexterity.
             /// </summary>
             [OriginalNameAttribute("eDM_Get_Deferrals_Amount")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmGetDeferralsAmountProcedure EDmGetDeferralsAmount
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoGetDeferralsAmountProcedure EDmGetDeferralsAmount
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmGetDeferralsAmountProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoGetDeferralsAmountProcedure._Instance;
                 }
             }
 
@@ -405,14 +405,14 @@ namespace Microsoft.Dexterity.Applications
             /// Access procedure <code>IR_Create_eDM_PM20000_INSERT2</code> in Microsoft Dexterity.
             /// </summary>
             [OriginalNameAttribute("IR_Create_eDM_PM20000_INSERT2")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmPM20000InserT2Procedure IrCreateEDmPM20000InserT2
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoPM20000InserT2Procedure IrCreateEDmPM20000InserT2
             {
                 get
                 {
                     // "INSERT2" becomes "InserT2" in the C# name because of how the name was
                     // cased. The attribute string, not the property name, holds the exact
                     // dictionary spelling.
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmPM20000InserT2Procedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoPM20000InserT2Procedure._Instance;
                 }
             }
 
@@ -420,11 +420,11 @@ namespace Microsoft.Dexterity.Applications
             /// Access procedure <code>IR_Create_eDM30004_INSERT2</code> in Microsoft Dexterity.
             /// </summary>
             [OriginalNameAttribute("IR_Create_eDM30004_INSERT2")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDM30004InserT2Procedure IrCreateEDM30004InserT2
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZALMEZO30004InserT2Procedure IrCreateEDM30004InserT2
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDM30004InserT2Procedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZALMEZO30004InserT2Procedure._Instance;
                 }
             }
 
@@ -432,11 +432,11 @@ namespace Microsoft.Dexterity.Applications
             /// Access procedure <code>eDM_ActOnPayablesActionError</code> in Microsoft Dexterity.
             /// </summary>
             [OriginalNameAttribute("eDM_ActOnPayablesActionError")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmActOnPayablesActionErrorProcedure EDmActOnPayablesActionError
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoActOnPayablesActionErrorProcedure EDmActOnPayablesActionError
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmActOnPayablesActionErrorProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoActOnPayablesActionErrorProcedure._Instance;
                 }
             }
 
@@ -444,11 +444,11 @@ namespace Microsoft.Dexterity.Applications
             /// Access procedure <code>eDM_CallfromPurchaseBatchActions</code> in Microsoft Dexterity.
             /// </summary>
             [OriginalNameAttribute("eDM_CallfromPurchaseBatchActions")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmCallfromPurchaseBatchActionsProcedure EDmCallfromPurchaseBatchActions
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoCallfromPurchaseBatchActionsProcedure EDmCallfromPurchaseBatchActions
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmCallfromPurchaseBatchActionsProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoCallfromPurchaseBatchActionsProcedure._Instance;
                 }
             }
 
@@ -456,11 +456,11 @@ namespace Microsoft.Dexterity.Applications
             /// Access procedure <code>IR_Create_edmEnterUserNamesDeleteButton</code> in Microsoft Dexterity.
             /// </summary>
             [OriginalNameAttribute("IR_Create_edmEnterUserNamesDeleteButton")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEdmEnterUserNamesDeleteButtonProcedure IrCreateEdmEnterUserNamesDeleteButton
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmezoEnterUserNamesDeleteButtonProcedure IrCreateEdmEnterUserNamesDeleteButton
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEdmEnterUserNamesDeleteButtonProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmezoEnterUserNamesDeleteButtonProcedure._Instance;
                 }
             }
 
@@ -468,11 +468,11 @@ namespace Microsoft.Dexterity.Applications
             /// Access procedure <code>IR_Create_edmAddLogin</code> in Microsoft Dexterity.
             /// </summary>
             [OriginalNameAttribute("IR_Create_edmAddLogin")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEdmAddLoginProcedure IrCreateEdmAddLogin
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmezoAddLoginProcedure IrCreateEdmAddLogin
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEdmAddLoginProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmezoAddLoginProcedure._Instance;
                 }
             }
 
@@ -480,14 +480,14 @@ namespace Microsoft.Dexterity.Applications
             /// Access procedure <code>edmAddLogin</code> in Microsoft Dexterity.
             /// </summary>
             [OriginalNameAttribute("edmAddLogin")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EdmAddLoginProcedure EdmAddLogin
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmezoAddLoginProcedure EdmAddLogin
             {
                 get
                 {
                     // edmAddLogin and IR_Create_edmAddLogin appear as separate properties, each
                     // returning its own shared instance. Calling one does not touch the other's
                     // object.
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EdmAddLoginProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmezoAddLoginProcedure._Instance;
                 }
             }
 
@@ -495,11 +495,11 @@ namespace Microsoft.Dexterity.Applications
             /// Access procedure <code>IR_Create_edmAlterLogin</code> in Microsoft Dexterity.
             /// </summary>
             [OriginalNameAttribute("IR_Create_edmAlterLogin")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEdmAlterLoginProcedure IrCreateEdmAlterLogin
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmezoAlterLoginProcedure IrCreateEdmAlterLogin
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEdmAlterLoginProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmezoAlterLoginProcedure._Instance;
                 }
             }
 
@@ -507,11 +507,11 @@ namespace Microsoft.Dexterity.Applications
             /// Access procedure <code>edmAlterLogin</code> in Microsoft Dexterity.
             /// </summary>
             [OriginalNameAttribute("edmAlterLogin")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EdmAlterLoginProcedure EdmAlterLogin
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmezoAlterLoginProcedure EdmAlterLogin
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EdmAlterLoginProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmezoAlterLoginProcedure._Instance;
                 }
             }
 
@@ -519,11 +519,11 @@ namespace Microsoft.Dexterity.Applications
             /// Access procedure <code>IR_Create_eDM_sp_InsertRequisitionsAsPOPTransactionConsolidated</code> in Microsoft Dexterity.
             /// </summary>
             [OriginalNameAttribute("IR_Create_eDM_sp_InsertRequisitionsAsPOPTransactionConsolidated")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpInsertRequisitionsAsPopTransactionConsolidatedProcedure IrCreateEDmSpInsertRequisitionsAsPopTransactionConsolidated
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpInsertRequisitionsAsPopTransactionConsolidatedProcedure IrCreateEDmSpInsertRequisitionsAsPopTransactionConsolidated
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpInsertRequisitionsAsPopTransactionConsolidatedProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpInsertRequisitionsAsPopTransactionConsolidatedProcedure._Instance;
                 }
             }
 
@@ -531,14 +531,14 @@ namespace Microsoft.Dexterity.Applications
             /// Access procedure <code>IR_Create_eDM_sp_InsertRequisitionsAsPOPTransactionConsolidated_II</code> in Microsoft Dexterity.
             /// </summary>
             [OriginalNameAttribute("IR_Create_eDM_sp_InsertRequisitionsAsPOPTransactionConsolidated_II")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpInsertRequisitionsAsPopTransactionConsolidatedIiProcedure IrCreateEDmSpInsertRequisitionsAsPopTransactionConsolidatedIi
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpInsertRequisitionsAsPopTransactionConsolidatedIiProcedure IrCreateEDmSpInsertRequisitionsAsPopTransactionConsolidatedIi
             {
                 get
                 {
                     // The base, "_II" and "_III" forms of the consolidated requisition procedure
                     // are three separate types with three separate instances. Callers pick one
                     // explicitly through the property name.
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpInsertRequisitionsAsPopTransactionConsolidatedIiProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpInsertRequisitionsAsPopTransactionConsolidatedIiProcedure._Instance;
                 }
             }
 
@@ -546,11 +546,11 @@ namespace Microsoft.Dexterity.Applications
             /// Access procedure <code>IR_Create_eDM_Combined_Approvals_Select_Detail_Acct</code> in Microsoft Dexterity.
             /// </summary>
             [OriginalNameAttribute("IR_Create_eDM_Combined_Approvals_Select_Detail_Acct")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmCombinedApprovalsSelectDetailAcctProcedure IrCreateEDmCombinedApprovalsSelectDetailAcct
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoCombinedApprovalsSelectDetailAcctProcedure IrCreateEDmCombinedApprovalsSelectDetailAcct
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmCombinedApprovalsSelectDetailAcctProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoCombinedApprovalsSelectDetailAcctProcedure._Instance;
                 }
             }
 
@@ -558,11 +558,11 @@ namespace Microsoft.Dexterity.Applications
             /// Access procedure <code>IR_Create_eDM_sp_InsertRequisitionsAsPOPTransactionConsolidated_III</code> in Microsoft Dexterity.
             /// </summary>
             [OriginalNameAttribute("IR_Create_eDM_sp_InsertRequisitionsAsPOPTransactionConsolidated_III")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpInsertRequisitionsAsPopTransactionConsolidatedIiiProcedure IrCreateEDmSpInsertRequisitionsAsPopTransactionConsolidatedIii
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpInsertRequisitionsAsPopTransactionConsolidatedIiiProcedure IrCreateEDmSpInsertRequisitionsAsPopTransactionConsolidatedIii
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpInsertRequisitionsAsPopTransactionConsolidatedIiiProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpInsertRequisitionsAsPopTransactionConsolidatedIiiProcedure._Instance;
                 }
             }
 
@@ -570,11 +570,11 @@ namespace Microsoft.Dexterity.Applications
             /// Access procedure <code>IR_Create_eDM_Combined_Approvals_Status</code> in Microsoft Dexterity.
             /// </summary>
             [OriginalNameAttribute("IR_Create_eDM_Combined_Approvals_Status")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmCombinedApprovalsStatusProcedure IrCreateEDmCombinedApprovalsStatus
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoCombinedApprovalsStatusProcedure IrCreateEDmCombinedApprovalsStatus
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmCombinedApprovalsStatusProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoCombinedApprovalsStatusProcedure._Instance;
                 }
             }
 
@@ -582,11 +582,11 @@ namespace Microsoft.Dexterity.Applications
             /// Access procedure <code>IR_Create_eDM_Update_ApprovalsCheck</code> in Microsoft Dexterity.
             /// </summary>
             [OriginalNameAttribute("IR_Create_eDM_Update_ApprovalsCheck")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmUpdateApprovalsCheckProcedure IrCreateEDmUpdateApprovalsCheck
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoUpdateApprovalsCheckProcedure IrCreateEDmUpdateApprovalsCheck
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmUpdateApprovalsCheckProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoUpdateApprovalsCheckProcedure._Instance;
                 }
             }
 
@@ -594,11 +594,11 @@ namespace Microsoft.Dexterity.Applications
             /// Access procedure <code>IR_Create_eDM_Combined_Approvals_Reject</code> in Microsoft Dexterity.
             /// </summary>
             [OriginalNameAttribute("IR_Create_eDM_Combined_Approvals_Reject")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmCombinedApprovalsRejectProcedure IrCreateEDmCombinedApprovalsReject
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoCombinedApprovalsRejectProcedure IrCreateEDmCombinedApprovalsReject
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmCombinedApprovalsRejectProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoCombinedApprovalsRejectProcedure._Instance;
                 }
             }
 
@@ -606,11 +606,11 @@ namespace Microsoft.Dexterity.Applications
             /// Access procedure <code>IR_Create_eDM_Combined_Approvals_ReadytoSubmit</code> in Microsoft Dexterity.
             /// </summary>
             [OriginalNameAttribute("IR_Create_eDM_Combined_Approvals_ReadytoSubmit")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmCombinedApprovalsReadytoSubmitProcedure IrCreateEDmCombinedApprovalsReadytoSubmit
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoCombinedApprovalsReadytoSubmitProcedure IrCreateEDmCombinedApprovalsReadytoSubmit
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmCombinedApprovalsReadytoSubmitProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoCombinedApprovalsReadytoSubmitProcedure._Instance;
                 }
             }
 
@@ -618,11 +618,11 @@ namespace Microsoft.Dexterity.Applications
             /// Access procedure <code>IR_Create_eDM_Combined_Approvals_ClearStatus</code> in Microsoft Dexterity.
             /// </summary>
             [OriginalNameAttribute("IR_Create_eDM_Combined_Approvals_ClearStatus")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmCombinedApprovalsClearStatusProcedure IrCreateEDmCombinedApprovalsClearStatus
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoCombinedApprovalsClearStatusProcedure IrCreateEDmCombinedApprovalsClearStatus
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmCombinedApprovalsClearStatusProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoCombinedApprovalsClearStatusProcedure._Instance;
                 }
             }
 
@@ -630,11 +630,11 @@ namespace Microsoft.Dexterity.Applications
             /// Access procedure <code>InDex_Install_eDM_Currency</code> in Microsoft Dexterity.
             /// </summary>
             [OriginalNameAttribute("InDex_Install_eDM_Currency")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.InDexInstallEDmCurrencyProcedure InDexInstallEDmCurrency
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.InDexInstallZalmeZoCurrencyProcedure InDexInstallEDmCurrency
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.InDexInstallEDmCurrencyProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.InDexInstallZalmeZoCurrencyProcedure._Instance;
                 }
             }
 
@@ -642,11 +642,11 @@ namespace Microsoft.Dexterity.Applications
             /// Access procedure <code>IR_Create_eDM_sp_FillColumnHeaders</code> in Microsoft Dexterity.
             /// </summary>
             [OriginalNameAttribute("IR_Create_eDM_sp_FillColumnHeaders")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpFillColumnHeadersProcedure IrCreateEDmSpFillColumnHeaders
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpFillColumnHeadersProcedure IrCreateEDmSpFillColumnHeaders
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpFillColumnHeadersProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpFillColumnHeadersProcedure._Instance;
                 }
             }
 
@@ -654,11 +654,11 @@ namespace Microsoft.Dexterity.Applications
             /// Access procedure <code>IR_Create_eDM_Combined_Approvals_Select_DetailPOPLine</code> in Microsoft Dexterity.
             /// </summary>
             [OriginalNameAttribute("IR_Create_eDM_Combined_Approvals_Select_DetailPOPLine")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmCombinedApprovalsSelectDetailPopLineProcedure IrCreateEDmCombinedApprovalsSelectDetailPopLine
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoCombinedApprovalsSelectDetailPopLineProcedure IrCreateEDmCombinedApprovalsSelectDetailPopLine
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmCombinedApprovalsSelectDetailPopLineProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoCombinedApprovalsSelectDetailPopLineProcedure._Instance;
                 }
             }
 
@@ -666,11 +666,11 @@ namespace Microsoft.Dexterity.Applications
             /// Access procedure <code>IR_Create_eDM_Check_Deferrals_Exists</code> in Microsoft Dexterity.
             /// </summary>
             [OriginalNameAttribute("IR_Create_eDM_Check_Deferrals_Exists")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmCheckDeferralsExistsProcedure IrCreateEDmCheckDeferralsExists
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoCheckDeferralsExistsProcedure IrCreateEDmCheckDeferralsExists
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmCheckDeferralsExistsProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoCheckDeferralsExistsProcedure._Instance;
                 }
             }
 
@@ -690,11 +690,11 @@ namespace Microsoft.Dexterity.Applications
             /// Access procedure <code>IR_Create_edmCreatednUser</code> in Microsoft Dexterity.
             /// </summary>
             [OriginalNameAttribute("IR_Create_edmCreatednUser")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEdmCreatednUserProcedure IrCreateEdmCreatednUser
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmezoCreatednUserProcedure IrCreateEdmCreatednUser
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEdmCreatednUserProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmezoCreatednUserProcedure._Instance;
                 }
             }
 
@@ -702,11 +702,11 @@ namespace Microsoft.Dexterity.Applications
             /// Access procedure <code>edmCreatednUser</code> in Microsoft Dexterity.
             /// </summary>
             [OriginalNameAttribute("edmCreatednUser")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EdmCreatednUserProcedure EdmCreatednUser
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmezoCreatednUserProcedure EdmCreatednUser
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EdmCreatednUserProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmezoCreatednUserProcedure._Instance;
                 }
             }
 
@@ -714,11 +714,11 @@ namespace Microsoft.Dexterity.Applications
             /// Access procedure <code>IR_Create_eDM_Approval_Accounts</code> in Microsoft Dexterity.
             /// </summary>
             [OriginalNameAttribute("IR_Create_eDM_Approval_Accounts")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmApprovalAccountsProcedure IrCreateEDmApprovalAccounts
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoApprovalAccountsProcedure IrCreateEDmApprovalAccounts
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmApprovalAccountsProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoApprovalAccountsProcedure._Instance;
                 }
             }
 
@@ -726,11 +726,11 @@ namespace Microsoft.Dexterity.Applications
             /// Access procedure <code>IR_Create_eDM_Approval_Accounts_Init</code> in Microsoft Dexterity.
             /// </summary>
             [OriginalNameAttribute("IR_Create_eDM_Approval_Accounts_Init")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmApprovalAccountsInitProcedure IrCreateEDmApprovalAccountsInit
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoApprovalAccountsInitProcedure IrCreateEDmApprovalAccountsInit
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmApprovalAccountsInitProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoApprovalAccountsInitProcedure._Instance;
                 }
             }
 
@@ -738,11 +738,11 @@ namespace Microsoft.Dexterity.Applications
             /// Access procedure <code>IR_Create_eDM_Approval_Accounts_Insert</code> in Microsoft Dexterity.
             /// </summary>
             [OriginalNameAttribute("IR_Create_eDM_Approval_Accounts_Insert")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmApprovalAccountsInsertProcedure IrCreateEDmApprovalAccountsInsert
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoApprovalAccountsInsertProcedure IrCreateEDmApprovalAccountsInsert
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmApprovalAccountsInsertProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoApprovalAccountsInsertProcedure._Instance;
                 }
             }
 
@@ -750,11 +750,11 @@ namespace Microsoft.Dexterity.Applications
             /// Access procedure <code>IR_Create_eDM_Approval_Accounts_Lookup</code> in Microsoft Dexterity.
             /// </summary>
             [OriginalNameAttribute("IR_Create_eDM_Approval_Accounts_Lookup")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmApprovalAccountsLookupProcedure IrCreateEDmApprovalAccountsLookup
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoApprovalAccountsLookupProcedure IrCreateEDmApprovalAccountsLookup
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmApprovalAccountsLookupProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoApprovalAccountsLookupProcedure._Instance;
                 }
             }
 
@@ -762,11 +762,11 @@ namespace Microsoft.Dexterity.Applications
             /// Access procedure <code>IR_Create_eDM_Approval_Accounts_Update_Explorer</code> in Microsoft Dexterity.
             /// </summary>
             [OriginalNameAttribute("IR_Create_eDM_Approval_Accounts_Update_Explorer")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmApprovalAccountsUpdateExplorerProcedure IrCreateEDmApprovalAccountsUpdateExplorer
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoApprovalAccountsUpdateExplorerProcedure IrCreateEDmApprovalAccountsUpdateExplorer
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmApprovalAccountsUpdateExplorerProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoApprovalAccountsUpdateExplorerProcedure._Instance;
                 }
             }
 
@@ -774,11 +774,11 @@ namespace Microsoft.Dexterity.Applications
             /// Access procedure <code>IR_Create_eDM_Add_Accounts_Status</code> in Microsoft Dexterity.
             /// </summary>
             [OriginalNameAttribute("IR_Create_eDM_Add_Accounts_Status")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmAddAccountsStatusProcedure IrCreateEDmAddAccountsStatus
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoAddAccountsStatusProcedure IrCreateEDmAddAccountsStatus
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmAddAccountsStatusProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoAddAccountsStatusProcedure._Instance;
                 }
             }
 
@@ -786,11 +786,11 @@ namespace Microsoft.Dexterity.Applications
             /// Access procedure <code>IR_Create_eDM_addAcctChngNotes</code> in Microsoft Dexterity.
             /// </summary>
             [OriginalNameAttribute("IR_Create_eDM_addAcctChngNotes")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmAddAcctChngNotesProcedure IrCreateEDmAddAcctChngNotes
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoAddAcctChngNotesProcedure IrCreateEDmAddAcctChngNotes
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmAddAcctChngNotesProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoAddAcctChngNotesProcedure._Instance;
                 }
             }
 
@@ -798,11 +798,11 @@ namespace Microsoft.Dexterity.Applications
             /// Access procedure <code>IR_Create_eDM_Replace_Approver</code> in Microsoft Dexterity.
             /// </summary>
             [OriginalNameAttribute("IR_Create_eDM_Replace_Approver")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmReplaceApproverProcedure IrCreateEDmReplaceApprover
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoReplaceApproverProcedure IrCreateEDmReplaceApprover
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmReplaceApproverProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoReplaceApproverProcedure._Instance;
                 }
             }
 
@@ -810,14 +810,14 @@ namespace Microsoft.Dexterity.Applications
             /// Access procedure <code>eDM_Replace_Approver</code> in Microsoft Dexterity.
             /// </summary>
             [OriginalNameAttribute("eDM_Replace_Approver")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmReplaceApproverProcedure EDmReplaceApprover
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoReplaceApproverProcedure EDmReplaceApprover
             {
                 get
                 {
                     // This returns the plain eDM_Replace_Approver instance, not the
                     // IR_Create_eDM_Replace_Approver one defined just above. The two are not
                     // interchangeable through this property.
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmReplaceApproverProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoReplaceApproverProcedure._Instance;
                 }
             }
 
@@ -825,11 +825,11 @@ namespace Microsoft.Dexterity.Applications
             /// Access procedure <code>IR_Create_eDM_Update_Explorer_Email</code> in Microsoft Dexterity.
             /// </summary>
             [OriginalNameAttribute("IR_Create_eDM_Update_Explorer_Email")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmUpdateExplorerEmailProcedure IrCreateEDmUpdateExplorerEmail
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoUpdateExplorerEmailProcedure IrCreateEDmUpdateExplorerEmail
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmUpdateExplorerEmailProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoUpdateExplorerEmailProcedure._Instance;
                 }
             }
 
@@ -837,11 +837,11 @@ namespace Microsoft.Dexterity.Applications
             /// Access procedure <code>eDM_Update_Explorer_Email</code> in Microsoft Dexterity.
             /// </summary>
             [OriginalNameAttribute("eDM_Update_Explorer_Email")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmUpdateExplorerEmailProcedure EDmUpdateExplorerEmail
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoUpdateExplorerEmailProcedure EDmUpdateExplorerEmail
             {
                 get
                 {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmUpdateExplorerEmailProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoUpdateExplorerEmailProcedure._Instance;
                 }
             }
 
@@ -849,14 +849,14 @@ namespace Microsoft.Dexterity.Applications
             /// Access procedure <code>IR_Create_eDM_Update_DetailFields</code> in Microsoft Dexterity.
             /// </summary>
             [OriginalNameAttribute("IR_Create_eDM_Update_DetailFields")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmUpdateDetailFieldsProcedure IrCreateEDmUpdateDetailFields
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoUpdateDetailFieldsProcedure IrCreateEDmUpdateDetailFields
             {
                 get
                 {
                     // As with every accessor in this class, the getter takes no lock and does no
                     // work beyond a static field read. It can be called repeatedly without
                     // creating objects.
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmUpdateDetailFieldsProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoUpdateDetailFieldsProcedure._Instance;
                 }
             }
         }

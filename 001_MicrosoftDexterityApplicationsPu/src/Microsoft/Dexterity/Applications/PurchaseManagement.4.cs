@@ -5,32 +5,32 @@ namespace Microsoft.Dexterity.Applications {
 			/// Get the InDex_Install_eDM_Rules procedure.
 			/// </summary>
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("InDex_Install_eDM_Rules")]
-			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.InDexInstallEDmRulesProcedure InDexInstallEDmRules {
+			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.InDexInstallZalmeZoRulesProcedure InDexInstallEDmRules {
 				// Every getter in this class hands back the static _Instance of its procedure type
 				// and builds nothing itself, so repeated reads give the same object for as long as
 				// that field holds it. The OriginalNameAttribute on each property keeps the
 				// dictionary name of the procedure next to its C# name. When a property is
 				// renamed, the attribute text must stay as it is.
-				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.InDexInstallEDmRulesProcedure._Instance;
+				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.InDexInstallZalmeZoRulesProcedure._Instance;
 				}
 			}
 			/// <summary>
 			/// Get the eDM_Approval_Save_Rule procedure.
 			/// </summary>
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("eDM_Approval_Save_Rule")]
-			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmApprovalSaveRuleProcedure EDmApprovalSaveRule {
+			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoApprovalSaveRuleProcedure EDmApprovalSaveRule {
 				// This wrapper and EDmApprovalSaveRulePop below are separate procedure types. Code
 				// that saves a rule has to pick the one for the document kind it handles, because
 				// one does not stand in for the other.
-				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmApprovalSaveRuleProcedure._Instance;
+				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoApprovalSaveRuleProcedure._Instance;
 				}
 			}
 			/// <summary>
 			/// Get the eDM_Check_Rule procedure.
 			/// </summary>
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("eDM_Check_Rule")]
-			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmCheckRuleProcedure EDmCheckRule {
-				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmCheckRuleProcedure._Instance;
+			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoCheckRuleProcedure EDmCheckRule {
+				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoCheckRuleProcedure._Instance;
 				}
 			}
 			/// <summary>
@@ -45,8 +45,8 @@ namespace Microsoft.Dexterity.Applications {
 			/// Get the eDM_Delete_List_Before_Save procedure.
 			/// </summary>
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("eDM_Delete_List_Before_Save")]
-			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmDeleteListBeforeSaveProcedure EDmDeleteListBeforeSave {
-				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmDeleteListBeforeSaveProcedure._Instance;
+			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoDeleteListBeforeSaveProcedure EDmDeleteListBeforeSave {
+				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoDeleteListBeforeSaveProcedure._Instance;
 				}
 			}
 			/// <summary>
@@ -71,34 +71,34 @@ namespace Microsoft.Dexterity.Applications {
 			/// Get the eDM_Add_User_Columns_Rules procedure.
 			/// </summary>
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("eDM_Add_User_Columns_Rules")]
-			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmAddUserColumnsRulesProcedure EDmAddUserColumnsRules {
-				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmAddUserColumnsRulesProcedure._Instance;
+			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoAddUserColumnsRulesProcedure EDmAddUserColumnsRules {
+				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoAddUserColumnsRulesProcedure._Instance;
 				}
 			}
 			/// <summary>
 			/// Get the eDM_Approval_Save_Rule_POP procedure.
 			/// </summary>
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("eDM_Approval_Save_Rule_POP")]
-			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmApprovalSaveRulePopProcedure EDmApprovalSaveRulePop {
-				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmApprovalSaveRulePopProcedure._Instance;
+			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoApprovalSaveRulePopProcedure EDmApprovalSaveRulePop {
+				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoApprovalSaveRulePopProcedure._Instance;
 				}
 			}
 			/// <summary>
 			/// Get the IR_Create_eDM_Combined_Approvals_Next_Last_Approver procedure.
 			/// </summary>
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("IR_Create_eDM_Combined_Approvals_Next_Last_Approver")]
-			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmCombinedApprovalsNextLastApproverProcedure IrCreateEDmCombinedApprovalsNextLastApprover {
+			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoCombinedApprovalsNextLastApproverProcedure IrCreateEDmCombinedApprovalsNextLastApprover {
 				// The C# name drops the underscores of the dictionary name, and the words after
 				// them become capitalised. The attribute is the only place the exact name is kept.
-				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmCombinedApprovalsNextLastApproverProcedure._Instance;
+				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoCombinedApprovalsNextLastApproverProcedure._Instance;
 				}
 			}
 			/// <summary>
 			/// Get the IR_Create_eDM_Combined_Approvals_Select_Detail_Acct_Missing procedure.
 			/// </summary>
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("IR_Create_eDM_Combined_Approvals_Select_Detail_Acct_Missing")]
-			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmCombinedApprovalsSelectDetailAcctMissingProcedure IrCreateEDmCombinedApprovalsSelectDetailAcctMissing {
-				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmCombinedApprovalsSelectDetailAcctMissingProcedure._Instance;
+			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoCombinedApprovalsSelectDetailAcctMissingProcedure IrCreateEDmCombinedApprovalsSelectDetailAcctMissing {
+				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoCombinedApprovalsSelectDetailAcctMissingProcedure._Instance;
 				}
 			}
 			/// <summary>
@@ -113,138 +113,138 @@ namespace Microsoft.Dexterity.Applications {
 			/// Get the eDM_ProcessingErrors_Get procedure.
 			/// </summary>
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("eDM_ProcessingErrors_Get")]
-			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmProcessingErrorsGetProcedure EDmProcessingErrorsGet {
-				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmProcessingErrorsGetProcedure._Instance;
+			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoProcessingErrorsGetProcedure EDmProcessingErrorsGet {
+				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoProcessingErrorsGetProcedure._Instance;
 				}
 			}
 			/// <summary>
 			/// Get the eDM_sp_ChangeToLastStatusExp procedure.
 			/// </summary>
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("eDM_sp_ChangeToLastStatusExp")]
-			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmSpChangeToLastStatusExpProcedure EDmSpChangeToLastStatusExp {
-				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmSpChangeToLastStatusExpProcedure._Instance;
+			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoSpChangeToLastStatusExpProcedure EDmSpChangeToLastStatusExp {
+				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoSpChangeToLastStatusExpProcedure._Instance;
 				}
 			}
 			/// <summary>
 			/// Get the IR_Create_eDM_sp_SubmitApprovalsSelection_III procedure.
 			/// </summary>
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("IR_Create_eDM_sp_SubmitApprovalsSelection_III")]
-			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpSubmitApprovalsSelectionIiiProcedure IrCreateEDmSpSubmitApprovalsSelectionIii {
-				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpSubmitApprovalsSelectionIiiProcedure._Instance;
+			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpSubmitApprovalsSelectionIiiProcedure IrCreateEDmSpSubmitApprovalsSelectionIii {
+				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpSubmitApprovalsSelectionIiiProcedure._Instance;
 				}
 			}
 			/// <summary>
 			/// Get the IR_Create_eDM_sp_SubmitApprovalsSelectionExp_III procedure.
 			/// </summary>
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("IR_Create_eDM_sp_SubmitApprovalsSelectionExp_III")]
-			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpSubmitApprovalsSelectionExpIiiProcedure IrCreateEDmSpSubmitApprovalsSelectionExpIii {
-				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpSubmitApprovalsSelectionExpIiiProcedure._Instance;
+			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpSubmitApprovalsSelectionExpIiiProcedure IrCreateEDmSpSubmitApprovalsSelectionExpIii {
+				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpSubmitApprovalsSelectionExpIiiProcedure._Instance;
 				}
 			}
 			/// <summary>
 			/// Get the IR_Create_eDM_Update_ApprovalsCheckReqs procedure.
 			/// </summary>
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("IR_Create_eDM_Update_ApprovalsCheckReqs")]
-			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmUpdateApprovalsCheckReqsProcedure IrCreateEDmUpdateApprovalsCheckReqs {
-				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmUpdateApprovalsCheckReqsProcedure._Instance;
+			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoUpdateApprovalsCheckReqsProcedure IrCreateEDmUpdateApprovalsCheckReqs {
+				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoUpdateApprovalsCheckReqsProcedure._Instance;
 				}
 			}
 			/// <summary>
 			/// Get the IR_Create_eDM_sp_GetAllVendors procedure.
 			/// </summary>
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("IR_Create_eDM_sp_GetAllVendors")]
-			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpGetAllVendorsProcedure IrCreateEDmSpGetAllVendors {
-				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpGetAllVendorsProcedure._Instance;
+			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpGetAllVendorsProcedure IrCreateEDmSpGetAllVendors {
+				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpGetAllVendorsProcedure._Instance;
 				}
 			}
 			/// <summary>
 			/// Get the IR_Create_eDM_sp_SubmitRequisitionwithOptions procedure.
 			/// </summary>
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("IR_Create_eDM_sp_SubmitRequisitionwithOptions")]
-			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpSubmitRequisitionwithOptionsProcedure IrCreateEDmSpSubmitRequisitionwithOptions {
-				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpSubmitRequisitionwithOptionsProcedure._Instance;
+			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpSubmitRequisitionwithOptionsProcedure IrCreateEDmSpSubmitRequisitionwithOptions {
+				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpSubmitRequisitionwithOptionsProcedure._Instance;
 				}
 			}
 			/// <summary>
 			/// Get the IR_Create_eDM_sp_SubmitRequisition procedure.
 			/// </summary>
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("IR_Create_eDM_sp_SubmitRequisition")]
-			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpSubmitRequisitionProcedure IrCreateEDmSpSubmitRequisition {
-				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpSubmitRequisitionProcedure._Instance;
+			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpSubmitRequisitionProcedure IrCreateEDmSpSubmitRequisition {
+				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpSubmitRequisitionProcedure._Instance;
 				}
 			}
 			/// <summary>
 			/// Get the IR_Create_eDM_DBMail_Send procedure.
 			/// </summary>
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("IR_Create_eDM_DBMail_Send")]
-			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmDbMailSendProcedure IrCreateEDmDbMailSend {
+			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoDbMailSendProcedure IrCreateEDmDbMailSend {
 				// IrCreateEDmDbMailSend and EDmDbMailSend below are distinct procedure types, so a
 				// change to one wrapper's use leaves the other untouched.
-				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmDbMailSendProcedure._Instance;
+				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoDbMailSendProcedure._Instance;
 				}
 			}
 			/// <summary>
 			/// Get the eDM_DBMail_Send procedure.
 			/// </summary>
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("eDM_DBMail_Send")]
-			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmDbMailSendProcedure EDmDbMailSend {
-				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmDbMailSendProcedure._Instance;
+			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoDbMailSendProcedure EDmDbMailSend {
+				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoDbMailSendProcedure._Instance;
 				}
 			}
 			/// <summary>
 			/// Get the IR_Create_eDM_Approval_Rules_Add procedure.
 			/// </summary>
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("IR_Create_eDM_Approval_Rules_Add")]
-			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmApprovalRulesAddProcedure IrCreateEDmApprovalRulesAdd {
-				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmApprovalRulesAddProcedure._Instance;
+			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoApprovalRulesAddProcedure IrCreateEDmApprovalRulesAdd {
+				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoApprovalRulesAddProcedure._Instance;
 				}
 			}
 			/// <summary>
 			/// Get the IR_Create_eDMCompanyPOs procedure.
 			/// </summary>
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("IR_Create_eDMCompanyPOs")]
-			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmCompanyPOsProcedure IrCreateEDmCompanyPOs {
-				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmCompanyPOsProcedure._Instance;
+			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoCompanyPOsProcedure IrCreateEDmCompanyPOs {
+				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoCompanyPOsProcedure._Instance;
 				}
 			}
 			/// <summary>
 			/// Get the IR_Create_eDM_sp_GetReceivingsSelection procedure.
 			/// </summary>
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("IR_Create_eDM_sp_GetReceivingsSelection")]
-			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpGetReceivingsSelectionProcedure IrCreateEDmSpGetReceivingsSelection {
-				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpGetReceivingsSelectionProcedure._Instance;
+			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpGetReceivingsSelectionProcedure IrCreateEDmSpGetReceivingsSelection {
+				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpGetReceivingsSelectionProcedure._Instance;
 				}
 			}
 			/// <summary>
 			/// Get the IR_Create_eDM_Approval_Rules_Add_POP procedure.
 			/// </summary>
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("IR_Create_eDM_Approval_Rules_Add_POP")]
-			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmApprovalRulesAddPopProcedure IrCreateEDmApprovalRulesAddPop {
-				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmApprovalRulesAddPopProcedure._Instance;
+			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoApprovalRulesAddPopProcedure IrCreateEDmApprovalRulesAddPop {
+				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoApprovalRulesAddPopProcedure._Instance;
 				}
 			}
 			/// <summary>
 			/// Get the IR_Create_eDM_Approval_Rules_Add_Reqs procedure.
 			/// </summary>
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("IR_Create_eDM_Approval_Rules_Add_Reqs")]
-			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmApprovalRulesAddReqsProcedure IrCreateEDmApprovalRulesAddReqs {
-				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmApprovalRulesAddReqsProcedure._Instance;
+			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoApprovalRulesAddReqsProcedure IrCreateEDmApprovalRulesAddReqs {
+				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoApprovalRulesAddReqsProcedure._Instance;
 				}
 			}
 			/// <summary>
 			/// Get the IR_Create_eDM_sp_GetMyApprovedRequisitions procedure.
 			/// </summary>
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("IR_Create_eDM_sp_GetMyApprovedRequisitions")]
-			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpGetMyApprovedRequisitionsProcedure IrCreateEDmSpGetMyApprovedRequisitions {
-				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpGetMyApprovedRequisitionsProcedure._Instance;
+			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpGetMyApprovedRequisitionsProcedure IrCreateEDmSpGetMyApprovedRequisitions {
+				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpGetMyApprovedRequisitionsProcedure._Instance;
 				}
 			}
 			/// <summary>
 			/// Get the IR_Create_eDM_ReqHDRAmt procedure.
 			/// </summary>
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("IR_Create_eDM_ReqHDRAmt")]
-			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmReqHdrAmtProcedure IrCreateEDmReqHdrAmt {
-				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmReqHdrAmtProcedure._Instance;
+			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoReqHdrAmtProcedure IrCreateEDmReqHdrAmt {
+				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoReqHdrAmtProcedure._Instance;
 				}
 			}
 			/// <summary>
@@ -267,75 +267,75 @@ namespace Microsoft.Dexterity.Applications {
 			/// Get the InDex_Install_eDM_Rules_Reqs procedure.
 			/// </summary>
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("InDex_Install_eDM_Rules_Reqs")]
-			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.InDexInstallEDmRulesReqsProcedure InDexInstallEDmRulesReqs {
-				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.InDexInstallEDmRulesReqsProcedure._Instance;
+			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.InDexInstallZalmeZoRulesReqsProcedure InDexInstallEDmRulesReqs {
+				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.InDexInstallZalmeZoRulesReqsProcedure._Instance;
 				}
 			}
 			/// <summary>
 			/// Get the IR_Create_eDM_Approval_Rules_Add_SmartList procedure.
 			/// </summary>
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("IR_Create_eDM_Approval_Rules_Add_SmartList")]
-			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmApprovalRulesAddSmartListProcedure IrCreateEDmApprovalRulesAddSmartList {
-				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmApprovalRulesAddSmartListProcedure._Instance;
+			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoApprovalRulesAddSmartListProcedure IrCreateEDmApprovalRulesAddSmartList {
+				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoApprovalRulesAddSmartListProcedure._Instance;
 				}
 			}
 			/// <summary>
 			/// Get the IR_Create_eDM_sp_InsertRequisitionsAsPOPTransaction_III procedure.
 			/// </summary>
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("IR_Create_eDM_sp_InsertRequisitionsAsPOPTransaction_III")]
-			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpInsertRequisitionsAsPopTransactionIiiProcedure IrCreateEDmSpInsertRequisitionsAsPopTransactionIii {
-				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpInsertRequisitionsAsPopTransactionIiiProcedure._Instance;
+			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpInsertRequisitionsAsPopTransactionIiiProcedure IrCreateEDmSpInsertRequisitionsAsPopTransactionIii {
+				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpInsertRequisitionsAsPopTransactionIiiProcedure._Instance;
 				}
 			}
 			/// <summary>
 			/// Get the IR_Creaete_eDM_UPR00100_vw procedure.
 			/// </summary>
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("IR_Creaete_eDM_UPR00100_vw")]
-			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreaeteEDmUpR00100VwProcedure IrCreaeteEDmUpR00100Vw {
+			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreaeteZalmeZoUpR00100VwProcedure IrCreaeteEDmUpR00100Vw {
 				// The C# name copies the spelling of the dictionary name, so the property name and
 				// the attribute text stay in step. Respelling the property alone would make it
 				// differ from the attribute.
-				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreaeteEDmUpR00100VwProcedure._Instance;
+				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreaeteZalmeZoUpR00100VwProcedure._Instance;
 				}
 			}
 			/// <summary>
 			/// Get the eDM_Open_Reqs_Option procedure.
 			/// </summary>
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("eDM_Open_Reqs_Option")]
-			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmOpenReqsOptionProcedure EDmOpenReqsOption {
-				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmOpenReqsOptionProcedure._Instance;
+			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoOpenReqsOptionProcedure EDmOpenReqsOption {
+				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoOpenReqsOptionProcedure._Instance;
 				}
 			}
 			/// <summary>
 			/// Get the IR_Create_eDM_Combined_Batches_Select procedure.
 			/// </summary>
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("IR_Create_eDM_Combined_Batches_Select")]
-			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmCombinedBatchesSelectProcedure IrCreateEDmCombinedBatchesSelect {
-				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmCombinedBatchesSelectProcedure._Instance;
+			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoCombinedBatchesSelectProcedure IrCreateEDmCombinedBatchesSelect {
+				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoCombinedBatchesSelectProcedure._Instance;
 				}
 			}
 			/// <summary>
 			/// Get the IR_Create_eDM_CompanyName procedure.
 			/// </summary>
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("IR_Create_eDM_CompanyName")]
-			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmCompanyNameProcedure IrCreateEDmCompanyName {
-				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmCompanyNameProcedure._Instance;
+			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoCompanyNameProcedure IrCreateEDmCompanyName {
+				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoCompanyNameProcedure._Instance;
 				}
 			}
 			/// <summary>
 			/// Get the IR_Create_eDM_By_InterID procedure.
 			/// </summary>
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("IR_Create_eDM_By_InterID")]
-			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmByInterIdProcedure IrCreateEDmByInterId {
-				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmByInterIdProcedure._Instance;
+			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoByInterIdProcedure IrCreateEDmByInterId {
+				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoByInterIdProcedure._Instance;
 				}
 			}
 			/// <summary>
 			/// Get the IR_Create_eDM_Update_ApprovalsCheckBatch procedure.
 			/// </summary>
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("IR_Create_eDM_Update_ApprovalsCheckBatch")]
-			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmUpdateApprovalsCheckBatchProcedure IrCreateEDmUpdateApprovalsCheckBatch {
-				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmUpdateApprovalsCheckBatchProcedure._Instance;
+			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoUpdateApprovalsCheckBatchProcedure IrCreateEDmUpdateApprovalsCheckBatch {
+				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoUpdateApprovalsCheckBatchProcedure._Instance;
 				}
 			}
 			/// <summary>
@@ -350,24 +350,24 @@ namespace Microsoft.Dexterity.Applications {
 			/// Get the IR_Create_eDMGetCurrencyInfo procedure.
 			/// </summary>
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("IR_Create_eDMGetCurrencyInfo")]
-			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmGetCurrencyInfoProcedure IrCreateEDmGetCurrencyInfo {
-				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmGetCurrencyInfoProcedure._Instance;
+			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoGetCurrencyInfoProcedure IrCreateEDmGetCurrencyInfo {
+				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoGetCurrencyInfoProcedure._Instance;
 				}
 			}
 			/// <summary>
 			/// Get the eDM_Check_Deferrals_Exists procedure.
 			/// </summary>
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("eDM_Check_Deferrals_Exists")]
-			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmCheckDeferralsExistsProcedure EDmCheckDeferralsExists {
-				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmCheckDeferralsExistsProcedure._Instance;
+			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoCheckDeferralsExistsProcedure EDmCheckDeferralsExists {
+				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoCheckDeferralsExistsProcedure._Instance;
 				}
 			}
 			/// <summary>
 			/// Get the IR_Create_eDM_ReceivingsHistory procedure.
 			/// </summary>
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("IR_Create_eDM_ReceivingsHistory")]
-			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmReceivingsHistoryProcedure IrCreateEDmReceivingsHistory {
-				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmReceivingsHistoryProcedure._Instance;
+			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoReceivingsHistoryProcedure IrCreateEDmReceivingsHistory {
+				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoReceivingsHistoryProcedure._Instance;
 				}
 			}
 			/// <summary>
@@ -382,8 +382,8 @@ namespace Microsoft.Dexterity.Applications {
 			/// Get the IR_Create_eDM_GetEASYBarcode procedure.
 			/// </summary>
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("IR_Create_eDM_GetEASYBarcode")]
-			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmGetEasyBarcodeProcedure IrCreateEDmGetEasyBarcode {
-				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmGetEasyBarcodeProcedure._Instance;
+			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoGetEasyBarcodeProcedure IrCreateEDmGetEasyBarcode {
+				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoGetEasyBarcodeProcedure._Instance;
 				}
 			}
 			/// <summary>
@@ -462,24 +462,24 @@ namespace Microsoft.Dexterity.Applications {
 			/// Get the eDM_Open_List_Access procedure.
 			/// </summary>
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("eDM_Open_List_Access")]
-			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmOpenListAccessProcedure EDmOpenListAccess {
-				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmOpenListAccessProcedure._Instance;
+			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoOpenListAccessProcedure EDmOpenListAccess {
+				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoOpenListAccessProcedure._Instance;
 				}
 			}
 			/// <summary>
 			/// Get the IR_Create_eDMUpdateNotesEmail procedure.
 			/// </summary>
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("IR_Create_eDMUpdateNotesEmail")]
-			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmUpdateNotesEmailProcedure IrCreateEDmUpdateNotesEmail {
-				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmUpdateNotesEmailProcedure._Instance;
+			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoUpdateNotesEmailProcedure IrCreateEDmUpdateNotesEmail {
+				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoUpdateNotesEmailProcedure._Instance;
 				}
 			}
 			/// <summary>
 			/// Get the IR_Create_eDM_AccountsView_Job procedure.
 			/// </summary>
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("IR_Create_eDM_AccountsView_Job")]
-			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmAccountsViewJobProcedure IrCreateEDmAccountsViewJob {
-				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmAccountsViewJobProcedure._Instance;
+			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoAccountsViewJobProcedure IrCreateEDmAccountsViewJob {
+				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoAccountsViewJobProcedure._Instance;
 				}
 			}
 			/// <summary>
@@ -502,72 +502,72 @@ namespace Microsoft.Dexterity.Applications {
 			/// Get the IR_Create_eDM_Add_Approved procedure.
 			/// </summary>
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("IR_Create_eDM_Add_Approved")]
-			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmAddApprovedProcedure IrCreateEDmAddApproved {
-				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmAddApprovedProcedure._Instance;
+			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoAddApprovedProcedure IrCreateEDmAddApproved {
+				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoAddApprovedProcedure._Instance;
 				}
 			}
 			/// <summary>
 			/// Get the eDM_Change_Status_Reqs procedure.
 			/// </summary>
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("eDM_Change_Status_Reqs")]
-			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmChangeStatusReqsProcedure EDmChangeStatusReqs {
-				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmChangeStatusReqsProcedure._Instance;
+			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoChangeStatusReqsProcedure EDmChangeStatusReqs {
+				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoChangeStatusReqsProcedure._Instance;
 				}
 			}
 			/// <summary>
 			/// Get the IR_Create_eDM_CDOSYS_TimedMail_Reminders procedure.
 			/// </summary>
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("IR_Create_eDM_CDOSYS_TimedMail_Reminders")]
-			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmCdosysTimedMailRemindersProcedure IrCreateEDmCdosysTimedMailReminders {
-				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmCdosysTimedMailRemindersProcedure._Instance;
+			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoCdosysTimedMailRemindersProcedure IrCreateEDmCdosysTimedMailReminders {
+				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoCdosysTimedMailRemindersProcedure._Instance;
 				}
 			}
 			/// <summary>
 			/// Get the IR_Create_eDM_Email_SQL_Job_Reminder procedure.
 			/// </summary>
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("IR_Create_eDM_Email_SQL_Job_Reminder")]
-			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmEmailSqlJobReminderProcedure IrCreateEDmEmailSqlJobReminder {
-				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmEmailSqlJobReminderProcedure._Instance;
+			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoEmailSqlJobReminderProcedure IrCreateEDmEmailSqlJobReminder {
+				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoEmailSqlJobReminderProcedure._Instance;
 				}
 			}
 			/// <summary>
 			/// Get the eDM_Lock_Notes_Window procedure.
 			/// </summary>
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("eDM_Lock_Notes_Window")]
-			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmLockNotesWindowProcedure EDmLockNotesWindow {
-				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmLockNotesWindowProcedure._Instance;
+			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoLockNotesWindowProcedure EDmLockNotesWindow {
+				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoLockNotesWindowProcedure._Instance;
 				}
 			}
 			/// <summary>
 			/// Get the IR_Create_eDM_PA41302_CT procedure.
 			/// </summary>
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("IR_Create_eDM_PA41302_CT")]
-			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmPA41302CtProcedure IrCreateEDmPA41302Ct {
-				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmPA41302CtProcedure._Instance;
+			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoPA41302CtProcedure IrCreateEDmPA41302Ct {
+				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoPA41302CtProcedure._Instance;
 				}
 			}
 			/// <summary>
 			/// Get the IR_Create_eDM_Combined_Approvals_PostedPaid procedure.
 			/// </summary>
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("IR_Create_eDM_Combined_Approvals_PostedPaid")]
-			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmCombinedApprovalsPostedPaidProcedure IrCreateEDmCombinedApprovalsPostedPaid {
-				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmCombinedApprovalsPostedPaidProcedure._Instance;
+			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoCombinedApprovalsPostedPaidProcedure IrCreateEDmCombinedApprovalsPostedPaid {
+				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoCombinedApprovalsPostedPaidProcedure._Instance;
 				}
 			}
 			/// <summary>
 			/// Get the IR_Create_eDM_Approval_OnHoldPayment_Insert procedure.
 			/// </summary>
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("IR_Create_eDM_Approval_OnHoldPayment_Insert")]
-			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmApprovalOnHoldPaymentInsertProcedure IrCreateEDmApprovalOnHoldPaymentInsert {
-				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmApprovalOnHoldPaymentInsertProcedure._Instance;
+			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoApprovalOnHoldPaymentInsertProcedure IrCreateEDmApprovalOnHoldPaymentInsert {
+				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoApprovalOnHoldPaymentInsertProcedure._Instance;
 				}
 			}
 			/// <summary>
 			/// Get the IR_Create_eDMGetCostCatIDbyProject_Item procedure.
 			/// </summary>
 			[global::Microsoft.Dexterity.Bridge.OriginalNameAttribute("IR_Create_eDMGetCostCatIDbyProject_Item")]
-			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmGetCostCatIDbyProjectItemProcedure IrCreateEDmGetCostCatIDbyProjectItem {
-				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmGetCostCatIDbyProjectItemProcedure._Instance;
+			public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoGetCostCatIDbyProjectItemProcedure IrCreateEDmGetCostCatIDbyProjectItem {
+				get {return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoGetCostCatIDbyProjectItemProcedure._Instance;
 				}
 			}
 

@@ -58,51 +58,51 @@ namespace Microsoft.Dexterity.Applications {
             }
             
             [OriginalName("zalmeZo_CreateMenuItems")]
-            public ZalmeZoCreateMenuItemsProcedure ZalmeZoCreateMenuItems {
+            public EDmCreateMenuItemsProcedure ZalmeZoCreateMenuItems {
                 get {
-                    return ZalmeZoCreateMenuItemsProcedure._Instance;
+                    return EDmCreateMenuItemsProcedure._Instance;
                 }
             }
             
             [OriginalName("zalmeZo_Create_Iexplore")]
-            public ZalmeZoCreateIexploreProcedure ZalmeZoCreateIexplore {
+            public EDmCreateIexploreProcedure ZalmeZoCreateIexplore {
                 get {
-                    return ZalmeZoCreateIexploreProcedure._Instance;
+                    return EDmCreateIexploreProcedure._Instance;
                 }
             }
             
             [OriginalName("zalmeZo_Create_Iexplore_ImageN")]
-            public ZalmeZoCreateIexploreImageNProcedure ZalmeZoCreateIexploreImageN {
+            public EDmCreateIexploreImageNProcedure ZalmeZoCreateIexploreImageN {
                 get {
-                    return ZalmeZoCreateIexploreImageNProcedure._Instance;
+                    return EDmCreateIexploreImageNProcedure._Instance;
                 }
             }
             
             [OriginalName("zalmeZo_Create_Iexplore_ImageN_I")]
-            public ZalmeZoCreateIexploreImageNIProcedure ZalmeZoCreateIexploreImageNI {
+            public EDmCreateIexploreImageNIProcedure ZalmeZoCreateIexploreImageNI {
                 get {
-                    return ZalmeZoCreateIexploreImageNIProcedure._Instance;
+                    return EDmCreateIexploreImageNIProcedure._Instance;
                 }
             }
             
             [OriginalName("zalmeZo_Create_Iexplore_ImageN_II")]
-            public ZalmeZoCreateIexploreImageNIiProcedure ZalmeZoCreateIexploreImageNIi {
+            public EDmCreateIexploreImageNIiProcedure ZalmeZoCreateIexploreImageNIi {
                 get {
-                    return ZalmeZoCreateIexploreImageNIiProcedure._Instance;
+                    return EDmCreateIexploreImageNIiProcedure._Instance;
                 }
             }
             
             [OriginalName("zalmeZo_Create_Iexplore_dbArchive")]
-            public ZalmeZoCreateIexploreDbArchiveProcedure ZalmeZoCreateIexploreDbArchive {
+            public EDmCreateIexploreDbArchiveProcedure ZalmeZoCreateIexploreDbArchive {
                 get {
-                    return ZalmeZoCreateIexploreDbArchiveProcedure._Instance;
+                    return EDmCreateIexploreDbArchiveProcedure._Instance;
                 }
             }
             
             [OriginalName("zalmeZo_Create_Temp_for_Report")]
-            public ZalmeZoCreateTempForReportProcedure ZalmeZoCreateTempForReport {
+            public EDmCreateTempForReportProcedure ZalmeZoCreateTempForReport {
                 get {
-                    return ZalmeZoCreateTempForReportProcedure._Instance;
+                    return EDmCreateTempForReportProcedure._Instance;
                 }
             }
             

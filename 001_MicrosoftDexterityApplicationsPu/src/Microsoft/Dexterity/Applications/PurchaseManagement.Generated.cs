@@ -50,34 +50,34 @@ namespace Microsoft.Dexterity.Applications {
             /// object is seen by every other path that reaches the same function.
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("eDM_Get_Managers")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmGetManagersFunction EDmGetManagers {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoGetManagersFunction EDmGetManagers {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmGetManagersFunction._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoGetManagersFunction._Instance;
                 }
             }
 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("eDM_Check_Rule_Adds_Approver")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmCheckRuleAddsApproverFunction EDmCheckRuleAddsApprover {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoCheckRuleAddsApproverFunction EDmCheckRuleAddsApprover {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmCheckRuleAddsApproverFunction._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoCheckRuleAddsApproverFunction._Instance;
                 }
             }
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("eDM_CompanyInstalled")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmCompanyInstalledFunction EDmCompanyInstalled {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoCompanyInstalledFunction EDmCompanyInstalled {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmCompanyInstalledFunction._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoCompanyInstalledFunction._Instance;
                 }
             }
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("eDM_GetDefaultPrinter")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmGetDefaultPrinterFunction EDmGetDefaultPrinter {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoGetDefaultPrinterFunction EDmGetDefaultPrinter {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmGetDefaultPrinterFunction._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoGetDefaultPrinterFunction._Instance;
                 }
             }
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("eDM_Check_Setup_Options")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmCheckSetupOptionsFunction EDmCheckSetupOptions {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoCheckSetupOptionsFunction EDmCheckSetupOptions {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmCheckSetupOptionsFunction._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoCheckSetupOptionsFunction._Instance;
                 }
             }
             /// <summary>
@@ -85,9 +85,9 @@ namespace Microsoft.Dexterity.Applications {
             /// spelling identifies the resource.
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("eDM_CompanyMHVatManInstalled")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmCompanyMhVatManInstalledFunction EDmCompanyMhVatManInstalled {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoCompanyMhVatManInstalledFunction EDmCompanyMhVatManInstalled {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmCompanyMhVatManInstalledFunction._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoCompanyMhVatManInstalledFunction._Instance;
                 }
             }
 
@@ -112,9 +112,9 @@ namespace Microsoft.Dexterity.Applications {
                 }
             }
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("eDM_ReturnAccountSegLength")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmReturnAccountSegLengthFunction EDmReturnAccountSegLength {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoReturnAccountSegLengthFunction EDmReturnAccountSegLength {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmReturnAccountSegLengthFunction._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoReturnAccountSegLengthFunction._Instance;
                 }
             }
 
@@ -123,9 +123,9 @@ namespace Microsoft.Dexterity.Applications {
             /// properties differ only by that suffix, so pick by the attribute string.
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("eDM_Check_Changes_Accts")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmCheckChangesAcctsFunction EDmCheckChangesAccts {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoCheckChangesAcctsFunction EDmCheckChangesAccts {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmCheckChangesAcctsFunction._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoCheckChangesAcctsFunction._Instance;
                 }
             }
 
@@ -134,9 +134,9 @@ namespace Microsoft.Dexterity.Applications {
             /// instance.
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("eDM_Check_Changes_Accts_POP")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmCheckChangesAcctsPopFunction EDmCheckChangesAcctsPop {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoCheckChangesAcctsPopFunction EDmCheckChangesAcctsPop {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmCheckChangesAcctsPopFunction._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoCheckChangesAcctsPopFunction._Instance;
                 }
             }
 
@@ -153,16 +153,16 @@ namespace Microsoft.Dexterity.Applications {
                 }
             }
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("eDM_Get_Note_Index")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmGetNoteIndexFunction EDmGetNoteIndex {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoGetNoteIndexFunction EDmGetNoteIndex {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmGetNoteIndexFunction._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoGetNoteIndexFunction._Instance;
                 }
             }
 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("eDM_Check_Approvals_Existing")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmCheckApprovalsExistingFunction EDmCheckApprovalsExisting {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoCheckApprovalsExistingFunction EDmCheckApprovalsExisting {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmCheckApprovalsExistingFunction._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoCheckApprovalsExistingFunction._Instance;
                 }
             }
 
@@ -198,23 +198,23 @@ namespace Microsoft.Dexterity.Applications {
             }
 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("eDM_Check_Changes_Batch")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmCheckChangesBatchFunction EDmCheckChangesBatch {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoCheckChangesBatchFunction EDmCheckChangesBatch {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmCheckChangesBatchFunction._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoCheckChangesBatchFunction._Instance;
                 }
             }
 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("eDM_Get_Doc_Creator_Email")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmGetDocCreatorEmailFunction EDmGetDocCreatorEmail {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoGetDocCreatorEmailFunction EDmGetDocCreatorEmail {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmGetDocCreatorEmailFunction._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoGetDocCreatorEmailFunction._Instance;
                 }
             }
 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("eDM_Get_Req_Creator")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmGetReqCreatorFunction EDmGetReqCreator {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoGetReqCreatorFunction EDmGetReqCreator {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmGetReqCreatorFunction._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoGetReqCreatorFunction._Instance;
                 }
             }
             /// <summary>
@@ -222,9 +222,9 @@ namespace Microsoft.Dexterity.Applications {
             /// used for lookup.
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("eDM_Check_SQLCMD_Exists")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmCheckSqlcmdExistsFunction EDmCheckSqlcmdExists {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoCheckSqlcmdExistsFunction EDmCheckSqlcmdExists {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmCheckSqlcmdExistsFunction._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoCheckSqlcmdExistsFunction._Instance;
                 }
             }
             /// <summary>
@@ -238,9 +238,9 @@ namespace Microsoft.Dexterity.Applications {
                 }
             }
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("eDM_SelectPrinters")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmSelectPrintersFunction EDmSelectPrinters {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoSelectPrintersFunction EDmSelectPrinters {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmSelectPrintersFunction._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoSelectPrintersFunction._Instance;
                 }
             }
         }
@@ -268,15 +268,15 @@ namespace Microsoft.Dexterity.Applications {
             /// property name keeps the binding intact.
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("eDM_Approval_Transfer")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmApprovalTransferForm EDmApprovalTransfer {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoApprovalTransferForm EDmApprovalTransfer {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmApprovalTransferForm.Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoApprovalTransferForm.Instance;
                 }
             }
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("eDM_Approvals_Rule_Enable")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmApprovalsRuleEnableForm EDmApprovalsRuleEnable {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoApprovalsRuleEnableForm EDmApprovalsRuleEnable {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmApprovalsRuleEnableForm.Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoApprovalsRuleEnableForm.Instance;
                 }
             }
 
@@ -285,9 +285,9 @@ namespace Microsoft.Dexterity.Applications {
             /// from any other rule setup form listed here.
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("eDM_Approvals_Rule_Setup_OLD")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmApprovalsRuleSetupOldForm EDmApprovalsRuleSetupOld {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoApprovalsRuleSetupOldForm EDmApprovalsRuleSetupOld {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmApprovalsRuleSetupOldForm.Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoApprovalsRuleSetupOldForm.Instance;
                 }
             }
 
@@ -303,9 +303,9 @@ namespace Microsoft.Dexterity.Applications {
             }
 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("eDM_Approvers_Order")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmApproversOrderForm EDmApproversOrder {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoApproversOrderForm EDmApproversOrder {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmApproversOrderForm.Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoApproversOrderForm.Instance;
                 }
             }
             /// <summary>
@@ -313,9 +313,9 @@ namespace Microsoft.Dexterity.Applications {
             /// so choose by the attribute string.
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("eDM_Attach_Approvers")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmAttachApproversForm EDmAttachApprovers {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoAttachApproversForm EDmAttachApprovers {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmAttachApproversForm.Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoAttachApproversForm.Instance;
                 }
             }
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("eDM_Attach_Approvers_Batch")]
@@ -325,9 +325,9 @@ namespace Microsoft.Dexterity.Applications {
                 }
             }
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("eDM_Attach_Approvers_POP")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmAttachApproversPopForm EDmAttachApproversPop {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoAttachApproversPopForm EDmAttachApproversPop {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmAttachApproversPopForm.Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoAttachApproversPopForm.Instance;
                 }
             }
             /// <summary>
@@ -335,15 +335,15 @@ namespace Microsoft.Dexterity.Applications {
             /// overlap.
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("eDM_Batch_Email")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmBatchEmailForm EDmBatchEmail {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoBatchEmailForm EDmBatchEmail {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmBatchEmailForm.Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoBatchEmailForm.Instance;
                 }
             }
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("eDM_Batch_Status_Email")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmBatchStatusEmailForm EDmBatchStatusEmail {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoBatchStatusEmailForm EDmBatchStatusEmail {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmBatchStatusEmailForm.Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoBatchStatusEmailForm.Instance;
                 }
             }
 
@@ -359,9 +359,9 @@ namespace Microsoft.Dexterity.Applications {
             /// of this one.
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("eDM_Company_Setup")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmCompanySetupForm EDmCompanySetup {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoCompanySetupForm EDmCompanySetup {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmCompanySetupForm.Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoCompanySetupForm.Instance;
                 }
             }
 
@@ -370,15 +370,15 @@ namespace Microsoft.Dexterity.Applications {
             /// lookup.
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("eDM_Company_Setup_EASY")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmCompanySetupEasyForm EDmCompanySetupEasy {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoCompanySetupEasyForm EDmCompanySetupEasy {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmCompanySetupEasyForm.Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoCompanySetupEasyForm.Instance;
                 }
             }
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("eDM_Document_Lookup")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmDocumentLookupForm EDmDocumentLookup {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoDocumentLookupForm EDmDocumentLookup {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmDocumentLookupForm.Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoDocumentLookupForm.Instance;
                 }
             }
             /// <summary>
@@ -386,21 +386,21 @@ namespace Microsoft.Dexterity.Applications {
             /// singleton.
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("eDM_List_Lookup")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmListLookupForm EDmListLookup {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoListLookupForm EDmListLookup {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmListLookupForm.Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoListLookupForm.Instance;
                 }
             }
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("eDM_List_Lookup_Multi")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmListLookupMultiForm EDmListLookupMulti {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoListLookupMultiForm EDmListLookupMulti {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmListLookupMultiForm.Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoListLookupMultiForm.Instance;
                 }
             }
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("eDM_List_Requirements")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmListRequirementsForm EDmListRequirements {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoListRequirementsForm EDmListRequirements {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmListRequirementsForm.Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoListRequirementsForm.Instance;
                 }
             }
             /// <summary>
@@ -408,27 +408,27 @@ namespace Microsoft.Dexterity.Applications {
             /// property names differ only by that suffix.
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("eDM_Name_Lookup")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmNameLookupForm EDmNameLookup {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoNameLookupForm EDmNameLookup {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmNameLookupForm.Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoNameLookupForm.Instance;
                 }
             }
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("eDM_Name_Lookup_Single")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmNameLookupSingleForm EDmNameLookupSingle {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoNameLookupSingleForm EDmNameLookupSingle {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmNameLookupSingleForm.Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoNameLookupSingleForm.Instance;
                 }
             }
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("eDM_Purchase_Accruals")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmPurchaseAccrualsForm EDmPurchaseAccruals {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoPurchaseAccrualsForm EDmPurchaseAccruals {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmPurchaseAccrualsForm.Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoPurchaseAccrualsForm.Instance;
                 }
             }
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("eDM_Remove_History")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmRemoveHistoryForm EDmRemoveHistory {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoRemoveHistoryForm EDmRemoveHistory {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmRemoveHistoryForm.Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoRemoveHistoryForm.Instance;
                 }
             }
             /// <summary>
@@ -436,27 +436,27 @@ namespace Microsoft.Dexterity.Applications {
             /// The two names put the same words in a different order.
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("eDM_Requirements_List_Lookup")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmRequirementsListLookupForm EDmRequirementsListLookup {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoRequirementsListLookupForm EDmRequirementsListLookup {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmRequirementsListLookupForm.Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoRequirementsListLookupForm.Instance;
                 }
             }
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("eDM_Rule_Column_Lookup")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmRuleColumnLookupForm EDmRuleColumnLookup {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoRuleColumnLookupForm EDmRuleColumnLookup {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmRuleColumnLookupForm.Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoRuleColumnLookupForm.Instance;
                 }
             }
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("eDM_Rule_ID_Lookup")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmRuleIdLookupForm EDmRuleIdLookup {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoRuleIdLookupForm EDmRuleIdLookup {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmRuleIdLookupForm.Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoRuleIdLookupForm.Instance;
                 }
             }
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("eDM_Rule_Selection_List_Lookup")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmRuleSelectionListLookupForm EDmRuleSelectionListLookup {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoRuleSelectionListLookupForm EDmRuleSelectionListLookup {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmRuleSelectionListLookupForm.Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoRuleSelectionListLookupForm.Instance;
                 }
             }
 
@@ -465,16 +465,16 @@ namespace Microsoft.Dexterity.Applications {
             /// resource.
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("eDM_Setup")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmSetupForm EDmSetup {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoSetupForm EDmSetup {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmSetupForm.Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoSetupForm.Instance;
                 }
             }
 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("eDM_Setup_Accruals_Account")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmSetupAccrualsAccountForm EDmSetupAccrualsAccount {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoSetupAccrualsAccountForm EDmSetupAccrualsAccount {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmSetupAccrualsAccountForm.Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoSetupAccrualsAccountForm.Instance;
                 }
             }
 
@@ -485,9 +485,9 @@ namespace Microsoft.Dexterity.Applications {
                 }
             }
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("eDM_Transaction_Status")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmTransactionStatusForm EDmTransactionStatus {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoTransactionStatusForm EDmTransactionStatus {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmTransactionStatusForm.Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoTransactionStatusForm.Instance;
                 }
             }
             /// <summary>
@@ -495,22 +495,22 @@ namespace Microsoft.Dexterity.Applications {
             /// own instance.
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("eDM_User_Company_Access")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmUserCompanyAccessForm EDmUserCompanyAccess {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoUserCompanyAccessForm EDmUserCompanyAccess {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmUserCompanyAccessForm.Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoUserCompanyAccessForm.Instance;
                 }
             }
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("eDM_User_Email_Option")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmUserEmailOptionForm EDmUserEmailOption {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoUserEmailOptionForm EDmUserEmailOption {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmUserEmailOptionForm.Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoUserEmailOptionForm.Instance;
                 }
             }
 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("eDM_User_List_Access")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmUserListAccessForm EDmUserListAccess {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoUserListAccessForm EDmUserListAccess {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmUserListAccessForm.Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoUserListAccessForm.Instance;
                 }
             }
 
@@ -606,16 +606,16 @@ namespace Microsoft.Dexterity.Applications {
                 }
             }
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("ASI_Explorer_Background_Custom")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.AsiExplorerBackgroundCustomForm AsiExplorerBackgroundCustom {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZaldetiaExplorerBackgroundCustomForm AsiExplorerBackgroundCustom {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.AsiExplorerBackgroundCustomForm.Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZaldetiaExplorerBackgroundCustomForm.Instance;
                 }
             }
 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("eDM_Holiday_Admin")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmHolidayAdminForm EDmHolidayAdmin {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoHolidayAdminForm EDmHolidayAdmin {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmHolidayAdminForm.Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoHolidayAdminForm.Instance;
                 }
             }
 
@@ -629,15 +629,15 @@ namespace Microsoft.Dexterity.Applications {
                 }
             }
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("eDM_Import_Export_Rules")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmImportExportRulesForm EDmImportExportRules {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoImportExportRulesForm EDmImportExportRules {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmImportExportRulesForm.Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoImportExportRulesForm.Instance;
                 }
             }
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("eDM_User_Account_Restrictions")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmUserAccountRestrictionsForm EDmUserAccountRestrictions {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoUserAccountRestrictionsForm EDmUserAccountRestrictions {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmUserAccountRestrictionsForm.Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoUserAccountRestrictionsForm.Instance;
                 }
             }
             /// <summary>
@@ -645,16 +645,16 @@ namespace Microsoft.Dexterity.Applications {
             /// the rule setup entry earlier.
             /// </summary>
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("eDM_Import_Approvals_Rule_Setup")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmImportApprovalsRuleSetupForm EDmImportApprovalsRuleSetup {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoImportApprovalsRuleSetupForm EDmImportApprovalsRuleSetup {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmImportApprovalsRuleSetupForm.Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoImportApprovalsRuleSetupForm.Instance;
                 }
             }
 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("eDM_Image_Search")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmImageSearchForm EDmImageSearch {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoImageSearchForm EDmImageSearch {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmImageSearchForm.Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoImageSearchForm.Instance;
                 }
             }
             /// <summary>
@@ -679,9 +679,9 @@ namespace Microsoft.Dexterity.Applications {
             }
 
             [Microsoft.Dexterity.Bridge.OriginalNameAttribute("eDM_Mileage_Rate_Setup")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmMileageRateSetupForm EDmMileageRateSetup {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoMileageRateSetupForm EDmMileageRateSetup {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmMileageRateSetupForm.Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoMileageRateSetupForm.Instance;
                 }
             }
         }

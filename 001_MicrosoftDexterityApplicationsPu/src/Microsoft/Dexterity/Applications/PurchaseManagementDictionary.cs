@@ -6,7 +6,7 @@ using Microsoft.Dexterity.Bridge;
 namespace Microsoft.Dexterity.Applications {    
     
     
-    public partial class PurchaseManagementDictionary {
+    namespace PurchaseManagementDictionary {
         
         /// <summary>
         /// The attribute and the string literals throughout must match the dictionary resource name

@@ -12,32 +12,32 @@ namespace Microsoft.Dexterity.Applications {
             /// IR_Create_eDM_sp_GetCurrencies becomes IrCreateEDmSpGetCurrencies.
             /// </summary>
             [OriginalNameAttribute("IR_Create_eDM_sp_GetCurrencies")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpGetCurrenciesProcedure IrCreateEDmSpGetCurrencies {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpGetCurrenciesProcedure IrCreateEDmSpGetCurrencies {
                 // There is no null check or lazy creation here; the getter only forwards the
                 // static instance held by the procedure type.
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpGetCurrenciesProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpGetCurrenciesProcedure._Instance;
                 }
             }
 
             [OriginalNameAttribute("IR_Create_eDMRequisitionTypes")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmRequisitionTypesProcedure IrCreateEDmRequisitionTypes {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoRequisitionTypesProcedure IrCreateEDmRequisitionTypes {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmRequisitionTypesProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoRequisitionTypesProcedure._Instance;
                 }
             }
 
             [OriginalNameAttribute("IR_Create_eDMCompanies")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmCompaniesProcedure IrCreateEDmCompanies {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoCompaniesProcedure IrCreateEDmCompanies {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmCompaniesProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoCompaniesProcedure._Instance;
                 }
             }
 
             [OriginalNameAttribute("IR_Create_eDMCompaniesPerUser")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmCompaniesPerUserProcedure IrCreateEDmCompaniesPerUser {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoCompaniesPerUserProcedure IrCreateEDmCompaniesPerUser {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmCompaniesPerUserProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoCompaniesPerUserProcedure._Instance;
                 }
             }
 
@@ -46,16 +46,16 @@ namespace Microsoft.Dexterity.Applications {
             /// so the C# name keeps the digits exactly as given in the attribute.
             /// </summary>
             [OriginalNameAttribute("IR_Create_eDM40401")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDM40401Procedure IrCreateEDM40401 {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZALMEZO40401Procedure IrCreateEDM40401 {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDM40401Procedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZALMEZO40401Procedure._Instance;
                 }
             }
 
             [OriginalNameAttribute("IR_Create_eDM40400")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDM40400Procedure IrCreateEDM40400 {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZALMEZO40400Procedure IrCreateEDM40400 {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDM40400Procedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZALMEZO40400Procedure._Instance;
                 }
             }
 
@@ -134,72 +134,72 @@ namespace Microsoft.Dexterity.Applications {
             }
 
             [OriginalNameAttribute("IR_Create_eDM_RequisitionsReceiptAllUsers")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmRequisitionsReceiptAllUsersProcedure IrCreateEDmRequisitionsReceiptAllUsers {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoRequisitionsReceiptAllUsersProcedure IrCreateEDmRequisitionsReceiptAllUsers {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmRequisitionsReceiptAllUsersProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoRequisitionsReceiptAllUsersProcedure._Instance;
                 }
             }
 
             [OriginalNameAttribute("IR_Create_eDM_RequisitionInternalComments")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmRequisitionInternalCommentsProcedure IrCreateEDmRequisitionInternalComments {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoRequisitionInternalCommentsProcedure IrCreateEDmRequisitionInternalComments {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmRequisitionInternalCommentsProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoRequisitionInternalCommentsProcedure._Instance;
                 }
             }
 
             [OriginalNameAttribute("IR_Create_eDM_RequisitionsApprovalsDetails_TEMP")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmRequisitionsApprovalsDetailsTempProcedure IrCreateEDmRequisitionsApprovalsDetailsTemp {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoRequisitionsApprovalsDetailsTempProcedure IrCreateEDmRequisitionsApprovalsDetailsTemp {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmRequisitionsApprovalsDetailsTempProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoRequisitionsApprovalsDetailsTempProcedure._Instance;
                 }
             }
 
             [OriginalNameAttribute("IR_Create_eDM_sp_CopyRequisition")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpCopyRequisitionProcedure IrCreateEDmSpCopyRequisition {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpCopyRequisitionProcedure IrCreateEDmSpCopyRequisition {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpCopyRequisitionProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpCopyRequisitionProcedure._Instance;
                 }
             }
 
             [OriginalNameAttribute("IR_Create_eDM_sp_CheckBudgetLimits")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpCheckBudgetLimitsProcedure IrCreateEDmSpCheckBudgetLimits {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpCheckBudgetLimitsProcedure IrCreateEDmSpCheckBudgetLimits {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpCheckBudgetLimitsProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpCheckBudgetLimitsProcedure._Instance;
                 }
             }
 
             [OriginalNameAttribute("IR_Create_eDM_RequisitionExternalComments")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmRequisitionExternalCommentsProcedure IrCreateEDmRequisitionExternalComments {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoRequisitionExternalCommentsProcedure IrCreateEDmRequisitionExternalComments {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmRequisitionExternalCommentsProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoRequisitionExternalCommentsProcedure._Instance;
                 }
             }
 
             [OriginalNameAttribute("IR_Create_eDM_RequisitionsSetupBudget")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmRequisitionsSetupBudgetProcedure IrCreateEDmRequisitionsSetupBudget {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoRequisitionsSetupBudgetProcedure IrCreateEDmRequisitionsSetupBudget {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmRequisitionsSetupBudgetProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoRequisitionsSetupBudgetProcedure._Instance;
                 }
             }
 
             [OriginalNameAttribute("IR_Create_eDM_sp_GetApprovedRequisitions")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpGetApprovedRequisitionsProcedure IrCreateEDmSpGetApprovedRequisitions {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpGetApprovedRequisitionsProcedure IrCreateEDmSpGetApprovedRequisitions {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpGetApprovedRequisitionsProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpGetApprovedRequisitionsProcedure._Instance;
                 }
             }
 
             [OriginalNameAttribute("IR_Create_eDM_sp_GetToApproveRequisitions")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpGetToApproveRequisitionsProcedure IrCreateEDmSpGetToApproveRequisitions {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpGetToApproveRequisitionsProcedure IrCreateEDmSpGetToApproveRequisitions {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpGetToApproveRequisitionsProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpGetToApproveRequisitionsProcedure._Instance;
                 }
             }
 
             [OriginalNameAttribute("IR_Create_eDM_sp_GetRequisitionsReadyForGP")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpGetRequisitionsReadyForGpProcedure IrCreateEDmSpGetRequisitionsReadyForGp {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpGetRequisitionsReadyForGpProcedure IrCreateEDmSpGetRequisitionsReadyForGp {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpGetRequisitionsReadyForGpProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpGetRequisitionsReadyForGpProcedure._Instance;
                 }
             }
 
@@ -208,86 +208,86 @@ namespace Microsoft.Dexterity.Applications {
             /// name can differ in case from the dictionary name while still referring to it.
             /// </summary>
             [OriginalNameAttribute("IR_Create_eDM_sp_InsertExpensesAsPMTransaction_III")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpInsertExpensesAsPmTransactionIiiProcedure IrCreateEDmSpInsertExpensesAsPmTransactionIii {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpInsertExpensesAsPmTransactionIiiProcedure IrCreateEDmSpInsertExpensesAsPmTransactionIii {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpInsertExpensesAsPmTransactionIiiProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpInsertExpensesAsPmTransactionIiiProcedure._Instance;
                 }
             }
 
             [OriginalNameAttribute("IR_Create_eDM_sp_GetQueriedRequisitions")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpGetQueriedRequisitionsProcedure IrCreateEDmSpGetQueriedRequisitions {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpGetQueriedRequisitionsProcedure IrCreateEDmSpGetQueriedRequisitions {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpGetQueriedRequisitionsProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpGetQueriedRequisitionsProcedure._Instance;
                 }
             }
 
             [OriginalNameAttribute("IR_Create_eDM_sp_ReceivePOPTransaction")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpReceivePopTransactionProcedure IrCreateEDmSpReceivePopTransaction {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpReceivePopTransactionProcedure IrCreateEDmSpReceivePopTransaction {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpReceivePopTransactionProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpReceivePopTransactionProcedure._Instance;
                 }
             }
 
             [OriginalNameAttribute("IR_Create_eDM_sp_IsRequisitionReadyToSubmit")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpIsRequisitionReadyToSubmitProcedure IrCreateEDmSpIsRequisitionReadyToSubmit {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpIsRequisitionReadyToSubmitProcedure IrCreateEDmSpIsRequisitionReadyToSubmit {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpIsRequisitionReadyToSubmitProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpIsRequisitionReadyToSubmitProcedure._Instance;
                 }
             }
 
             [OriginalNameAttribute("IR_Create_eDM_sp_InsertRequisitionsAsPOPTransaction")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpInsertRequisitionsAsPopTransactionProcedure IrCreateEDmSpInsertRequisitionsAsPopTransaction {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpInsertRequisitionsAsPopTransactionProcedure IrCreateEDmSpInsertRequisitionsAsPopTransaction {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpInsertRequisitionsAsPopTransactionProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpInsertRequisitionsAsPopTransactionProcedure._Instance;
                 }
             }
 
             [OriginalNameAttribute("IR_Create_eDM_sp_InsertRequisitionsAsPOPTransaction_II")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpInsertRequisitionsAsPopTransactionIiProcedure IrCreateEDmSpInsertRequisitionsAsPopTransactionIi {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpInsertRequisitionsAsPopTransactionIiProcedure IrCreateEDmSpInsertRequisitionsAsPopTransactionIi {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpInsertRequisitionsAsPopTransactionIiProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpInsertRequisitionsAsPopTransactionIiProcedure._Instance;
                 }
             }
 
             [OriginalNameAttribute("IR_Create_eDM_sp_InsertAuditTrail")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpInsertAuditTrailProcedure IrCreateEDmSpInsertAuditTrail {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpInsertAuditTrailProcedure IrCreateEDmSpInsertAuditTrail {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpInsertAuditTrailProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpInsertAuditTrailProcedure._Instance;
                 }
             }
 
             [OriginalNameAttribute("IR_Create_eDM30402")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDM30402Procedure IrCreateEDM30402 {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZALMEZO30402Procedure IrCreateEDM30402 {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDM30402Procedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZALMEZO30402Procedure._Instance;
                 }
             }
 
             [OriginalNameAttribute("IR_Create_eDM03900")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDM03900Procedure IrCreateEDM03900 {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZALMEZO03900Procedure IrCreateEDM03900 {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDM03900Procedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZALMEZO03900Procedure._Instance;
                 }
             }
 
             [OriginalNameAttribute("IR_Create_eDM10402")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDM10402Procedure IrCreateEDM10402 {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZALMEZO10402Procedure IrCreateEDM10402 {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDM10402Procedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZALMEZO10402Procedure._Instance;
                 }
             }
 
             [OriginalNameAttribute("IR_Create_eDM_sp_SubmitReceivingsSelection")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpSubmitReceivingsSelectionProcedure IrCreateEDmSpSubmitReceivingsSelection {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpSubmitReceivingsSelectionProcedure IrCreateEDmSpSubmitReceivingsSelection {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpSubmitReceivingsSelectionProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpSubmitReceivingsSelectionProcedure._Instance;
                 }
             }
 
             [OriginalNameAttribute("IR_Create_eDM_sp_SubmitApprovalsSelection")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpSubmitApprovalsSelectionProcedure IrCreateEDmSpSubmitApprovalsSelection {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpSubmitApprovalsSelectionProcedure IrCreateEDmSpSubmitApprovalsSelection {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpSubmitApprovalsSelectionProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpSubmitApprovalsSelectionProcedure._Instance;
                 }
             }
 
@@ -314,30 +314,30 @@ namespace Microsoft.Dexterity.Applications {
             }
 
             [OriginalNameAttribute("IR_Create_eDM_sp_eConnectPOPTransaction_II")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpEConnectPopTransactionIiProcedure IrCreateEDmSpEConnectPopTransactionIi {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpEConnectPopTransactionIiProcedure IrCreateEDmSpEConnectPopTransactionIi {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpEConnectPopTransactionIiProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpEConnectPopTransactionIiProcedure._Instance;
                 }
             }
 
             [OriginalNameAttribute("IR_Create_eDM_Query")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmQueryProcedure IrCreateEDmQuery {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoQueryProcedure IrCreateEDmQuery {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmQueryProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoQueryProcedure._Instance;
                 }
             }
 
             [OriginalNameAttribute("IR_Create_eDMRequisitionApprovalsStatuses")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmRequisitionApprovalsStatusesProcedure IrCreateEDmRequisitionApprovalsStatuses {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoRequisitionApprovalsStatusesProcedure IrCreateEDmRequisitionApprovalsStatuses {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmRequisitionApprovalsStatusesProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoRequisitionApprovalsStatusesProcedure._Instance;
                 }
             }
 
             [OriginalNameAttribute("IR_Create_eDM_QueryColumns")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmQueryColumnsProcedure IrCreateEDmQueryColumns {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoQueryColumnsProcedure IrCreateEDmQueryColumns {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmQueryColumnsProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoQueryColumnsProcedure._Instance;
                 }
             }
 
@@ -353,9 +353,9 @@ namespace Microsoft.Dexterity.Applications {
             }
 
             [OriginalNameAttribute("IR_Create_eDM_sp_eConnectCreatePOPTaxes")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpEConnectCreatePopTaxesProcedure IrCreateEDmSpEConnectCreatePopTaxes {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpEConnectCreatePopTaxesProcedure IrCreateEDmSpEConnectCreatePopTaxes {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpEConnectCreatePopTaxesProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpEConnectCreatePopTaxesProcedure._Instance;
                 }
             }
 
@@ -364,23 +364,23 @@ namespace Microsoft.Dexterity.Applications {
             /// eDM_Import_Rules becomes EDmImportRules.
             /// </summary>
             [OriginalNameAttribute("eDM_Import_Rules")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmImportRulesProcedure EDmImportRules {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoImportRulesProcedure EDmImportRules {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmImportRulesProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoImportRulesProcedure._Instance;
                 }
             }
 
             [OriginalNameAttribute("eDM_Add_Explorer_Columns_Reqs")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmAddExplorerColumnsReqsProcedure EDmAddExplorerColumnsReqs {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoAddExplorerColumnsReqsProcedure EDmAddExplorerColumnsReqs {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmAddExplorerColumnsReqsProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoAddExplorerColumnsReqsProcedure._Instance;
                 }
             }
 
             [OriginalNameAttribute("eDM_Add_Explorer_Columns_Req_Lines")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmAddExplorerColumnsReqLinesProcedure EDmAddExplorerColumnsReqLines {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoAddExplorerColumnsReqLinesProcedure EDmAddExplorerColumnsReqLines {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmAddExplorerColumnsReqLinesProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoAddExplorerColumnsReqLinesProcedure._Instance;
                 }
             }
 
@@ -389,16 +389,16 @@ namespace Microsoft.Dexterity.Applications {
             /// types, even though their names differ only by the IR_Create prefix.
             /// </summary>
             [OriginalNameAttribute("IR_Create_eDM_Import_Rules")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmImportRulesProcedure IrCreateEDmImportRules {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoImportRulesProcedure IrCreateEDmImportRules {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmImportRulesProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoImportRulesProcedure._Instance;
                 }
             }
 
             [OriginalNameAttribute("eDM_Add_User_Columns_Reqs")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmAddUserColumnsReqsProcedure EDmAddUserColumnsReqs {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoAddUserColumnsReqsProcedure EDmAddUserColumnsReqs {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmAddUserColumnsReqsProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoAddUserColumnsReqsProcedure._Instance;
                 }
             }
 
@@ -406,51 +406,51 @@ namespace Microsoft.Dexterity.Applications {
             /// URL in the dictionary name becomes Url in the C# name.
             /// </summary>
             [OriginalNameAttribute("IR_Create_eDM_GetServerURL")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmGetServerUrlProcedure IrCreateEDmGetServerUrl {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoGetServerUrlProcedure IrCreateEDmGetServerUrl {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmGetServerUrlProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoGetServerUrlProcedure._Instance;
                 }
             }
 
             [OriginalNameAttribute("IR_Create_eDM_sp_DynCalculateHdrTax")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpDynCalculateHdrTaxProcedure IrCreateEDmSpDynCalculateHdrTax {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpDynCalculateHdrTaxProcedure IrCreateEDmSpDynCalculateHdrTax {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpDynCalculateHdrTaxProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpDynCalculateHdrTaxProcedure._Instance;
                 }
             }
 
             [OriginalNameAttribute("IR_Create_eDM_sp_DynCalculateLineTax")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpDynCalculateLineTaxProcedure IrCreateEDmSpDynCalculateLineTax {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpDynCalculateLineTaxProcedure IrCreateEDmSpDynCalculateLineTax {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpDynCalculateLineTaxProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpDynCalculateLineTaxProcedure._Instance;
                 }
             }
 
             [OriginalNameAttribute("IR_Create_eDM_sp_CalculateLineTax")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpCalculateLineTaxProcedure IrCreateEDmSpCalculateLineTax {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpCalculateLineTaxProcedure IrCreateEDmSpCalculateLineTax {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpCalculateLineTaxProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpCalculateLineTaxProcedure._Instance;
                 }
             }
 
             [OriginalNameAttribute("IR_Create_eDM_sp_CalculateHdrTax")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpCalculateHdrTaxProcedure IrCreateEDmSpCalculateHdrTax {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpCalculateHdrTaxProcedure IrCreateEDmSpCalculateHdrTax {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpCalculateHdrTaxProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpCalculateHdrTaxProcedure._Instance;
                 }
             }
 
             [OriginalNameAttribute("eDM_Add_User_Columns_Req_Lines")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmAddUserColumnsReqLinesProcedure EDmAddUserColumnsReqLines {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoAddUserColumnsReqLinesProcedure EDmAddUserColumnsReqLines {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmAddUserColumnsReqLinesProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoAddUserColumnsReqLinesProcedure._Instance;
                 }
             }
 
             [OriginalNameAttribute("IR_Create_eDM_QueryItems")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmQueryItemsProcedure IrCreateEDmQueryItems {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoQueryItemsProcedure IrCreateEDmQueryItems {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmQueryItemsProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoQueryItemsProcedure._Instance;
                 }
             }
 
@@ -469,16 +469,16 @@ namespace Microsoft.Dexterity.Applications {
             }
 
             [OriginalNameAttribute("eDM_Add_Explorer_Records_To_String_Reqs")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmAddExplorerRecordsToStringReqsProcedure EDmAddExplorerRecordsToStringReqs {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoAddExplorerRecordsToStringReqsProcedure EDmAddExplorerRecordsToStringReqs {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmAddExplorerRecordsToStringReqsProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoAddExplorerRecordsToStringReqsProcedure._Instance;
                 }
             }
 
             [OriginalNameAttribute("eDM_Add_Explorer_Records_To_String_Req_Lines")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmAddExplorerRecordsToStringReqLinesProcedure EDmAddExplorerRecordsToStringReqLines {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoAddExplorerRecordsToStringReqLinesProcedure EDmAddExplorerRecordsToStringReqLines {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmAddExplorerRecordsToStringReqLinesProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoAddExplorerRecordsToStringReqLinesProcedure._Instance;
                 }
             }
 
@@ -487,37 +487,37 @@ namespace Microsoft.Dexterity.Applications {
             /// IrCreateEDmGetGlAccountstring.
             /// </summary>
             [OriginalNameAttribute("IR_Create_eDM_GetGLAccountstring")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmGetGlAccountstringProcedure IrCreateEDmGetGlAccountstring {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoGetGlAccountstringProcedure IrCreateEDmGetGlAccountstring {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmGetGlAccountstringProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoGetGlAccountstringProcedure._Instance;
                 }
             }
 
             [OriginalNameAttribute("IR_Create_eDM_Create_Default_Enquiries_For_User")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmCreateDefaultEnquiriesForUserProcedure IrCreateEDmCreateDefaultEnquiriesForUser {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoCreateDefaultEnquiriesForUserProcedure IrCreateEDmCreateDefaultEnquiriesForUser {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmCreateDefaultEnquiriesForUserProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoCreateDefaultEnquiriesForUserProcedure._Instance;
                 }
             }
 
             [OriginalNameAttribute("IR_Create_eDM_sp_GetAllCostCategories")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpGetAllCostCategoriesProcedure IrCreateEDmSpGetAllCostCategories {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpGetAllCostCategoriesProcedure IrCreateEDmSpGetAllCostCategories {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpGetAllCostCategoriesProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpGetAllCostCategoriesProcedure._Instance;
                 }
             }
 
             [OriginalNameAttribute("IR_Create_eDM_sp_GetAllCurrencies")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpGetAllCurrenciesProcedure IrCreateEDmSpGetAllCurrencies {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpGetAllCurrenciesProcedure IrCreateEDmSpGetAllCurrencies {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmSpGetAllCurrenciesProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoSpGetAllCurrenciesProcedure._Instance;
                 }
             }
 
             [OriginalNameAttribute("IR_Create_eDMUserCompanies")]
-            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmUserCompaniesProcedure IrCreateEDmUserCompanies {
+            public Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoUserCompaniesProcedure IrCreateEDmUserCompanies {
                 get {
-                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateEDmUserCompaniesProcedure._Instance;
+                    return Microsoft.Dexterity.Applications.PurchaseManagementDictionary.IrCreateZalmeZoUserCompaniesProcedure._Instance;
                 }
             }
         }

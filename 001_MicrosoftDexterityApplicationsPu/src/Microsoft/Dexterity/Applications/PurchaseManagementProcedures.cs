@@ -9,7 +9,7 @@ namespace Microsoft.Dexterity.Applications
         /// <summary>
         /// Represents the procedures that are accessible by other applications.
         /// </summary>
-        public class PurchaseManagementProcedures
+        public partial class PurchaseManagementProcedures
         {
             
             #region IR_Create_zalmeZo_Remove_History - Run Procedure
@@ -1138,11 +1138,11 @@ namespace Microsoft.Dexterity.Applications
             /// Gets a helper class for running the zalmeZo_Change_Order_List_POP procedure in the PurchaseManagement dictionary.
             /// </summary>
             [OriginalNameAttribute("zalmeZo_Change_Order_List_POP")]
-            public PurchaseManagementDictionary.ZalmeZoChangeOrderListPopProcedure ZalmeZoChangeOrderListPop
+            public PurchaseManagementDictionary.EDmChangeOrderListPopProcedure ZalmeZoChangeOrderListPop
             {
                 get
                 {
-                    return PurchaseManagementDictionary.ZalmeZoChangeOrderListPopProcedure._Instance;
+                    return PurchaseManagementDictionary.EDmChangeOrderListPopProcedure._Instance;
                 }
             }
             
@@ -1154,11 +1154,11 @@ namespace Microsoft.Dexterity.Applications
             /// Gets a helper class for running the zalmeZo_Change_Order_Rule procedure in the PurchaseManagement dictionary.
             /// </summary>
             [OriginalNameAttribute("zalmeZo_Change_Order_Rule")]
-            public PurchaseManagementDictionary.ZalmeZoChangeOrderRuleProcedure ZalmeZoChangeOrderRule
+            public PurchaseManagementDictionary.EDmChangeOrderRuleProcedure ZalmeZoChangeOrderRule
             {
                 get
                 {
-                    return PurchaseManagementDictionary.ZalmeZoChangeOrderRuleProcedure._Instance;
+                    return PurchaseManagementDictionary.EDmChangeOrderRuleProcedure._Instance;
                 }
             }
             
@@ -1170,11 +1170,11 @@ namespace Microsoft.Dexterity.Applications
             /// Gets a helper class for running the zalmeZo_Change_Order_Save procedure in the PurchaseManagement dictionary.
             /// </summary>
             [OriginalNameAttribute("zalmeZo_Change_Order_Save")]
-            public PurchaseManagementDictionary.ZalmeZoChangeOrderSaveProcedure ZalmeZoChangeOrderSave
+            public PurchaseManagementDictionary.EDmChangeOrderSaveProcedure ZalmeZoChangeOrderSave
             {
                 get
                 {
-                    return PurchaseManagementDictionary.ZalmeZoChangeOrderSaveProcedure._Instance;
+                    return PurchaseManagementDictionary.EDmChangeOrderSaveProcedure._Instance;
                 }
             }
             
@@ -1186,11 +1186,11 @@ namespace Microsoft.Dexterity.Applications
             /// Gets a helper class for running the zalmeZo_Change_Order_Save_Batch procedure in the PurchaseManagement dictionary.
             /// </summary>
             [OriginalNameAttribute("zalmeZo_Change_Order_Save_Batch")]
-            public PurchaseManagementDictionary.ZalmeZoChangeOrderSaveBatchProcedure ZalmeZoChangeOrderSaveBatch
+            public PurchaseManagementDictionary.EDmChangeOrderSaveBatchProcedure ZalmeZoChangeOrderSaveBatch
             {
                 get
                 {
-                    return PurchaseManagementDictionary.ZalmeZoChangeOrderSaveBatchProcedure._Instance;
+                    return PurchaseManagementDictionary.EDmChangeOrderSaveBatchProcedure._Instance;
                 }
             }
             
@@ -1202,11 +1202,11 @@ namespace Microsoft.Dexterity.Applications
             /// Gets a helper class for running the zalmeZo_Change_Order_Save_List procedure in the PurchaseManagement dictionary.
             /// </summary>
             [OriginalNameAttribute("zalmeZo_Change_Order_Save_List")]
-            public PurchaseManagementDictionary.ZalmeZoChangeOrderSaveListProcedure ZalmeZoChangeOrderSaveList
+            public PurchaseManagementDictionary.EDmChangeOrderSaveListProcedure ZalmeZoChangeOrderSaveList
             {
                 get
                 {
-                    return PurchaseManagementDictionary.ZalmeZoChangeOrderSaveListProcedure._Instance;
+                    return PurchaseManagementDictionary.EDmChangeOrderSaveListProcedure._Instance;
                 }
             }
             
@@ -1218,13 +1218,13 @@ namespace Microsoft.Dexterity.Applications
             /// Gets a helper class for running the zalmeZo_Change_Order_Save_List_PA procedure in the PurchaseManagement dictionary.
             /// </summary>
             [OriginalNameAttribute("zalmeZo_Change_Order_Save_List_PA")]
-            public PurchaseManagementDictionary.ZalmeZoChangeOrderSaveListPaProcedure ZalmeZoChangeOrderSaveListPa
+            public PurchaseManagementDictionary.EDmChangeOrderSaveListPaProcedure ZalmeZoChangeOrderSaveListPa
             {
                 get
                 {
                     // The _PA and _POP suffixes mark separate procedures from the plain _List one,
                     // and each has its own helper instance.
-                    return PurchaseManagementDictionary.ZalmeZoChangeOrderSaveListPaProcedure._Instance;
+                    return PurchaseManagementDictionary.EDmChangeOrderSaveListPaProcedure._Instance;
                 }
             }
             
@@ -1236,14 +1236,14 @@ namespace Microsoft.Dexterity.Applications
             /// Gets a helper class for running the zalmeZo_Change_Order_Save_List_POP procedure in the PurchaseManagement dictionary.
             /// </summary>
             [OriginalNameAttribute("zalmeZo_Change_Order_Save_List_POP")]
-            public PurchaseManagementDictionary.ZalmeZoChangeOrderSaveListPopProcedure ZalmeZoChangeOrderSaveListPop
+            public PurchaseManagementDictionary.EDmChangeOrderSaveListPopProcedure ZalmeZoChangeOrderSaveListPop
             {
                 get
                 {
                     // This is the last accessor in the class. Like the others, it returns the
                     // shared static helper and does no work until a caller runs the procedure
                     // through that helper.
-                    return PurchaseManagementDictionary.ZalmeZoChangeOrderSaveListPopProcedure._Instance;
+                    return PurchaseManagementDictionary.EDmChangeOrderSaveListPopProcedure._Instance;
                 }
             }
             

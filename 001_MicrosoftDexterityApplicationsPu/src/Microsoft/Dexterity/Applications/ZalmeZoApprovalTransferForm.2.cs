@@ -383,10 +383,10 @@ namespace Microsoft.Dexterity.Applications {
                 }
 
                 [OriginalNameAttribute(@"zalmeZo_Reqs_Line_Transfer")]
-                public ZalmeZoReqsLineTransferTable ZalmeZoReqsLineTransfer {
+                public EDmReqsLineTransferTable ZalmeZoReqsLineTransfer {
                     get {
                         if ((_ZalmeZoReqsLineTransfer == null)) {
-                            _ZalmeZoReqsLineTransfer = new ZalmeZoReqsLineTransferTable(@"zalmeZo_Approval_Transfer");
+                            _ZalmeZoReqsLineTransfer = new EDmReqsLineTransferTable(@"zalmeZo_Approval_Transfer");
                         }
                         return _ZalmeZoReqsLineTransfer;
                     }
@@ -575,7 +575,7 @@ namespace Microsoft.Dexterity.Applications {
                 /// created.
                 /// </summary>
                 private ZalmeZoExpsLineTransferTable _ZalmeZoExpsLineTransfer;
-                private ZalmeZoReqsLineTransferTable _ZalmeZoReqsLineTransfer;
+                private EDmReqsLineTransferTable _ZalmeZoReqsLineTransfer;
                 private ZalmeZoApprovalsOutstandingAdminReqsTable _ZalmeZoApprovalsOutstandingAdminReqs;
                 private McCurrencySetpTable _McCurrencySetp;
                 private ZalmeZoRequisitionsOptionsTable _ZalmeZoRequisitionsOptions;

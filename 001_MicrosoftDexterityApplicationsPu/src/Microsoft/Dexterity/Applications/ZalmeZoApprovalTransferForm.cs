@@ -1,5 +1,4 @@
 using System;
-using C = Microsoft.Dexterity.Applications.PurchaseManagementDictionary.Constants;
 using Dynamics = Microsoft.Dexterity.Applications.Dynamics;
 using Microsoft.Dexterity.Bridge;
 

@@ -923,7 +923,7 @@ namespace Microsoft.Dexterity.Applications {
                 
                 private ZalmeZoUserAccountSegmentsTable _ZalmeZoUserAccountSegments = null;
                 
-                private ZalmeZoUserAccountListTable _ZalmeZoUserAccountList = null;
+                private EDmUserAccountListTable _ZalmeZoUserAccountList = null;
                 
                 private GlAccountMstrTable _GlAccountMstr = null;
                 
@@ -1001,10 +1001,10 @@ namespace Microsoft.Dexterity.Applications {
                 ///Represents the proxy for table 'zalmeZo_User_Account_List'
                 ///</summary>
                 [Microsoft.Dexterity.Bridge.OriginalNameAttribute("zalmeZo_User_Account_List")]
-                public ZalmeZoUserAccountListTable ZalmeZoUserAccountList {
+                public EDmUserAccountListTable ZalmeZoUserAccountList {
                     get {
                         if ((this._ZalmeZoUserAccountList == null)) {
-                            this._ZalmeZoUserAccountList = new ZalmeZoUserAccountListTable("zalmeZo_User_Account_Restrictions");
+                            this._ZalmeZoUserAccountList = new EDmUserAccountListTable("zalmeZo_User_Account_Restrictions");
                         }
                         return this._ZalmeZoUserAccountList;
                     }

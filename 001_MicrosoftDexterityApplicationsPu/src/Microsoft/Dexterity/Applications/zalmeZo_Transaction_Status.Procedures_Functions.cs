@@ -52,7 +52,7 @@ namespace Microsoft.Dexterity.Applications
         /// <summary>Provides access to event arguments for the script's invoke event.</summary>
         public class InvokeEventArgs : ProcedureEventArgs
         {
-          private ZalmeZoReqsAprvlTempTable _ZalmeZoReqsAprvlTemp;
+          private EDmReqsAprvlTempTable _ZalmeZoReqsAprvlTemp;
 
           private string _IReq;
 
@@ -63,14 +63,14 @@ namespace Microsoft.Dexterity.Applications
             // The first argument is a table reference; Clone binds a new table proxy to the
             // script's table buffer, so handlers see the script's copy rather than the form's
             // table.
-            _ZalmeZoReqsAprvlTemp = ZalmeZoReqsAprvlTempTable._Instance.Clone((TableReferenceValue)args[0].Value);
+            _ZalmeZoReqsAprvlTemp = EDmReqsAprvlTempTable._Instance.Clone((TableReferenceValue)args[0].Value);
             // Convert.ChangeType coerces the boxed argument; a value that cannot become a string
             // or int throws here, before any handler runs.
             _IReq = (string)Convert.ChangeType(args[1].Value, typeof(string));
             _ILine = (int)Convert.ChangeType(args[2].Value, typeof(int));
           }
 
-          public virtual ZalmeZoReqsAprvlTempTable inoutParam1
+          public virtual EDmReqsAprvlTempTable inoutParam1
           {
             get { return _ZalmeZoReqsAprvlTemp; }
           }
@@ -147,7 +147,7 @@ namespace Microsoft.Dexterity.Applications
         /// <param name="IReq">A value for parameter inParam2.</param>
         /// <param name="ILine">A value for parameter inParam3.</param>
         public void Invoke(
-                      ZalmeZoReqsAprvlTempTable ZalmeZoReqsAprvlTemp,
+                      EDmReqsAprvlTempTable ZalmeZoReqsAprvlTemp,
                       FieldReadOnly<string> IReq,
                       FieldReadOnly<int> ILine)
         {

@@ -12,7 +12,7 @@ namespace Microsoft.Dexterity.Applications {
         /// </summary>
         private ZalmeZoExpsAprvlTempTable _ZalmeZoExpsAprvlTemp;
         
-        private ZalmeZoReqsAprvlTempTable _ZalmeZoReqsAprvlTemp;
+        private EDmReqsAprvlTempTable _ZalmeZoReqsAprvlTemp;
         
         private ZalmeZoCompanyOptionSetupTable _ZalmeZoCompanyOptionSetup;
         
@@ -51,11 +51,11 @@ namespace Microsoft.Dexterity.Applications {
 
         /// <summary>Represents the Dexterity zalmeZo_Reqs_APRVL_TEMP table.</summary>
         [OriginalName("zalmeZo_Reqs_APRVL_TEMP")]
-        public ZalmeZoReqsAprvlTempTable ZalmeZoReqsAprvlTemp {
+        public EDmReqsAprvlTempTable ZalmeZoReqsAprvlTemp {
           get {if ((_ZalmeZoReqsAprvlTemp == null)) {
               // This is the buffer GetListReqs expects; passing it to Invoke lets the script fill
               // the form's own requisition temp rows.
-              _ZalmeZoReqsAprvlTemp = new ZalmeZoReqsAprvlTempTable("zalmeZo_Transaction_Status");
+              _ZalmeZoReqsAprvlTemp = new EDmReqsAprvlTempTable("zalmeZo_Transaction_Status");
             }
             return _ZalmeZoReqsAprvlTemp;
           }

@@ -1,0 +1,53 @@
+namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
+{
+	///Procedure: Explorer_Get_DDL_Type
+	public class ExplorerGetDdlTypeProcedure: Dexterity.Bridge.ProcedureBase
+	{
+		private ExplorerGetDdlTypeProcedure()
+		{
+		}
+
+		///Gets the Script that is wrapped by this class.
+		protected override Bridge.Script WrappedScript
+		{
+			get
+			{
+				return root.Dictionary.Procedures["Explorer_Get_DDL_Type"];
+			}
+		}
+
+		private static ExplorerGetDdlTypeProcedure instance;
+
+		///Get a reference to the singleton class.
+		[System.CLSCompliant(false)]
+		public static ExplorerGetDdlTypeProcedure _Instance
+		{
+			get
+			{
+				if (instance == null)
+				{
+					instance = new ExplorerGetDdlTypeProcedure();
+				}
+				return instance;
+			}
+		}
+
+		///Delegate that can handle the invoke event.
+		public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+
+		protected override void FireInvokeEvent(Dexterity.Bridge.Argument[] args, System.Delegate handler)
+		{
+			var castHandler = (InvokeEventHandler)handler;
+			castHandler(this, new InvokeEventArgs(args));
+		}
+
+		///Procedure: Explorer_Get_DDL_Type
+		public class InvokeEventArgs: Dexterity.Bridge.ProcedureEventArgs
+		{
+			internal InvokeEventArgs(Dexterity.Bridge.Argument[] args)
+			: base(args)
+			{
+			}
+		}
+	}
+}

@@ -1,0 +1,53 @@
+namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
+{
+	///Procedure: Explorer_Optimize_For_SQL
+	public class ExplorerOptimizeForSqlProcedure: Dexterity.Bridge.ProcedureBase
+	{
+		private ExplorerOptimizeForSqlProcedure()
+		{
+		}
+
+		///Gets the Script that is wrapped by this class.
+		protected override Bridge.Script WrappedScript
+		{
+			get
+			{
+				return root.Dictionary.Procedures["Explorer_Optimize_For_SQL"];
+			}
+		}
+
+		private static ExplorerOptimizeForSqlProcedure instance;
+
+		///Get a reference to the singleton class.
+		[System.CLSCompliant(false)]
+		public static ExplorerOptimizeForSqlProcedure _Instance
+		{
+			get
+			{
+				if (instance == null)
+				{
+					instance = new ExplorerOptimizeForSqlProcedure();
+				}
+				return instance;
+			}
+		}
+
+		///Delegate that can handle the invoke event.
+		public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+
+		protected override void FireInvokeEvent(Dexterity.Bridge.Argument[] args, System.Delegate handler)
+		{
+			var castHandler = (InvokeEventHandler)handler;
+			castHandler(this, new InvokeEventArgs(args));
+		}
+
+		///Procedure: Explorer_Optimize_For_SQL
+		public class InvokeEventArgs: Dexterity.Bridge.ProcedureEventArgs
+		{
+			internal InvokeEventArgs(Dexterity.Bridge.Argument[] args)
+			: base(args)
+			{
+			}
+		}
+	}
+}

@@ -1,0 +1,53 @@
+namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
+{
+	///Procedure: IR_Create_Contraints_Sales
+	public class IrCreateContraintsSalesProcedure: Dexterity.Bridge.ProcedureBase
+	{
+		private IrCreateContraintsSalesProcedure()
+		{
+		}
+
+		///Gets the Script that is wrapped by this class.
+		protected override Bridge.Script WrappedScript
+		{
+			get
+			{
+				return root.Dictionary.Procedures["IR_Create_Contraints_Sales"];
+			}
+		}
+
+		private static IrCreateContraintsSalesProcedure instance;
+
+		///Get a reference to the singleton class.
+		[System.CLSCompliant(false)]
+		public static IrCreateContraintsSalesProcedure _Instance
+		{
+			get
+			{
+				if (instance == null)
+				{
+					instance = new IrCreateContraintsSalesProcedure();
+				}
+				return instance;
+			}
+		}
+
+		///Delegate that can handle the invoke event.
+		public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+
+		protected override void FireInvokeEvent(Dexterity.Bridge.Argument[] args, System.Delegate handler)
+		{
+			var castHandler = (InvokeEventHandler)handler;
+			castHandler(this, new InvokeEventArgs(args));
+		}
+
+		///Procedure: IR_Create_Contraints_Sales
+		public class InvokeEventArgs: Dexterity.Bridge.ProcedureEventArgs
+		{
+			internal InvokeEventArgs(Dexterity.Bridge.Argument[] args)
+			: base(args)
+			{
+			}
+		}
+	}
+}

@@ -1,0 +1,53 @@
+namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
+{
+	///Procedure: IR_Create_zalmeZo10401_INSERT
+	public class IrCreateZALMEZO10401InsertProcedure: Dexterity.Bridge.ProcedureBase
+	{
+		private IrCreateZALMEZO10401InsertProcedure()
+		{
+		}
+
+		///Gets the Script that is wrapped by this class.
+		protected override Bridge.Script WrappedScript
+		{
+			get
+			{
+				return root.Dictionary.Procedures["IR_Create_zalmeZo10401_INSERT"];
+			}
+		}
+
+		private static IrCreateZALMEZO10401InsertProcedure instance;
+
+		///Get a reference to the singleton class.
+		[System.CLSCompliant(false)]
+		public static IrCreateZALMEZO10401InsertProcedure _Instance
+		{
+			get
+			{
+				if (instance == null)
+				{
+					instance = new IrCreateZALMEZO10401InsertProcedure();
+				}
+				return instance;
+			}
+		}
+
+		///Delegate that can handle the invoke event.
+		public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+
+		protected override void FireInvokeEvent(Dexterity.Bridge.Argument[] args, System.Delegate handler)
+		{
+			var castHandler = (InvokeEventHandler)handler;
+			castHandler(this, new InvokeEventArgs(args));
+		}
+
+		///Procedure: IR_Create_zalmeZo10401_INSERT
+		public class InvokeEventArgs: Dexterity.Bridge.ProcedureEventArgs
+		{
+			internal InvokeEventArgs(Dexterity.Bridge.Argument[] args)
+			: base(args)
+			{
+			}
+		}
+	}
+}

@@ -1,0 +1,61 @@
+namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
+	//===================================================================
+	/// <summary><font size="5">Table <b>PM_Distribution_WORK_OPEN</b></font><br/><br/>
+	/// </summary>
+	public class PmDistributionWorkOpenTable : Microsoft.Dexterity.Bridge.TableProxy
+	{
+		private string formName;
+		private static PmDistributionWorkOpenTable instance;
+		private Microsoft.Dexterity.Bridge.Table wrappedTable;
+		
+		/// <summary>Deep clones the table using the specified clone reference.</summary>
+		public PmDistributionWorkOpenTable Clone(Microsoft.Dexterity.Bridge.TableReferenceValue arg)
+		{
+			PmDistributionWorkOpenTable clone = new PmDistributionWorkOpenTable();
+			clone.wrappedTable = this.WrappedTable.Clone(arg);
+			return clone;
+		}
+		
+		internal PmDistributionWorkOpenTable(string formName)
+		{
+			this.formName = formName;
+		}
+		
+		private PmDistributionWorkOpenTable()
+		{
+		}
+		
+		protected override Microsoft.Dexterity.Bridge.Table WrappedTable
+		{
+			get
+			{
+				if (this.wrappedTable == null)
+				{
+					if (this.formName == null)
+					{
+						this.wrappedTable = root.Dictionary.Tables[@"PM_Distribution_WORK_OPEN"];
+					}
+					else
+					{
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables[@"PM_Distribution_WORK_OPEN"];
+					}
+				}
+				return this.wrappedTable;
+			}
+		}
+		
+		/// <summary>This accessor is for internal use only and is subject to change.</summary>
+		[System.CLSCompliant(false)]
+		public static PmDistributionWorkOpenTable _Instance
+		{
+			get
+			{
+				if (instance == null)
+				{
+					instance = new PmDistributionWorkOpenTable();
+				}
+				return instance;
+			}
+		}
+	}
+}

@@ -1,0 +1,61 @@
+namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
+	//===================================================================
+	/// <summary><font size="5">Table <b>PM_Payment_WORK</b></font><br/><br/>
+	/// </summary>
+	public class PmPaymentWorkTable : Microsoft.Dexterity.Bridge.TableProxy
+	{
+		private string formName;
+		private static PmPaymentWorkTable instance;
+		private Microsoft.Dexterity.Bridge.Table wrappedTable;
+		
+		/// <summary>Deep clones the table using the specified clone reference.</summary>
+		public PmPaymentWorkTable Clone(Microsoft.Dexterity.Bridge.TableReferenceValue arg)
+		{
+			PmPaymentWorkTable clone = new PmPaymentWorkTable();
+			clone.wrappedTable = this.WrappedTable.Clone(arg);
+			return clone;
+		}
+		
+		internal PmPaymentWorkTable(string formName)
+		{
+			this.formName = formName;
+		}
+		
+		private PmPaymentWorkTable()
+		{
+		}
+		
+		protected override Microsoft.Dexterity.Bridge.Table WrappedTable
+		{
+			get
+			{
+				if (this.wrappedTable == null)
+				{
+					if (this.formName == null)
+					{
+						this.wrappedTable = root.Dictionary.Tables[@"PM_Payment_WORK"];
+					}
+					else
+					{
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables[@"PM_Payment_WORK"];
+					}
+				}
+				return this.wrappedTable;
+			}
+		}
+		
+		/// <summary>This accessor is for internal use only and is subject to change.</summary>
+		[System.CLSCompliant(false)]
+		public static PmPaymentWorkTable _Instance
+		{
+			get
+			{
+				if (instance == null)
+				{
+					instance = new PmPaymentWorkTable();
+				}
+				return instance;
+			}
+		}
+	}
+}

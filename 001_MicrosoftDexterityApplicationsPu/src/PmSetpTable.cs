@@ -1,0 +1,61 @@
+namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
+	//===================================================================
+	/// <summary><font size="5">Table <b>PM_SETP</b></font><br/><br/>
+	/// </summary>
+	public class PmSetpTable : Microsoft.Dexterity.Bridge.TableProxy
+	{
+		private string formName;
+		private static PmSetpTable instance;
+		private Microsoft.Dexterity.Bridge.Table wrappedTable;
+		
+		/// <summary>Deep clones the table using the specified clone reference.</summary>
+		public PmSetpTable Clone(Microsoft.Dexterity.Bridge.TableReferenceValue arg)
+		{
+			PmSetpTable clone = new PmSetpTable();
+			clone.wrappedTable = this.WrappedTable.Clone(arg);
+			return clone;
+		}
+		
+		internal PmSetpTable(string formName)
+		{
+			this.formName = formName;
+		}
+		
+		private PmSetpTable()
+		{
+		}
+		
+		protected override Microsoft.Dexterity.Bridge.Table WrappedTable
+		{
+			get
+			{
+				if (this.wrappedTable == null)
+				{
+					if (this.formName == null)
+					{
+						this.wrappedTable = root.Dictionary.Tables[@"PM_SETP"];
+					}
+					else
+					{
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables[@"PM_SETP"];
+					}
+				}
+				return this.wrappedTable;
+			}
+		}
+		
+		/// <summary>This accessor is for internal use only and is subject to change.</summary>
+		[System.CLSCompliant(false)]
+		public static PmSetpTable _Instance
+		{
+			get
+			{
+				if (instance == null)
+				{
+					instance = new PmSetpTable();
+				}
+				return instance;
+			}
+		}
+	}
+}

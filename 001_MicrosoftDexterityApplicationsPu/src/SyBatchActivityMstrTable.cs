@@ -1,0 +1,61 @@
+namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
+	//===================================================================
+	/// <summary><font size="5">Table <b>SY_Batch_Activity_MSTR</b></font><br/><br/>
+	/// </summary>
+	public class SyBatchActivityMstrTable : Microsoft.Dexterity.Bridge.TableProxy
+	{
+		private string formName;
+		private static SyBatchActivityMstrTable instance;
+		private Microsoft.Dexterity.Bridge.Table wrappedTable;
+		
+		/// <summary>Deep clones the table using the specified clone reference.</summary>
+		public SyBatchActivityMstrTable Clone(Microsoft.Dexterity.Bridge.TableReferenceValue arg)
+		{
+			SyBatchActivityMstrTable clone = new SyBatchActivityMstrTable();
+			clone.wrappedTable = this.WrappedTable.Clone(arg);
+			return clone;
+		}
+		
+		internal SyBatchActivityMstrTable(string formName)
+		{
+			this.formName = formName;
+		}
+		
+		private SyBatchActivityMstrTable()
+		{
+		}
+		
+		protected override Microsoft.Dexterity.Bridge.Table WrappedTable
+		{
+			get
+			{
+				if (this.wrappedTable == null)
+				{
+					if (this.formName == null)
+					{
+						this.wrappedTable = root.Dictionary.Tables[@"SY_Batch_Activity_MSTR"];
+					}
+					else
+					{
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables[@"SY_Batch_Activity_MSTR"];
+					}
+				}
+				return this.wrappedTable;
+			}
+		}
+		
+		/// <summary>This accessor is for internal use only and is subject to change.</summary>
+		[System.CLSCompliant(false)]
+		public static SyBatchActivityMstrTable _Instance
+		{
+			get
+			{
+				if (instance == null)
+				{
+					instance = new SyBatchActivityMstrTable();
+				}
+				return instance;
+			}
+		}
+	}
+}

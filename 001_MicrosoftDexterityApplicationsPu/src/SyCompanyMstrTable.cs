@@ -1,0 +1,61 @@
+namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
+	//===================================================================
+	/// <summary><font size="5">Table <b>SY_Company_MSTR</b></font><br/><br/>
+	/// </summary>
+	public class SyCompanyMstrTable : Microsoft.Dexterity.Bridge.TableProxy
+	{
+		private string formName;
+		private static SyCompanyMstrTable instance;
+		private Microsoft.Dexterity.Bridge.Table wrappedTable;
+		
+		/// <summary>Deep clones the table using the specified clone reference.</summary>
+		public SyCompanyMstrTable Clone(Microsoft.Dexterity.Bridge.TableReferenceValue arg)
+		{
+			SyCompanyMstrTable clone = new SyCompanyMstrTable();
+			clone.wrappedTable = this.WrappedTable.Clone(arg);
+			return clone;
+		}
+		
+		internal SyCompanyMstrTable(string formName)
+		{
+			this.formName = formName;
+		}
+		
+		private SyCompanyMstrTable()
+		{
+		}
+		
+		protected override Microsoft.Dexterity.Bridge.Table WrappedTable
+		{
+			get
+			{
+				if (this.wrappedTable == null)
+				{
+					if (this.formName == null)
+					{
+						this.wrappedTable = root.Dictionary.Tables[@"SY_Company_MSTR"];
+					}
+					else
+					{
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables[@"SY_Company_MSTR"];
+					}
+				}
+				return this.wrappedTable;
+			}
+		}
+		
+		/// <summary>This accessor is for internal use only and is subject to change.</summary>
+		[System.CLSCompliant(false)]
+		public static SyCompanyMstrTable _Instance
+		{
+			get
+			{
+				if (instance == null)
+				{
+					instance = new SyCompanyMstrTable();
+				}
+				return instance;
+			}
+		}
+	}
+}

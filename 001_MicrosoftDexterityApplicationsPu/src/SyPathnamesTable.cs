@@ -1,0 +1,61 @@
+namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
+	//===================================================================
+	/// <summary><font size="5">Table <b>SY_Pathnames</b></font><br/><br/>
+	/// </summary>
+	public class SyPathnamesTable : Microsoft.Dexterity.Bridge.TableProxy
+	{
+		private string formName;
+		private static SyPathnamesTable instance;
+		private Microsoft.Dexterity.Bridge.Table wrappedTable;
+		
+		/// <summary>Deep clones the table using the specified clone reference.</summary>
+		public SyPathnamesTable Clone(Microsoft.Dexterity.Bridge.TableReferenceValue arg)
+		{
+			SyPathnamesTable clone = new SyPathnamesTable();
+			clone.wrappedTable = this.WrappedTable.Clone(arg);
+			return clone;
+		}
+		
+		internal SyPathnamesTable(string formName)
+		{
+			this.formName = formName;
+		}
+		
+		private SyPathnamesTable()
+		{
+		}
+		
+		protected override Microsoft.Dexterity.Bridge.Table WrappedTable
+		{
+			get
+			{
+				if (this.wrappedTable == null)
+				{
+					if (this.formName == null)
+					{
+						this.wrappedTable = root.Dictionary.Tables[@"SY_Pathnames"];
+					}
+					else
+					{
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables[@"SY_Pathnames"];
+					}
+				}
+				return this.wrappedTable;
+			}
+		}
+		
+		/// <summary>This accessor is for internal use only and is subject to change.</summary>
+		[System.CLSCompliant(false)]
+		public static SyPathnamesTable _Instance
+		{
+			get
+			{
+				if (instance == null)
+				{
+					instance = new SyPathnamesTable();
+				}
+				return instance;
+			}
+		}
+	}
+}

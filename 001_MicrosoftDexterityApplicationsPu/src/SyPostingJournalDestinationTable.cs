@@ -1,0 +1,61 @@
+namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
+	//===================================================================
+	/// <summary><font size="5">Table <b>SY_Posting_Journal_Destination</b></font><br/><br/>
+	/// </summary>
+	public class SyPostingJournalDestinationTable : Microsoft.Dexterity.Bridge.TableProxy
+	{
+		private string formName;
+		private static SyPostingJournalDestinationTable instance;
+		private Microsoft.Dexterity.Bridge.Table wrappedTable;
+		
+		/// <summary>Deep clones the table using the specified clone reference.</summary>
+		public SyPostingJournalDestinationTable Clone(Microsoft.Dexterity.Bridge.TableReferenceValue arg)
+		{
+			SyPostingJournalDestinationTable clone = new SyPostingJournalDestinationTable();
+			clone.wrappedTable = this.WrappedTable.Clone(arg);
+			return clone;
+		}
+		
+		internal SyPostingJournalDestinationTable(string formName)
+		{
+			this.formName = formName;
+		}
+		
+		private SyPostingJournalDestinationTable()
+		{
+		}
+		
+		protected override Microsoft.Dexterity.Bridge.Table WrappedTable
+		{
+			get
+			{
+				if (this.wrappedTable == null)
+				{
+					if (this.formName == null)
+					{
+						this.wrappedTable = root.Dictionary.Tables[@"SY_Posting_Journal_Destination"];
+					}
+					else
+					{
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables[@"SY_Posting_Journal_Destination"];
+					}
+				}
+				return this.wrappedTable;
+			}
+		}
+		
+		/// <summary>This accessor is for internal use only and is subject to change.</summary>
+		[System.CLSCompliant(false)]
+		public static SyPostingJournalDestinationTable _Instance
+		{
+			get
+			{
+				if (instance == null)
+				{
+					instance = new SyPostingJournalDestinationTable();
+				}
+				return instance;
+			}
+		}
+	}
+}

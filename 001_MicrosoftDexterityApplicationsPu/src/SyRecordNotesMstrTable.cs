@@ -1,0 +1,61 @@
+namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
+	//===================================================================
+	/// <summary><font size="5">Table <b>SY_Record_Notes_MSTR</b></font><br/><br/>
+	/// </summary>
+	public class SyRecordNotesMstrTable : Microsoft.Dexterity.Bridge.TableProxy
+	{
+		private string formName;
+		private static SyRecordNotesMstrTable instance;
+		private Microsoft.Dexterity.Bridge.Table wrappedTable;
+		
+		/// <summary>Deep clones the table using the specified clone reference.</summary>
+		public SyRecordNotesMstrTable Clone(Microsoft.Dexterity.Bridge.TableReferenceValue arg)
+		{
+			SyRecordNotesMstrTable clone = new SyRecordNotesMstrTable();
+			clone.wrappedTable = this.WrappedTable.Clone(arg);
+			return clone;
+		}
+		
+		internal SyRecordNotesMstrTable(string formName)
+		{
+			this.formName = formName;
+		}
+		
+		private SyRecordNotesMstrTable()
+		{
+		}
+		
+		protected override Microsoft.Dexterity.Bridge.Table WrappedTable
+		{
+			get
+			{
+				if (this.wrappedTable == null)
+				{
+					if (this.formName == null)
+					{
+						this.wrappedTable = root.Dictionary.Tables[@"SY_Record_Notes_MSTR"];
+					}
+					else
+					{
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables[@"SY_Record_Notes_MSTR"];
+					}
+				}
+				return this.wrappedTable;
+			}
+		}
+		
+		/// <summary>This accessor is for internal use only and is subject to change.</summary>
+		[System.CLSCompliant(false)]
+		public static SyRecordNotesMstrTable _Instance
+		{
+			get
+			{
+				if (instance == null)
+				{
+					instance = new SyRecordNotesMstrTable();
+				}
+				return instance;
+			}
+		}
+	}
+}

@@ -1,0 +1,61 @@
+namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
+	//===================================================================
+	/// <summary><font size="5">Table <b>SY_Transaction_Source_MSTR</b></font><br/><br/>
+	/// </summary>
+	public class SyTransactionSourceMstrTable : Microsoft.Dexterity.Bridge.TableProxy
+	{
+		private string formName;
+		private static SyTransactionSourceMstrTable instance;
+		private Microsoft.Dexterity.Bridge.Table wrappedTable;
+		
+		/// <summary>Deep clones the table using the specified clone reference.</summary>
+		public SyTransactionSourceMstrTable Clone(Microsoft.Dexterity.Bridge.TableReferenceValue arg)
+		{
+			SyTransactionSourceMstrTable clone = new SyTransactionSourceMstrTable();
+			clone.wrappedTable = this.WrappedTable.Clone(arg);
+			return clone;
+		}
+		
+		internal SyTransactionSourceMstrTable(string formName)
+		{
+			this.formName = formName;
+		}
+		
+		private SyTransactionSourceMstrTable()
+		{
+		}
+		
+		protected override Microsoft.Dexterity.Bridge.Table WrappedTable
+		{
+			get
+			{
+				if (this.wrappedTable == null)
+				{
+					if (this.formName == null)
+					{
+						this.wrappedTable = root.Dictionary.Tables[@"SY_Transaction_Source_MSTR"];
+					}
+					else
+					{
+						this.wrappedTable = root.Dictionary.Forms[this.formName].Tables[@"SY_Transaction_Source_MSTR"];
+					}
+				}
+				return this.wrappedTable;
+			}
+		}
+		
+		/// <summary>This accessor is for internal use only and is subject to change.</summary>
+		[System.CLSCompliant(false)]
+		public static SyTransactionSourceMstrTable _Instance
+		{
+			get
+			{
+				if (instance == null)
+				{
+					instance = new SyTransactionSourceMstrTable();
+				}
+				return instance;
+			}
+		}
+	}
+}
