@@ -19,6 +19,7 @@ namespace SqlServerStandIn
     }
     class ReturnSignal : Exception { public object Value; }
     class LoopSignal : Exception { public bool Break; }
+    class AttentionSignal : Exception { }
 
     partial class Session : IDisposable
     {
@@ -40,7 +41,19 @@ namespace SqlServerStandIn
 
         string initialDb = "master";
 
+        TdsStream stream;
+
         public byte[] Handle(byte type, byte[] payload, TdsStream ts)
+        {
+            stream = ts;
+            try { return Handle1(type, payload, ts); }
+            catch (AttentionSignal)
+            {   // the client cancelled: what was produced is dropped by it; acknowledge
+                var w = new TokenWriter(tds); w.Done(0xFD, TokenWriter.DoneAttn, 0, 0); return w.Ms.ToArray();
+            }
+        }
+
+        byte[] Handle1(byte type, byte[] payload, TdsStream ts)
         {
             if (ts.Reset && db != null)
             {   // a pooled connection taken again: back to the login's database, no transaction
@@ -150,7 +163,7 @@ namespace SqlServerStandIn
                 var ctx = new Ctx { W = w, InProc = true };
                 int status = 0;
                 try { status = CallRpc(name, procId, ps, ctx); }
-                catch (Exception e)
+                catch (Exception e) when (!(e is AttentionSignal))
                 {
                     if (e is AlreadyReported) w.Done(0xFE, TokenWriter.DoneError | TokenWriter.DoneMore, 0, 0);
                     else Error(w, e, 0xFE);
@@ -303,12 +316,14 @@ namespace SqlServerStandIn
                 foreach (var st in stmts) Exec(st, ctx);
             }
             catch (ReturnSignal) { }
-            catch (Exception e) { lastError = ToSqlError(e); Error(ctx.W, e, inProc ? 0xFF : 0xFD); if (inProc) throw new AlreadyReported(); }
+            catch (Exception e) when (!(e is AttentionSignal))
+            { lastError = ToSqlError(e); Error(ctx.W, e, inProc ? 0xFF : 0xFD); if (inProc) throw new AlreadyReported(); }
         }
         class AlreadyReported : Exception { }
 
         void Exec(Stmt st, Ctx ctx)
         {
+            if (stream != null && stream.PollAttention()) throw new AttentionSignal();
             switch (st)
             {
                 case Block b: foreach (var x in b.Body) Exec(x, ctx); break;
@@ -324,7 +339,7 @@ namespace SqlServerStandIn
                     break;
                 case TryStmt tr:
                     try { Exec(tr.Try, ctx); }
-                    catch (Exception e) when (!(e is ReturnSignal) && !(e is LoopSignal)) { lastError = ToSqlError(e); if (tr.Catch != null) Exec(tr.Catch, ctx); }
+                    catch (Exception e) when (!(e is ReturnSignal) && !(e is LoopSignal) && !(e is AttentionSignal)) { lastError = ToSqlError(e); if (tr.Catch != null) Exec(tr.Catch, ctx); }
                     break;
                 case Simple s: ExecSimple(s.T, ctx); break;
             }

@@ -21,9 +21,21 @@ namespace SqlServerStandIn
             for (int o = 0; o < n;) { int r = s.Read(b, o, n - o); if (r <= 0) throw new EndOfStreamException(); o += r; }
         }
 
+        byte queuedType; byte[] queued;
+
+        /// <summary>Whether the client has sent an attention (cancel) while a request runs; another message is kept for Read.</summary>
+        public bool PollAttention()
+        {
+            if (queued != null || !(s is System.Net.Sockets.NetworkStream ns) || !ns.DataAvailable) return false;
+            byte type = Read(out byte[] payload);
+            if (type == 6) return true;
+            queuedType = type; queued = payload; return false;
+        }
+
         /// <summary>Reads one message; returns its packet type and the joined payload.</summary>
         public byte Read(out byte[] payload)
         {
+            if (queued != null) { payload = queued; queued = null; return queuedType; }
             var ms = new MemoryStream(); var h = new byte[8]; byte type; Reset = false;
             while (true)
             {
