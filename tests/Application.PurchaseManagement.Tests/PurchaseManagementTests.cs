@@ -53,6 +53,20 @@ public class PurchaseManagementTests
     }
 
     [Fact]
+    public void ScrollingWindowLineEventReachesTheHandlerWithTheLinesFields()
+    {
+        var lines = Runtime.Dictionary.Forms["zalmeZo_Approval_Transfer"].Windows["zalmeZo_Approval_Transfer"].ScrollingWindows["Scroll"];
+        var scroll = PurchaseManagement.Forms.EDmApprovalTransfer.ZalmeZoApprovalTransfer.Scroll;
+        string seen = null;
+        scroll.LineEnterAfterOriginal += (s, e) => seen = scroll.VendorId.Value;
+
+        lines.Fields.Declare<string>("Vendor ID").Value = "V7";
+        lines.LineEnter();
+
+        Assert.Equal("V7", seen);
+    }
+
+    [Fact]
     public void TableFieldIsWrittenAndReadThroughACloneByReference()
     {
         var table = PurchaseManagement.Tables.ZalmeZoApprovalsBarcodeTemp;
