@@ -93,14 +93,7 @@ namespace Microsoft.Dexterity.Applications.DynamicsDictionary
             get { return anchoredField != null; }
         }
 
-        /// <summary>A component value by name.</summary>
-        public object this[string component]
-        {
-            get { return values[component]; }
-            set { values[component] = value; }
-        }
-
-        public ComponentValueCollection Components
+        internal ComponentValueCollection Components
         {
             get { return values; }
         }
@@ -130,12 +123,6 @@ namespace Microsoft.Dexterity.Applications.DynamicsDictionary
         internal AccountNumberCompositeData(ComponentValueCollection values)
         {
             this.values.CopyFrom(values);
-        }
-
-        public object this[string component]
-        {
-            get { return values[component]; }
-            set { values[component] = value; }
         }
 
         internal ComponentValueCollection Components

@@ -60,15 +60,6 @@ namespace Microsoft.Dexterity.Bridge
         Normal = None,
     }
 
-    /// <summary>Numeric storage types (named in the proxies' documentation).</summary>
-    public enum NumericType
-    {
-        Int = 0,
-        Int16 = 1,
-        Int32 = 2,
-        Currency = 3,
-    }
-
     /// <summary>One argument of a script call. An argument made from an anchored field reads
     /// and writes that field; any other argument holds its own value.</summary>
     public class Argument
@@ -162,17 +153,12 @@ namespace Microsoft.Dexterity.Bridge
             }
         }
 
-        public int Count
-        {
-            get { return names.Count; }
-        }
-
-        public IEnumerable<string> Names
+        internal IEnumerable<string> Names
         {
             get { return names.ToArray(); }
         }
 
-        public void CopyFrom(ComponentValueCollection other)
+        internal void CopyFrom(ComponentValueCollection other)
         {
             if (other == null || ReferenceEquals(other, this))
             {

@@ -78,23 +78,6 @@ namespace Microsoft.Dexterity.Bridge
             }
         }
 
-        public bool Contains(string name)
-        {
-            T item;
-            return TryGet(name, out item);
-        }
-
-        public int Count
-        {
-            get
-            {
-                lock (sync)
-                {
-                    return items.Count;
-                }
-            }
-        }
-
         /// <summary>Removes the resource from the collection; the next lookup by its name creates it anew.</summary>
         public bool Remove(T item)
         {

@@ -2,7 +2,6 @@
 // keeps its value; a field made by a caller from a plain value (new Field<T>(v), conversions)
 // is not anchored and only carries that value into a script call.
 using System;
-using System.ComponentModel;
 
 namespace Microsoft.Dexterity.Bridge
 {
@@ -151,33 +150,6 @@ namespace Microsoft.Dexterity.Bridge
         {
         }
 
-        /// <summary>Raised by Change(): before the field's change script (may cancel).</summary>
-        public event CancelEventHandler ChangeBeforeOriginal;
-
-        /// <summary>Raised by Change(): after the field's change script.</summary>
-        public event EventHandler ChangeAfterOriginal;
-
-        /// <summary>Host side: runs the field's change event (before handlers, then after handlers).</summary>
-        public bool Change()
-        {
-            CancelEventArgs e = new CancelEventArgs();
-            CancelEventHandler before = ChangeBeforeOriginal;
-            if (before != null)
-            {
-                before(this, e);
-            }
-            if (e.Cancel)
-            {
-                return false;
-            }
-            EventHandler after = ChangeAfterOriginal;
-            if (after != null)
-            {
-                after(this, EventArgs.Empty);
-            }
-            return true;
-        }
-
         public static implicit operator FieldWithEvents<T>(T value)
         {
             return new FieldWithEvents<T>(value);
@@ -204,7 +176,7 @@ namespace Microsoft.Dexterity.Bridge
     /// <summary>A push button. The host clicks it with Click().</summary>
     public class PushButton : FieldBase
     {
-        public PushButton()
+        internal PushButton()
         {
         }
 
@@ -213,32 +185,17 @@ namespace Microsoft.Dexterity.Bridge
             Name = name;
         }
 
-        /// <summary>Runs before the button's original click script; a handler may cancel the click.</summary>
-        public event CancelEventHandler ClickBeforeOriginal;
-
         /// <summary>Runs after the button's original click script.</summary>
         public event EventHandler ClickAfterOriginal;
 
-        /// <summary>Host side: clicks the button (before handlers, then after handlers).
-        /// Returns false when a before handler cancelled the click.</summary>
-        public bool Click()
+        /// <summary>Host side: clicks the button; the handlers attached after the original run.</summary>
+        public void Click()
         {
-            CancelEventArgs e = new CancelEventArgs();
-            CancelEventHandler before = ClickBeforeOriginal;
-            if (before != null)
-            {
-                before(this, e);
-            }
-            if (e.Cancel)
-            {
-                return false;
-            }
             EventHandler after = ClickAfterOriginal;
             if (after != null)
             {
                 after(this, EventArgs.Empty);
             }
-            return true;
         }
 
         internal override object BoxedValue
@@ -258,7 +215,7 @@ namespace Microsoft.Dexterity.Bridge
     {
         private ComponentValueCollection components = new ComponentValueCollection();
 
-        public CompositeField()
+        internal CompositeField()
         {
         }
 
@@ -267,12 +224,12 @@ namespace Microsoft.Dexterity.Bridge
             Name = name;
         }
 
-        public ComponentValueCollection Components
+        internal ComponentValueCollection Components
         {
             get { return components; }
         }
 
-        /// <summary>A component value by name.</summary>
+        /// <summary>Host side: a component value by name.</summary>
         public object this[string component]
         {
             get { return components[component]; }

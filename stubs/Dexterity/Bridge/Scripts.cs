@@ -39,9 +39,6 @@ namespace Microsoft.Dexterity.Bridge
         /// <summary>The original script. Null runs nothing.</summary>
         public ScriptBody Body { get; set; }
 
-        /// <summary>How many times the script has been invoked.</summary>
-        public int InvokeCount { get; private set; }
-
         public void Invoke(Argument[] args)
         {
             Invoke(args, InvokeOptions.None);
@@ -65,7 +62,6 @@ namespace Microsoft.Dexterity.Bridge
                 parameters = new Argument[args.Length - 1];
                 Array.Copy(args, 1, parameters, 0, parameters.Length);
             }
-            InvokeCount++;
             Run(AttachType.Before, parameters, returnValue);
             ScriptBody body = Body;
             if (body != null)
@@ -124,11 +120,6 @@ namespace Microsoft.Dexterity.Bridge
         {
             _arguments = args;
         }
-
-        public Argument[] Arguments
-        {
-            get { return _arguments; }
-        }
     }
 
     /// <summary>Event data of a function call: its parameters and its return value argument.</summary>
@@ -139,11 +130,6 @@ namespace Microsoft.Dexterity.Bridge
         public FunctionEventArgs(Argument[] args, Argument returnValue) : base(args)
         {
             _returnValue = returnValue;
-        }
-
-        public Argument ReturnValue
-        {
-            get { return _returnValue; }
         }
     }
 

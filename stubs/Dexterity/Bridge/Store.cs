@@ -164,29 +164,12 @@ namespace Microsoft.Dexterity.Bridge
 
         public bool IsOpen { get; private set; }
 
-        public event System.ComponentModel.CancelEventHandler OpenBeforeOriginal;
-
         public event EventHandler OpenAfterOriginal;
 
-        public event System.ComponentModel.CancelEventHandler CloseBeforeOriginal;
-
-        public event EventHandler CloseAfterOriginal;
-
         /// <summary>Host side: opens the form and its main window (the window named like the
-        /// form): before handlers, then the form opens, then after handlers.
-        /// Returns false when a before handler cancelled.</summary>
-        public bool Open()
+        /// form), then runs the handlers attached after the original open.</summary>
+        public void Open()
         {
-            System.ComponentModel.CancelEventArgs e = new System.ComponentModel.CancelEventArgs();
-            System.ComponentModel.CancelEventHandler before = OpenBeforeOriginal;
-            if (before != null)
-            {
-                before(this, e);
-            }
-            if (e.Cancel)
-            {
-                return false;
-            }
             IsOpen = true;
             windows[Name].IsOpen = true;
             EventHandler after = OpenAfterOriginal;
@@ -194,33 +177,16 @@ namespace Microsoft.Dexterity.Bridge
             {
                 after(this, EventArgs.Empty);
             }
-            return true;
         }
 
         /// <summary>Host side: closes the form and all its windows.</summary>
-        public bool Close()
+        public void Close()
         {
-            System.ComponentModel.CancelEventArgs e = new System.ComponentModel.CancelEventArgs();
-            System.ComponentModel.CancelEventHandler before = CloseBeforeOriginal;
-            if (before != null)
-            {
-                before(this, e);
-            }
-            if (e.Cancel)
-            {
-                return false;
-            }
             IsOpen = false;
             foreach (Window w in windows)
             {
                 w.IsOpen = false;
             }
-            EventHandler after = CloseAfterOriginal;
-            if (after != null)
-            {
-                after(this, EventArgs.Empty);
-            }
-            return true;
         }
     }
 
@@ -229,7 +195,6 @@ namespace Microsoft.Dexterity.Bridge
     {
         private readonly FieldCollection fields;
         private readonly BaseNamedCollection<ScrollingWindow> scrollingWindows;
-        private bool isOpen;
 
         internal Window(DictionaryForm form, string name) : this(form, name, null)
         {
@@ -257,24 +222,8 @@ namespace Microsoft.Dexterity.Bridge
             get { return scrollingWindows; }
         }
 
-        /// <summary>Whether the window is open; the host may set it.</summary>
-        public bool IsOpen
-        {
-            get { return isOpen; }
-            set { isOpen = value; }
-        }
-
-        /// <summary>Host side: opens the window.</summary>
-        public void Open()
-        {
-            isOpen = true;
-        }
-
-        /// <summary>Closes the window.</summary>
-        public void Close()
-        {
-            isOpen = false;
-        }
+        /// <summary>Whether the window is open; the host side may set it.</summary>
+        public bool IsOpen { get; set; }
     }
 
     /// <summary>A scrolling window: its fields are the current line's; the host runs the line events.</summary>
@@ -283,12 +232,9 @@ namespace Microsoft.Dexterity.Bridge
         internal ScrollingWindow(DictionaryForm form, Window window, string name)
             : base(form, name, new FieldOwner(FieldOwner.Kinds.ScrollingWindow, form.Name, window.Name, name, null))
         {
-            ParentWindow = window;
         }
 
-        public Window ParentWindow { get; private set; }
-
-        /// <summary>Whether the current line was changed.</summary>
+        /// <summary>Whether the current line was changed (the host side or a handler sets it).</summary>
         public bool IsChanged { get; set; }
 
         public event System.ComponentModel.CancelEventHandler LineFillBeforeOriginal;
@@ -317,15 +263,10 @@ namespace Microsoft.Dexterity.Bridge
             return Raise(LineEnterBeforeOriginal, LineEnterAfterOriginal);
         }
 
-        /// <summary>Host side: the current line's changes are committed (marks it unchanged after).</summary>
+        /// <summary>Host side: the current line's changes are committed.</summary>
         public bool LineChange()
         {
-            bool done = Raise(LineChangeBeforeOriginal, LineChangeAfterOriginal);
-            if (done)
-            {
-                IsChanged = false;
-            }
-            return done;
+            return Raise(LineChangeBeforeOriginal, LineChangeAfterOriginal);
         }
 
         /// <summary>Host side: the focus leaves a line.</summary>

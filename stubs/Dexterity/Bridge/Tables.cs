@@ -20,7 +20,7 @@ namespace Microsoft.Dexterity.Bridge
         public string Name { get; private set; }
 
         /// <summary>The form whose buffer this is (null for the dictionary's own buffer).</summary>
-        public string FormName { get; private set; }
+        internal string FormName { get; private set; }
 
         public FieldCollection Fields
         {
@@ -89,50 +89,17 @@ namespace Microsoft.Dexterity.Bridge
             this.form = form;
         }
 
-        /// <summary>The form of the store that this proxy stands for.</summary>
-        public DictionaryForm Form
-        {
-            get { return form; }
-        }
-
-        public bool IsOpen
-        {
-            get { return form.IsOpen; }
-        }
-
-        public event System.ComponentModel.CancelEventHandler OpenBeforeOriginal
-        {
-            add { form.OpenBeforeOriginal += value; }
-            remove { form.OpenBeforeOriginal -= value; }
-        }
-
+        /// <summary>Runs after the form opens (the host side opens it with DictionaryForm.Open()).</summary>
         public event EventHandler OpenAfterOriginal
         {
             add { form.OpenAfterOriginal += value; }
             remove { form.OpenAfterOriginal -= value; }
         }
 
-        public event System.ComponentModel.CancelEventHandler CloseBeforeOriginal
-        {
-            add { form.CloseBeforeOriginal += value; }
-            remove { form.CloseBeforeOriginal -= value; }
-        }
-
-        public event EventHandler CloseAfterOriginal
-        {
-            add { form.CloseAfterOriginal += value; }
-            remove { form.CloseAfterOriginal -= value; }
-        }
-
         /// <summary>The form's windows.</summary>
         public BaseNamedCollection<Window> Windows
         {
             get { return form.Windows; }
-        }
-
-        public void Open()
-        {
-            form.Open();
         }
 
         /// <summary>A proxy over a form of the store (callers cast a form they found by name).</summary>
@@ -147,11 +114,6 @@ namespace Microsoft.Dexterity.Bridge
             {
             }
         }
-
-        public void Close()
-        {
-            form.Close();
-        }
     }
 
     /// <summary>Base of the window proxies.</summary>
@@ -165,12 +127,6 @@ namespace Microsoft.Dexterity.Bridge
             FieldTypes.DeclareFromProxy(this, window);
         }
 
-        /// <summary>The window of the store that this proxy stands for.</summary>
-        public Window Window
-        {
-            get { return window; }
-        }
-
         public bool IsOpen
         {
             get { return window.IsOpen; }
@@ -179,11 +135,6 @@ namespace Microsoft.Dexterity.Bridge
         public FieldCollection Fields
         {
             get { return window.Fields; }
-        }
-
-        public void Open()
-        {
-            window.Open();
         }
 
         /// <summary>A proxy over a window of the store (callers cast a window they found by name).</summary>
@@ -197,11 +148,6 @@ namespace Microsoft.Dexterity.Bridge
             internal StoreWindowProxy(Window window) : base(window)
             {
             }
-        }
-
-        public void Close()
-        {
-            window.Close();
         }
     }
 }
