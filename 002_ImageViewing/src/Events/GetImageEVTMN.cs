@@ -177,7 +177,7 @@ namespace ImageViewing.Events
                                 WC.DownloadFile(match2.LogicalFilePath, path3);
                              string httpPath4 = path + "/docs/" + approver.Trim() + moid + "_a" + count3.ToString().Trim() + Path.GetExtension(match2.LogicalFilePath);
                              AddNote("Path2a:" + path3);
-                             AddError("Time:" + DateTime.Now.ToLongTimeString());
+                             AddNote("Time:" + DateTime.Now.ToLongTimeString());
 
                                 writer.WriteStartElement("image");
                                 writer.WriteStartElement("filename");
@@ -296,13 +296,6 @@ namespace ImageViewing.Events
                     {
                         AddNote("Count:" + doc_response.DocumentsOfInterest.FirstOrDefault().Matches.Count().ToString());
                         int count = doc_response.DocumentsOfInterest.FirstOrDefault().Matches.Count();
-                        if (count == 1)
-                        {
-                            value = doc_response.DocumentsOfInterest.FirstOrDefault().Matches.FirstOrDefault().LogicalFilePath.Trim();
-                            value2 = doc_response.DocumentsOfInterest.FirstOrDefault().Matches.FirstOrDefault().DBLocation.Trim();
-                            Tuple<string, string> pathtemp_GRN = new Tuple<string, string>(value, value2);
-                            paths.Add(pathtemp_GRN);
-                        }
                         foreach (DocumentMatch docmatch in doc_response.DocumentsOfInterest.FirstOrDefault().Matches)
                         {
                             value = docmatch.LogicalFilePath;
@@ -328,7 +321,7 @@ namespace ImageViewing.Events
                 {
                     if (paths.Count() == 1)
                     {
-                        value = paths[1].Item1;
+                        value = paths[0].Item1;
                     }
                     else
                     {
