@@ -235,6 +235,8 @@ namespace SqlServerStandIn
             db.Function("_REPLICATE", 2, a => a[0] == null ? null : string.Concat(Enumerable.Repeat(SqlType.ToText(a[0]), (int)Math.Max(0, SqlType.ToLong(a[1])))));
             db.Function("_SPACE", 1, a => new string(' ', (int)Math.Max(0, SqlType.ToLong(a[0]))));
             db.Function("_STR", -1, a => a[0] == null ? null : Math.Round(SqlType.ToDecimal(a[0]), a.Length > 2 ? (int)SqlType.ToLong(a[2]) : 0).ToString(CultureInfo.InvariantCulture).PadLeft(a.Length > 1 ? (int)SqlType.ToLong(a[1]) : 10));
+            db.Function("_REVERSE", 1, a => a[0] == null ? null : new string(SqlType.ToText(a[0]).Reverse().ToArray()));
+            db.Function("_UNICODE", 1, a => a[0] == null || SqlType.ToText(a[0]).Length == 0 ? null : (object)(long)SqlType.ToText(a[0])[0]);
             db.Function("_CHAR", 1, a => a[0] == null ? null : ((char)SqlType.ToLong(a[0])).ToString());
             db.Function("_ASCII", 1, a => a[0] == null || SqlType.ToText(a[0]).Length == 0 ? null : (object)(long)SqlType.ToText(a[0])[0]);
             db.Function("_SQUARE", 1, a => a[0] == null ? null : (object)Math.Pow((double)SqlType.ToDecimal(a[0]), 2));

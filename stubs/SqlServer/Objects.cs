@@ -59,7 +59,8 @@ namespace SqlServerStandIn
                 var vars = new Ctx { Vars = { ["@n"] = name, ["@b"] = body } };
                 if (alter) DropView(schema, name);
                 string translated = Translate(t.Skip(asAt + 1).ToList());
-                try { Exec1("CREATE VIEW \"" + schema + "\".\"" + name + "\" AS " + translated); }
+                string columns = k < t.Count && t[k].IsOp("(") ? " (" + string.Join(", ", t.Skip(k + 1).Take(TSql.Close(t, k) - k - 1).Where(x => x.IsName).Select(x => "\"" + x.Text + "\"")) + ")" : "";
+                try { Exec1("CREATE VIEW \"" + schema + "\".\"" + name + "\"" + columns + " AS " + translated); }
                 catch (SqliteException e) when (e.Message.Contains("cannot reference objects in database"))
                 {   // SQLite keeps a view within its own file: a view over other databases lives in each session's temp schema
                     Exec1("INSERT INTO \"" + schema + "\".__xviews(name, body) VALUES (@n, @b)", vars);
@@ -275,6 +276,12 @@ namespace SqlServerStandIn
             }
             var sql = "CREATE " + (schema == "temp" ? "TEMP " : "") + "TABLE \"" + schema + "\".\"" + name + "\" (" + string.Join(", ", items.Select(TSql.Join)) + ")";
             Exec1(sql);
+            // datetime values are kept as text 'yyyy-MM-dd HH:mm:ss.fff' (dates 'yyyy-MM-dd') so that they compare as SQL Server's do
+            var dated = items.Where(d => d.Count > 1 && d[1].Kind == K.Word && System.Text.RegularExpressions.Regex.IsMatch(d[1].Text, "^(small)?datetime2?$|^date$", System.Text.RegularExpressions.RegexOptions.IgnoreCase))
+                .Select(d => "\"" + d[0].Text + "\" = _CONV(NEW.\"" + d[0].Text + "\", '" + d[1].Text.ToLowerInvariant() + "', NULL)").ToList();
+            if (dated.Count > 0)
+                foreach (var ev in new[] { "INSERT", "UPDATE" })
+                    Exec1("CREATE TRIGGER \"" + schema + "\".\"__dt_" + name + "_" + ev + "\" AFTER " + ev + " ON \"" + name + "\" BEGIN UPDATE \"" + name + "\" SET " + string.Join(", ", dated) + " WHERE rowid = NEW.rowid; END");
             foreach (var col in identities)
             {
                 if (schema != "temp") Exec1("INSERT INTO \"" + schema + "\".__identity(tbl, col) VALUES (@t, @c)", new Ctx { Vars = { ["@t"] = name, ["@c"] = col } });

@@ -125,6 +125,7 @@ namespace SqlServerStandIn
                     switch (n)
                     {
                         case "ISNULL": r.Add(Tok.W("IFNULL")); continue;
+                        case "COUNT_BIG": r.Add(Tok.W("COUNT")); continue;
                         case "LEN": case "LEFT": case "RIGHT": case "DATALENGTH": r.Add(Tok.W("_" + n)); continue;
                         case "GETDATE": case "SYSDATETIME": r.AddRange(TSql.Lex(Now)); i = close; continue;
                         case "GETUTCDATE": case "SYSUTCDATETIME": r.AddRange(TSql.Lex("strftime('%Y-%m-%d %H:%M:%f','now')")); i = close; continue;
@@ -152,7 +153,7 @@ namespace SqlServerStandIn
                                 repl.Add(Tok.O(",")); repl.Add(Tok.W("NULL")); repl.Add(Tok.O(")"));
                                 t = t.Take(i).Concat(repl).Concat(t.Skip(close + 1)).ToList(); i--; continue;
                             }
-                        case "OBJECT_ID": case "OBJECTPROPERTY": case "COLUMNPROPERTY": case "CHARINDEX": case "YEAR": case "MONTH": case "DAY": case "STUFF": case "REPLICATE": case "SPACE": case "STR": case "ERROR_MESSAGE": case "ERROR_NUMBER": case "DB_ID": case "SQUARE": case "POWER": case "FLOOR": case "CEILING": case "ISNUMERIC": case "ISDATE": case "CHAR": case "ASCII": case "EOMONTH":
+                        case "OBJECT_ID": case "OBJECTPROPERTY": case "COLUMNPROPERTY": case "CHARINDEX": case "YEAR": case "MONTH": case "DAY": case "STUFF": case "REPLICATE": case "SPACE": case "STR": case "ERROR_MESSAGE": case "ERROR_NUMBER": case "DB_ID": case "SQUARE": case "POWER": case "FLOOR": case "CEILING": case "ISNUMERIC": case "ISDATE": case "CHAR": case "ASCII": case "EOMONTH": case "REVERSE": case "UNICODE":
                             r.Add(Tok.W("_" + n)); continue;
                     }
                 }
@@ -215,7 +216,8 @@ namespace SqlServerStandIn
                         if (k > 0 && r[k - 1].Kind == K.Word && (StrFuncs.Contains(r[k - 1].Text))) return true;
                         if (k > 0 && r[k - 1].Is("_CONV")) return r.Skip(k).Any(z => z.Kind == K.Str && z.Text.IndexOf("char", StringComparison.OrdinalIgnoreCase) >= 0);
                         if (k > 0 && r[k - 1].Is("IFNULL")) return r.Skip(k).Any(z => z.Kind == K.Str);
-                        return false;
+                        if (k > 0 && r[k - 1].Kind == K.Word && !r[k - 1].IsAny("AND", "OR", "NOT", "WHERE", "SELECT", "ON", "WHEN", "THEN", "ELSE", "IN", "SET")) return false;
+                        return r.Skip(k).Any(z => z.IsOp("||") || z.Kind == K.Str || StrVar(z)); // a bracketed string expression
                     }
                 }
             }
