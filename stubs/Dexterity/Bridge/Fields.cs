@@ -25,7 +25,8 @@ namespace Microsoft.Dexterity.Bridge
         }
     }
 
-    /// <summary>A typed field.</summary>
+    /// <summary>A typed field. A field converted from a plain value is a SingleSelectList, the
+    /// most derived typed field, so the proxies may cast it to any typed field of T.</summary>
     public class Field<T> : FieldBase
     {
         private T value;
@@ -101,7 +102,7 @@ namespace Microsoft.Dexterity.Bridge
 
         public static implicit operator Field<T>(T value)
         {
-            return new Field<T>(value);
+            return new SingleSelectList<T>(value);
         }
     }
 
@@ -118,7 +119,7 @@ namespace Microsoft.Dexterity.Bridge
 
         public static implicit operator FieldReadOnly<T>(T value)
         {
-            return new FieldReadOnly<T>(value);
+            return new SingleSelectList<T>(value);
         }
     }
 
@@ -135,7 +136,7 @@ namespace Microsoft.Dexterity.Bridge
 
         public static implicit operator FieldReadWrite<T>(T value)
         {
-            return new FieldReadWrite<T>(value);
+            return new SingleSelectList<T>(value);
         }
     }
 
@@ -152,7 +153,7 @@ namespace Microsoft.Dexterity.Bridge
 
         public static implicit operator FieldWithEvents<T>(T value)
         {
-            return new FieldWithEvents<T>(value);
+            return new SingleSelectList<T>(value);
         }
     }
 

@@ -33,7 +33,7 @@ namespace Microsoft.Dexterity.Bridge
 
         public string Name { get; private set; }
 
-        /// <summary>True for a function: its call's first argument carries the return value.</summary>
+        /// <summary>True for a function: its call's first argument (if any) carries the return value.</summary>
         public bool IsFunction { get; private set; }
 
         /// <summary>The original script. Null runs nothing.</summary>
@@ -52,12 +52,8 @@ namespace Microsoft.Dexterity.Bridge
             }
             Argument returnValue = null;
             Argument[] parameters = args;
-            if (IsFunction)
+            if (IsFunction && args.Length > 0)
             {
-                if (args.Length == 0)
-                {
-                    throw new ArgumentException("A function call carries its return value as the first argument.", "args");
-                }
                 returnValue = args[0];
                 parameters = new Argument[args.Length - 1];
                 Array.Copy(args, 1, parameters, 0, parameters.Length);
