@@ -53,6 +53,15 @@ namespace ImageViewing.Tests
         }
 
         [Fact]
+        public void GetUrl_EventMaster_on_a_test_system_searches_the_U_reference()
+        {
+            AddEm("em-450.pdf", "LOC450", "UPMV450");
+            TestHost.SetAppSetting("ExtraOptions", "BraritroTest");
+            try { Assert.Equal(s.Docs.BaseUrl + "files/em-450.pdf", Em().GetUrl("PMV450", "jsmith", TestHost.Config)); }
+            finally { TestHost.SetAppSetting("ExtraOptions", ""); }
+        }
+
+        [Fact]
         public void GetUrl_EventMaster_partly_approved_invoice_gives_its_one_receipt_document()
         {
             SqlViewerTests.AddVoucher(s, "zalmeZo0004_vw", "POPIV430", 12, "");

@@ -70,6 +70,16 @@ namespace ImageViewing.Tests
         }
 
         [Fact]
+        public void GetUrl_Filestream_without_service_password_points_at_the_users_folder()
+        {
+            TestHost.SetConnectionString("FSConnection", "Data Source=127.0.0.1;Initial Catalog=FSDB;User ID=sa;Password=none;Domain=fsadmin;serverLocation=" + s.Docs.BaseUrl + ";");
+            var calls = s.Docs.Requests().Count;
+            Assert.Equal("http://127.0.0.1/pm/Docs/jsmith", Fs("V130", "4").GetUrl("V130", "jsmith", TestHost.Config));
+            Assert.Equal(calls, s.Docs.Requests().Count);
+            Multi("no");
+        }
+
+        [Fact]
         public void UploadImage_GetAtt_and_DeleteImage_work_on_the_expense_attachment()
         {
             Multi("no");
