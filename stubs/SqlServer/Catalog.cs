@@ -306,7 +306,7 @@ namespace SqlServerStandIn
                 case "money": case "smallmoney": return (double)Math.Round(SqlType.ToDecimal(v), 4, MidpointRounding.AwayFromZero);
                 case "float": case "real": return (double)SqlType.ToDecimal(v);
                 case "datetime": case "smalldatetime": case "datetime2": return SqlType.Format(ParseStyled(v, style));
-                case "date": return ParseStyled(v, style).ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
+                case "date": return SqlType.Format(ParseStyled(v, style).Date); // compares with datetime values as SQL Server's date does
                 case "char": case "varchar": case "nchar": case "nvarchar": case "text": case "ntext": case "sysname":
                     {
                         string s;

@@ -276,16 +276,19 @@ namespace SqlServerStandIn
             }
             var sql = "CREATE " + (schema == "temp" ? "TEMP " : "") + "TABLE \"" + schema + "\".\"" + name + "\" (" + string.Join(", ", items.Select(TSql.Join)) + ")";
             Exec1(sql);
+            // the row id by a name no column hides (a column may be called RowID)
+            var colNames = new HashSet<string>(items.Where(d => d.Count > 0 && d[0].Kind == K.Quoted).Select(d => d[0].Text), StringComparer.OrdinalIgnoreCase);
+            string rid = new[] { "rowid", "_rowid_", "oid" }.First(x => !colNames.Contains(x));
             // datetime values are kept as text 'yyyy-MM-dd HH:mm:ss.fff' (dates 'yyyy-MM-dd') so that they compare as SQL Server's do
             var dated = items.Where(d => d.Count > 1 && d[1].Kind == K.Word && System.Text.RegularExpressions.Regex.IsMatch(d[1].Text, "^(small)?datetime2?$|^date$", System.Text.RegularExpressions.RegexOptions.IgnoreCase))
                 .Select(d => "\"" + d[0].Text + "\" = _CONV(NEW.\"" + d[0].Text + "\", '" + d[1].Text.ToLowerInvariant() + "', NULL)").ToList();
             if (dated.Count > 0)
                 foreach (var ev in new[] { "INSERT", "UPDATE" })
-                    Exec1("CREATE TRIGGER \"" + schema + "\".\"__dt_" + name + "_" + ev + "\" AFTER " + ev + " ON \"" + name + "\" BEGIN UPDATE \"" + name + "\" SET " + string.Join(", ", dated) + " WHERE rowid = NEW.rowid; END");
+                    Exec1("CREATE TRIGGER \"" + schema + "\".\"__dt_" + name + "_" + ev + "\" AFTER " + ev + " ON \"" + name + "\" BEGIN UPDATE \"" + name + "\" SET " + string.Join(", ", dated) + " WHERE " + rid + " = NEW." + rid + "; END");
             foreach (var col in identities)
             {
                 if (schema != "temp") Exec1("INSERT INTO \"" + schema + "\".__identity(tbl, col) VALUES (@t, @c)", new Ctx { Vars = { ["@t"] = name, ["@c"] = col } });
-                Exec1("CREATE TRIGGER \"" + schema + "\".\"__ident_" + name + "_" + col + "\" AFTER INSERT ON \"" + name + "\" WHEN NEW.\"" + col + "\" IS NULL BEGIN UPDATE \"" + name + "\" SET \"" + col + "\" = NEW.rowid WHERE rowid = NEW.rowid; END");
+                Exec1("CREATE TRIGGER \"" + schema + "\".\"__ident_" + name + "_" + col + "\" AFTER INSERT ON \"" + name + "\" WHEN NEW.\"" + col + "\" IS NULL BEGIN UPDATE \"" + name + "\" SET \"" + col + "\" = NEW." + rid + " WHERE " + rid + " = NEW." + rid + "; END");
             }
         }
 

@@ -106,6 +106,7 @@ namespace SqlServerStandIn
         public static string Find(string name)
         {
             if (string.IsNullOrEmpty(name)) return null;
+            name = name.TrimEnd(' '); // SQL Server ignores trailing spaces in names
             return All().FirstOrDefault(n => string.Equals(n, name, StringComparison.OrdinalIgnoreCase));
         }
 

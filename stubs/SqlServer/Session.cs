@@ -278,6 +278,7 @@ namespace SqlServerStandIn
         public string SchemaOf(string dbName)
         {
             if (dbName == null) return null;
+            dbName = dbName.TrimEnd(' ');
             if (dbName.Equals(Current, StringComparison.OrdinalIgnoreCase)) return "main";
             string found = Databases.Find(dbName);
             if (found == null) return null;

@@ -236,15 +236,20 @@ namespace SqlServerStandIn
         /// <summary>The wire type for a column without a declared type, from its values.</summary>
         public static SqlType FromValues(IEnumerable<object> values)
         {
-            SqlType t = null; int maxLen = 1;
+            SqlType t = null; int maxLen = 1; bool sawDate = false, sawOther = false;
             foreach (var v in values)
             {
                 if (v is long l) { if (t == null || t.Tds == INTN) t = Int(l >= int.MinValue && l <= int.MaxValue && (t == null || t.Len <= 4) ? 4 : 8); }
                 else if (v is double) { if (t == null || t.Tds == INTN) t = new SqlType { Tds = FLTN, Len = 8 }; }
-                else if (v is string s) { t = t == null || t.Tds == NVARCHAR || t.Tds == NTEXT ? t : null; maxLen = Math.Max(maxLen, s.Length); if (t == null) t = new SqlType { Tds = NVARCHAR }; }
+                else if (v is string s)
+                {
+                    t = t == null || t.Tds == NVARCHAR || t.Tds == NTEXT ? t : null; maxLen = Math.Max(maxLen, s.Length); if (t == null) t = new SqlType { Tds = NVARCHAR };
+                    if (s.Length == 23 && System.Text.RegularExpressions.Regex.IsMatch(s, @"^\d{4}-\d\d-\d\d \d\d:\d\d:\d\d\.\d{3}$")) sawDate = true; else sawOther = true;
+                }
                 else if (v is byte[] b) { t = new SqlType { Tds = BIGVARBIN, Len = 8000 }; }
             }
             if (t == null) return Int(4);
+            if (t.Tds == NVARCHAR && sawDate && !sawOther) return new SqlType { Tds = DTN, Len = 8 }; // GETDATE(), DATEADD(), CONVERT(datetime, ...)
             if (t.Tds == NVARCHAR) { if (maxLen > 4000) t = Long(NTEXT, 0); else t.Len = 8000; }
             return t;
         }
