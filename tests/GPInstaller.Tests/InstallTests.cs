@@ -37,6 +37,8 @@ namespace GPInstaller.Tests
             Write(root, "Company/Startup/s2_nomarker.sql", "SELECT 1");
             Write(root, "Company/Invoices/i1_company.sql", "USE %COMPANYDBNAME%|INSERT INTO dbo.TestCompany (Name) VALUES ('invoices')");
             var settings = Properties.Settings.Default;
+            var scriptLog = Common.GetLogFolder() + "Startup_" + settings.DevLogFileName;
+            File.Delete(scriptLog);
             settings.UseScriptFolder_Custom = "true";
             settings.ScriptFolder_Custom = root;
             try
@@ -64,7 +66,7 @@ namespace GPInstaller.Tests
                     Assert.Equal(new[] { "THREE", "TWO", "final" }, Rows("DYNAMICS", "SELECT Source FROM dbo.TestSysLog"));
                     Assert.Equal(new[] { "Fabrikam, Inc.", "invoices" }, Rows("TWO", "SELECT Name FROM dbo.TestCompany"));
                     Assert.Contains("Installer process failed on 2 scripts. \r\n Please check the logs for details.", Ui.TakeBoxes());
-                    Assert.Contains("Unable to determine which database", File.ReadAllText(Common.GetLogFolder() + "Startup_" + settings.DevLogFileName));
+                    Assert.StartsWith("s2_nomarker.sql -> ", File.ReadAllText(scriptLog));
                 }
             }
             finally
