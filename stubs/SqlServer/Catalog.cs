@@ -34,6 +34,7 @@ namespace SqlServerStandIn
             ["SYS_SCHEMAS"] = "name nvarchar(128), schema_id int, principal_id int",
             ["SYSPROCESSES"] = "spid smallint, dbid smallint, status nchar(30), loginame nchar(128), program_name nchar(128), hostname nchar(128)",
             ["SYSUSERS"] = "uid smallint, name nvarchar(128), issqlrole int",
+            ["SYS_DM_EXEC_SESSIONS"] = "session_id smallint, database_id smallint, login_name nvarchar(128), program_name nvarchar(128), host_name nvarchar(128), status nvarchar(30), is_user_process bit",
         };
 
         public static readonly System.Collections.Concurrent.ConcurrentDictionary<int, Session> Live = new System.Collections.Concurrent.ConcurrentDictionary<int, Session>();
@@ -195,8 +196,13 @@ namespace SqlServerStandIn
                         rows.Add(new object[] { Id(dbName, (string)m[0]) % 30000, m[0], 0 });
                     break;
                 case "SYSPROCESSES":
+                case "SYS_DM_EXEC_SESSIONS":
                     foreach (var s in Live.Values.ToList())
-                        rows.Add(new object[] { s.spid, Databases.All().FindIndex(d => d.Equals(s.Current, StringComparison.OrdinalIgnoreCase)) + 1, "runnable", s.Login, s.AppName, "localhost" });
+                    {
+                        int dbid = Databases.All().FindIndex(d => d.Equals(s.Current, StringComparison.OrdinalIgnoreCase)) + 1;
+                        rows.Add(view == "SYSPROCESSES" ? new object[] { s.spid, dbid, "runnable", s.Login, s.AppName, "localhost" }
+                            : new object[] { s.spid, dbid, s.Login, s.AppName, "localhost", "running", 1 });
+                    }
                     break;
             }
             var names = cols.Split(',').Select(c => c.Trim().Split(' ')[0]).ToList();

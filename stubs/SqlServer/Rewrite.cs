@@ -61,7 +61,7 @@ namespace SqlServerStandIn
                 if (Eq(p[k], "INFORMATION_SCHEMA") || (Eq(p[k], "sys") && p[k + 1] != null))
                 {
                     string dbn = k > 0 ? p[0].Text : Current, view = (Eq(p[k], "sys") ? "sys_" : "") + p[k + 1].Text;
-                    if (view.Equals("sys_databases", StringComparison.OrdinalIgnoreCase)) dbn = "master";
+                    if (view.Equals("sys_databases", StringComparison.OrdinalIgnoreCase) || view.Equals("sys_dm_exec_sessions", StringComparison.OrdinalIgnoreCase)) dbn = "master";
                     return Catalog(dbn, view).Concat(Rest(p, k + 2));
                 }
             if (c == 3 && SysTables.Contains(p[2].Text) && (p[1] == null || Eq(p[1], "dbo"))) return Catalog(p[2].Text.Equals("sysdatabases", StringComparison.OrdinalIgnoreCase) ? "master" : p[0].Text, p[2].Text);
