@@ -17,19 +17,19 @@ namespace PurchMgtImageVwGP12Addin
     public class GPAddIn : IDexterityAddIn
     {
 
-        private static Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmTransactionStatusForm _StatusForm = Microsoft.Dexterity.Applications.PurchaseManagement.Forms.EDmTransactionStatus;
-        private static Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmImageSearchForm _gotoDocViewer = Microsoft.Dexterity.Applications.PurchaseManagement.Forms.EDmImageSearch;
-        private static Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmAttachApproversForm _ApproversForm = Microsoft.Dexterity.Applications.PurchaseManagement.Forms.EDmAttachApprovers;
-        private static Microsoft.Dexterity.Applications.PurchaseManagementDictionary.EDmAttachApproversPopForm _AppoversPopForm = Microsoft.Dexterity.Applications.PurchaseManagement.Forms.EDmAttachApproversPop;
+        private static Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoTransactionStatusForm _StatusForm = Microsoft.Dexterity.Applications.PurchaseManagement.Forms.EDmTransactionStatus;
+        private static Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoImageSearchForm _gotoDocViewer = Microsoft.Dexterity.Applications.PurchaseManagement.Forms.EDmImageSearch;
+        private static Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoAttachApproversForm _ApproversForm = Microsoft.Dexterity.Applications.PurchaseManagement.Forms.EDmAttachApprovers;
+        private static Microsoft.Dexterity.Applications.PurchaseManagementDictionary.ZalmeZoAttachApproversPopForm _AppoversPopForm = Microsoft.Dexterity.Applications.PurchaseManagement.Forms.EDmAttachApproversPop;
 
         public void Initialize()
         {
-            _StatusForm.EDmTransactionStatus.ZoomButton.ClickAfterOriginal += new EventHandler(zoomButton_ClickAfterOriginal);
+            _StatusForm.ZalmeZoTransactionStatus.ZoomButton.ClickAfterOriginal += new EventHandler(zoomButton_ClickAfterOriginal);
             _gotoDocViewer.OpenAfterOriginal += new EventHandler(zoom_OpenAfterOriginal);
-            _ApproversForm.EDmAttachApprovers.ZoomButton2.ClickAfterOriginal += new EventHandler(zoomStdApprs_ClickAfterOriginal);
-            _ApproversForm.EDmAttachApprovers.ZoomButtons1.ClickAfterOriginal += new EventHandler(zoomOthApprs_ClickAfterOriginal);
-            _AppoversPopForm.EDmAttachApproversPop.ZoomButton2.ClickAfterOriginal += new EventHandler(zoomStdApprsPop_ClickAfterOriginal);
-            _AppoversPopForm.EDmAttachApproversPop.ZoomButtons1.ClickAfterOriginal += new EventHandler(zoomOthApprsPop_ClickAfterOriginal);
+            _ApproversForm.ZalmeZoAttachApprovers.ZoomButton2.ClickAfterOriginal += new EventHandler(zoomStdApprs_ClickAfterOriginal);
+            _ApproversForm.ZalmeZoAttachApprovers.ZoomButtons1.ClickAfterOriginal += new EventHandler(zoomOthApprs_ClickAfterOriginal);
+            _AppoversPopForm.ZalmeZoAttachApproversPop.ZoomButton2.ClickAfterOriginal += new EventHandler(zoomStdApprsPop_ClickAfterOriginal);
+            _AppoversPopForm.ZalmeZoAttachApproversPop.ZoomButtons1.ClickAfterOriginal += new EventHandler(zoomOthApprsPop_ClickAfterOriginal);
         }
 
         private static void zoomButton_ClickAfterOriginal(object sender, EventArgs e)
@@ -44,12 +44,12 @@ namespace PurchMgtImageVwGP12Addin
             try
             {
 
-                bool statusIsOpen = Microsoft.Dexterity.Applications.PurchaseManagement.Forms.EDmTransactionStatus.EDmTransactionStatus.IsOpen;
+                bool statusIsOpen = Microsoft.Dexterity.Applications.PurchaseManagement.Forms.EDmTransactionStatus.ZalmeZoTransactionStatus.IsOpen;
 
                 if (statusIsOpen == true)
                 {
 
-                    short series = (short)Microsoft.Dexterity.Applications.PurchaseManagement.Forms.EDmTransactionStatus.EDmTransactionStatus.Series; ;
+                    short series = (short)Microsoft.Dexterity.Applications.PurchaseManagement.Forms.EDmTransactionStatus.ZalmeZoTransactionStatus.Series; ;
 
 
                     string vchr = "";
@@ -57,21 +57,21 @@ namespace PurchMgtImageVwGP12Addin
                     int line = 0;
                     if (series == 21)
                     {
-                        vchr = (string)Microsoft.Dexterity.Applications.PurchaseManagement.Forms.EDmTransactionStatus.EDmTransactionStatus.EDmExpenseId;
-                        line = (int)Microsoft.Dexterity.Applications.PurchaseManagement.Forms.EDmTransactionStatus.EDmTransactionStatus.Ord;
-                        if ((short)Microsoft.Dexterity.Applications.PurchaseManagement.Forms.EDmTransactionStatus.EDmTransactionStatus.Status > 1)
+                        vchr = (string)Microsoft.Dexterity.Applications.PurchaseManagement.Forms.EDmTransactionStatus.ZalmeZoTransactionStatus.ZalmeZoExpenseId;
+                        line = (int)Microsoft.Dexterity.Applications.PurchaseManagement.Forms.EDmTransactionStatus.ZalmeZoTransactionStatus.Ord;
+                        if ((short)Microsoft.Dexterity.Applications.PurchaseManagement.Forms.EDmTransactionStatus.ZalmeZoTransactionStatus.Status > 1)
                             hist = true;
                     }
                     else if (series == 4) //Voucher
                     {
-                        vchr = (string)Microsoft.Dexterity.Applications.PurchaseManagement.Forms.EDmTransactionStatus.EDmTransactionStatus.VoucherNumber;
-                        if ((short)Microsoft.Dexterity.Applications.PurchaseManagement.Forms.EDmTransactionStatus.EDmTransactionStatus.Status > 1)
+                        vchr = (string)Microsoft.Dexterity.Applications.PurchaseManagement.Forms.EDmTransactionStatus.ZalmeZoTransactionStatus.VoucherNumber;
+                        if ((short)Microsoft.Dexterity.Applications.PurchaseManagement.Forms.EDmTransactionStatus.ZalmeZoTransactionStatus.Status > 1)
                             hist = true;
                     }
                     else //pop
                     {
-                        vchr = (string)Microsoft.Dexterity.Applications.PurchaseManagement.Forms.EDmTransactionStatus.EDmTransactionStatus.PopReceiptNumber;
-                        if ((short)Microsoft.Dexterity.Applications.PurchaseManagement.Forms.EDmTransactionStatus.EDmTransactionStatus.Status > 0)
+                        vchr = (string)Microsoft.Dexterity.Applications.PurchaseManagement.Forms.EDmTransactionStatus.ZalmeZoTransactionStatus.PopReceiptNumber;
+                        if ((short)Microsoft.Dexterity.Applications.PurchaseManagement.Forms.EDmTransactionStatus.ZalmeZoTransactionStatus.Status > 0)
                             hist = true;
                     }
 
@@ -116,14 +116,14 @@ namespace PurchMgtImageVwGP12Addin
             
             try
             {
-                bool attachIsOpen = Microsoft.Dexterity.Applications.PurchaseManagement.Forms.EDmAttachApprovers.EDmAttachApprovers.IsOpen;
+                bool attachIsOpen = Microsoft.Dexterity.Applications.PurchaseManagement.Forms.EDmAttachApprovers.ZalmeZoAttachApprovers.IsOpen;
 
                 if (attachIsOpen == true)
                 {
 
                     short series = 4;
 
-                    string vchr = (string)Microsoft.Dexterity.Applications.PurchaseManagement.Forms.EDmAttachApprovers.EDmAttachApprovers.VoucherNumber;
+                    string vchr = (string)Microsoft.Dexterity.Applications.PurchaseManagement.Forms.EDmAttachApprovers.ZalmeZoAttachApprovers.VoucherNumber;
                     bool hist = false;
 
                     openImage(vchr, hist, series, 0);
@@ -155,14 +155,14 @@ namespace PurchMgtImageVwGP12Addin
             
             try
             {
-                bool attachIsOpen = Microsoft.Dexterity.Applications.PurchaseManagement.Forms.EDmAttachApproversPop.EDmAttachApproversPop.IsOpen;
+                bool attachIsOpen = Microsoft.Dexterity.Applications.PurchaseManagement.Forms.EDmAttachApproversPop.ZalmeZoAttachApproversPop.IsOpen;
 
                 if (attachIsOpen == true)
                 {
 
                     short series = 12;
 
-                    string vchr = (string)Microsoft.Dexterity.Applications.PurchaseManagement.Forms.EDmAttachApproversPop.EDmAttachApproversPop.PopReceiptNumber;
+                    string vchr = (string)Microsoft.Dexterity.Applications.PurchaseManagement.Forms.EDmAttachApproversPop.ZalmeZoAttachApproversPop.PopReceiptNumber;
                     bool hist = false;
 
                     openImage(vchr, hist, series, 0);

@@ -4,6 +4,7 @@ using System.Xml;
 using System.Runtime.InteropServices;
 using System.Runtime.ConstrainedExecution;
 using Microsoft.Win32.SafeHandles;
+using Tortezo = ImageViewing.Tortezo;
 
 namespace PurchMgtImageVwGP12Addin
 {

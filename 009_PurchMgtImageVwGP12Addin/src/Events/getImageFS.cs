@@ -3,6 +3,7 @@ using System.Linq;
 using System.Text;
 using Microsoft.Dexterity.Applications;
 using System.Data.Odbc;
+using Tortezo = ImageViewing.Tortezo;
 
 namespace PurchMgtImageVwGP12Addin.Events
 {
