@@ -125,7 +125,9 @@ namespace SqlServerStandIn
                     switch (n)
                     {
                         case "ISNULL": r.Add(Tok.W("IFNULL")); continue;
-                        case "COUNT_BIG": r.Add(Tok.W("COUNT")); continue;
+                        case "COUNT_BIG":
+                            r.AddRange(new[] { Tok.W("_CONV"), Tok.O("("), Tok.W("COUNT") }); r.AddRange(Funcs(t.GetRange(i + 1, close - i), ctx));
+                            r.AddRange(new[] { Tok.O(","), Tok.S("bigint"), Tok.O(","), Tok.W("NULL"), Tok.O(")") }); i = close; continue;
                         case "LEN": case "LEFT": case "RIGHT": case "DATALENGTH": r.Add(Tok.W("_" + n)); continue;
                         case "GETDATE": case "SYSDATETIME": r.AddRange(TSql.Lex(Now)); i = close; continue;
                         case "GETUTCDATE": case "SYSUTCDATETIME": r.AddRange(TSql.Lex("strftime('%Y-%m-%d %H:%M:%f','now')")); i = close; continue;
@@ -217,7 +219,9 @@ namespace SqlServerStandIn
                         if (k > 0 && r[k - 1].Is("_CONV")) return r.Skip(k).Any(z => z.Kind == K.Str && z.Text.IndexOf("char", StringComparison.OrdinalIgnoreCase) >= 0);
                         if (k > 0 && r[k - 1].Is("IFNULL")) return r.Skip(k).Any(z => z.Kind == K.Str);
                         if (k > 0 && r[k - 1].Kind == K.Word && !r[k - 1].IsAny("AND", "OR", "NOT", "WHERE", "SELECT", "ON", "WHEN", "THEN", "ELSE", "IN", "SET")) return false;
-                        return r.Skip(k).Any(z => z.IsOp("||") || z.Kind == K.Str || StrVar(z)); // a bracketed string expression
+                        int dd = 0; bool str = false; // a bracketed string expression: a literal or || directly inside
+                        foreach (var z in r.Skip(k)) { if (z.IsOp("(")) dd++; else if (z.IsOp(")")) dd--; else if (dd == 1 && (z.IsOp("||") || z.Kind == K.Str || StrVar(z))) str = true; }
+                        return str;
                     }
                 }
             }

@@ -245,7 +245,7 @@ namespace SqlServerStandIn
                 if (m.StartsWith("NOT NULL constraint failed: "))
                     return new SqlError(515, "Cannot insert the value NULL into column '" + m.Substring(28) + "'; column does not allow nulls. INSERT fails.");
                 if (m.Contains("syntax error")) return new SqlError(102, "Incorrect syntax: " + m + ".", 15);
-                if (m.StartsWith("table ") && m.EndsWith(" already exists")) return new SqlError(2714, "There is already an object named '" + m.Substring(6, m.Length - 21) + "' in the database.");
+                if (m.StartsWith("table ") && m.EndsWith(" already exists")) return new SqlError(2714, "There is already an object named '" + m.Substring(6, m.Length - 21).Trim('"') + "' in the database.");
                 return new SqlError(50000, m);
             }
             return new SqlError(50000, m);
@@ -358,6 +358,7 @@ namespace SqlServerStandIn
         {
             string sql = Translate(t, ctx);
             if (Program.Verbose) Program.Log("   -> " + sql);
+            lastSql = sql;
             try { return Exec1(sql, ctx); }
             catch (SqliteException e) when (e.Message.StartsWith("no such table: ") && !e.Message.Contains("."))
             {   // perhaps a cross-database view that another session made since this one opened
@@ -508,10 +509,108 @@ namespace SqlServerStandIn
             return -1;
         }
 
+        string lastSql;
+
+        /// <summary>Finds the SQL types of expression columns that SQLite gives none: aggregates (MAX, MIN,
+        /// SUM, AVG, COUNT) over typed columns, CONVERT/CAST, and columns of subqueries, as SQL Server types them.</summary>
+        void InferTypes(ResultSet rs, string sql)
+        {
+            if (sql == null || rs.Columns.All(c => c.DeclType != null)) return;
+            var items = ItemTypes(TSql.Lex(sql), 0);
+            if (items == null || items.Count != rs.Columns.Count) return;
+            for (int c = 0; c < items.Count; c++) if (rs.Columns[c].DeclType == null) rs.Columns[c].DeclType = items[c].Item2;
+        }
+
+        /// <summary>The (name, declared type) of each item of a SELECT's list; null when it is not a plain SELECT.</summary>
+        List<(string, string)> ItemTypes(List<Tok> t, int level)
+        {
+            if (t.Count == 0 || !t[0].Is("SELECT") || level > 4) return null;
+            int i = 1; while (i < t.Count && t[i].IsAny("DISTINCT", "ALL")) i++;
+            int end = FindDepth0(t, i, "FROM"); bool hasFrom = end >= 0; if (!hasFrom) end = t.Count;
+            foreach (var w in new[] { "WHERE", "GROUP", "ORDER", "LIMIT", "UNION", "HAVING" }) { int k = FindDepth0(t, i, w); if (k >= 0 && k < end) end = k; }
+            var fromToks = new List<Tok>();
+            if (hasFrom)
+            {
+                int fe = t.Count;
+                foreach (var w in new[] { "GROUP", "ORDER", "LIMIT", "UNION", "HAVING" }) { int k = FindDepth0(t, end, w); if (k >= 0 && k < fe) fe = k; }
+                fromToks = t.Skip(end).Take(fe - end).ToList();
+            }
+            string from = fromToks.Count > 0 ? " " + TSql.Join(fromToks) : "";
+            string Probe(List<Tok> e) { try { return db.DeclType("SELECT " + TSql.Join(e) + from); } catch { return null; } }
+            string TypeOf(List<Tok> e)
+            {
+                string d = Probe(e);
+                if (d != null || e.Count == 0 || !e.All(x => x.IsName || x.IsOp("."))) return d;
+                // a column of a subquery in FROM: ( SELECT ... ) [AS] alias
+                string col = e[e.Count - 1].Text, alias = e.Count >= 3 ? e[e.Count - 3].Text : null;
+                for (int k = 0; k < fromToks.Count; k++)
+                {
+                    if (!fromToks[k].IsOp("(") || k + 1 >= fromToks.Count || !fromToks[k + 1].Is("SELECT")) continue;
+                    int cl = TSql.Close(fromToks, k), a = cl + 1;
+                    if (a < fromToks.Count && fromToks[a].Is("AS")) a++;
+                    if (alias != null && !(a < fromToks.Count && fromToks[a].Text.Equals(alias, StringComparison.OrdinalIgnoreCase))) { k = cl; continue; }
+                    var sub = ItemTypes(fromToks.GetRange(k + 1, cl - k - 1), level + 1);
+                    var hit = sub?.FirstOrDefault(x => string.Equals(x.Item1, col, StringComparison.OrdinalIgnoreCase));
+                    if (hit?.Item2 != null) return hit.Value.Item2;
+                    k = cl;
+                }
+                return null;
+            }
+            var r = new List<(string, string)>();
+            foreach (var item in TSql.SplitCommas(t, i, end))
+            {
+                var e = item; string name = null;
+                if (e.Count > 2 && e[e.Count - 2].Is("AS")) { name = e[e.Count - 1].Text; e = e.Take(e.Count - 2).ToList(); }
+                else if (e.Count > 0 && e.All(x => x.IsName || x.IsOp("."))) name = e[e.Count - 1].Text;
+                while (e.Count > 2 && e[0].IsOp("(") && TSql.Close(e, 0) == e.Count - 1) e = e.Skip(1).Take(e.Count - 2).ToList();
+                string decl = null;
+                if (e.Count >= 3 && e[0].Kind == K.Word && e[1].IsOp("(") && TSql.Close(e, 1) == e.Count - 1)
+                {
+                    var inner = e.Skip(2).Take(e.Count - 3).Where(x => !x.Is("DISTINCT")).ToList();
+                    string f = e[0].Text.ToUpperInvariant();
+                    if (f == "_CONV") { var args = TSql.SplitCommas(e, 2, e.Count - 1); if (args.Count > 1 && args[1].Count == 1 && args[1][0].Kind == K.Str) decl = args[1][0].Text; }
+                    else if (f == "COUNT") decl = "int";
+                    else if (f == "MAX" || f == "MIN") decl = TypeOf(inner);
+                    else if (f == "SUM" || f == "AVG" || f == "TOTAL")
+                    {
+                        var st = SqlType.FromDeclared(TypeOf(inner), tds);
+                        if (st != null && st.Tds == SqlType.NUMN) decl = "decimal(38," + (f == "AVG" ? Math.Max((int)st.Scale, 6) : st.Scale) + ")";
+                        else if (st != null && st.Tds == SqlType.MONEYN) decl = "money";
+                        else if (st != null && st.Tds == SqlType.INTN) decl = st.Len == 8 ? "bigint" : "int";
+                        else if (st != null && st.Tds == SqlType.FLTN) decl = "float";
+                    }
+                    else decl = Probe(e);
+                }
+                else decl = TypeOf(e) ?? Arithmetic(e, TypeOf);
+                r.Add((name, decl));
+            }
+            return r;
+        }
+
+        /// <summary>The type of a + - * / expression from its typed operands: decimal beats float beats int.</summary>
+        string Arithmetic(List<Tok> e, Func<List<Tok>, string> typeOf)
+        {
+            var operands = new List<List<Tok>>(); var cur = new List<Tok>(); int d = 0;
+            foreach (var x in e)
+            {
+                if (x.IsOp("(")) d++; else if (x.IsOp(")")) d--;
+                if (d == 0 && (x.IsOp("+") || x.IsOp("-") || x.IsOp("*") || x.IsOp("/"))) { operands.Add(cur); cur = new List<Tok>(); } else cur.Add(x);
+            }
+            operands.Add(cur);
+            if (operands.Count < 2) return null;
+            var types = operands.Where(o => o.Count > 0 && o[0].Kind != K.Var && o[0].Kind != K.Num).Select(o => SqlType.FromDeclared(typeOf(o), tds)).Where(x => x != null).ToList();
+            if (types.Any(x => x.Tds == SqlType.NUMN)) return "decimal(38," + types.Where(x => x.Tds == SqlType.NUMN).Max(x => x.Scale) + ")";
+            if (types.Any(x => x.Tds == SqlType.MONEYN)) return "money";
+            if (types.Any(x => x.Tds == SqlType.FLTN)) return "float";
+            if (types.Count > 0 && types.All(x => x.Tds == SqlType.INTN)) return types.Any(x => x.Len == 8) ? "bigint" : "int";
+            return null;
+        }
+
         /// <summary>Sends a result set (COLMETADATA, ROWs, DONE).</summary>
         public void Send(ResultSet rs, Ctx ctx)
         {
             if (!rs.IsQuery) { rowCount = rs.Changes; Done(ctx, 0xC3, rs.Changes); return; }
+            try { InferTypes(rs, lastSql); } catch (Exception e) { Program.Log("type inference: " + e.Message); }
             var types = new List<SqlType>();
             for (int c = 0; c < rs.Columns.Count; c++)
                 types.Add(SqlType.FromDeclared(rs.Columns[c].DeclType, tds) ?? SqlType.FromValues(rs.Rows.Select(row => row[c])));

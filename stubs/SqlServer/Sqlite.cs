@@ -229,5 +229,19 @@ namespace SqlServerStandIn
         }
 
         public long LastRowId => Native.sqlite3_last_insert_rowid(Handle);
+
+        /// <summary>The declared type of the first result column of a statement (prepared, not run), or null.</summary>
+        public string DeclType(string sql)
+        {
+            byte[] bytes = Encoding.UTF8.GetBytes(sql);
+            var h = GCHandle.Alloc(bytes, GCHandleType.Pinned);
+            try
+            {
+                if (Native.sqlite3_prepare_v2(Handle, h.AddrOfPinnedObject(), bytes.Length, out IntPtr stmt, out _) != Native.OK || stmt == IntPtr.Zero) return null;
+                try { return Native.sqlite3_column_count(stmt) > 0 ? Native.Utf8(Native.sqlite3_column_decltype(stmt, 0)) : null; }
+                finally { Native.sqlite3_finalize(stmt); }
+            }
+            finally { h.Free(); }
+        }
     }
 }
