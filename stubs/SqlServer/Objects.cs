@@ -204,7 +204,6 @@ namespace SqlServerStandIn
                 Done(ctx, 0, -1); return;
             }
             // CREATE INDEX / USER / LOGIN / ROLE / SCHEMA / STATISTICS, ALTER DATABASE, ...: accepted, nothing to keep
-            if (verb == "CREATE" && what == "ROLE") { }
             Done(ctx, 0, -1);
         }
 
@@ -337,8 +336,7 @@ namespace SqlServerStandIn
             if (i + 1 < t.Count && t[i].Kind == K.Var && t[i + 1].IsOp("=")) { rv = t[i].Text; i += 2; }
             int nameStart = i;
             var (_, _, k) = ObjectName(t, i);
-            string procName = string.Join(".", t.Skip(nameStart).Take(k - nameStart).Select(x => x.IsOp(".") ? "" : x.Text)).Replace("..", ".");
-            procName = TSql.Join(t.Skip(nameStart).Take(k - nameStart));
+            string procName = TSql.Join(t.Skip(nameStart).Take(k - nameStart));
             var args = new List<Arg>();
             if (k < t.Count)
                 foreach (var part in TSql.SplitCommas(t, k, t.Count))

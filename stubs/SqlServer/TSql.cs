@@ -188,7 +188,6 @@ namespace SqlServerStandIn
                 if (x.Is("SELECT") && (prev.IsAny("UNION", "ALL", "EXCEPT", "INTERSECT") || (head.Is("INSERT") && !seenSelect && !seenValues))) { seenSelect = true; continue; }
                 if (x.IsAny("INSERT", "UPDATE", "DELETE", "SELECT", "EXEC", "EXECUTE", "ALTER", "CREATE", "DROP", "REFERENCES") && (prev.IsAny("ON", "FOR", "OF") || prev.IsOp(",") || head.IsAny("GRANT", "REVOKE", "DENY"))) continue;
                 if (x.Is("DROP") && head.Is("ALTER")) continue;
-                if (x.IsAny("TRAN", "TRANSACTION")) continue;
                 break;
             }
             return t.GetRange(start, p - start);

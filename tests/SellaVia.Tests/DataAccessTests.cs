@@ -38,10 +38,15 @@ namespace SellaVia.Tests
         static DataRowView Row(DataAccess da, string item) => da.TableView.Cast<DataRowView>().Single(r => r["ITEMNMBR"].ToString().Trim() == item);
 
         [Fact]
-        public void EditsThroughTheTableViewReachTheTable()
+        public void ConnectsListsDatabasesAndWritesEditsOfTheTableViewBack()
         {
             Items("ED_ITEMS");
-            var da = Open("sa", "ED_ITEMS"); string err = "";
+            var da = new DataAccess(); string err = "";
+            da.CreateConnection(sql.Server, "sa", "pw", "TWO");
+            Assert.True(da.ReturnDatabases(out string[] names) >= 2);
+            Assert.Contains("TWO", names);
+
+            da.TableName = "ED_ITEMS";
             Assert.True(da.CreateTable(ref err), err);
             Assert.True(da.GetTable(ref err), err);
             Assert.Equal(2, da.TableView.Count);
@@ -56,15 +61,6 @@ namespace SellaVia.Tests
             Assert.Equal(new[] { "A1", "A3" }, rows.Rows.Cast<DataRow>().Select(r => r[0].ToString().Trim()));
             Assert.Equal((short)5, rows.Rows[0]["QTY"]);
             Assert.Equal(9.75m, rows.Rows[1]["PRICE"]);
-        }
-
-        [Fact]
-        public void ListsTheServersDatabases()
-        {
-            var da = new DataAccess();
-            da.CreateConnection(sql.Server, "sa", "pw", "TWO");
-            Assert.True(da.ReturnDatabases(out string[] names) >= 2);
-            Assert.Contains("TWO", names);
         }
 
         [Fact]
