@@ -241,6 +241,7 @@ namespace SqlServerStandIn
             db.Function("_REPLICATE", 2, a => a[0] == null ? null : string.Concat(Enumerable.Repeat(SqlType.ToText(a[0]), (int)Math.Max(0, SqlType.ToLong(a[1])))));
             db.Function("_SPACE", 1, a => new string(' ', (int)Math.Max(0, SqlType.ToLong(a[0]))));
             db.Function("_STR", -1, a => a[0] == null ? null : Math.Round(SqlType.ToDecimal(a[0]), a.Length > 2 ? (int)SqlType.ToLong(a[2]) : 0).ToString(CultureInfo.InvariantCulture).PadLeft(a.Length > 1 ? (int)SqlType.ToLong(a[1]) : 10));
+            db.Function("_PLUS", 2, a => Plus(a[0], a[1]));
             db.Function("_REVERSE", 1, a => a[0] == null ? null : new string(SqlType.ToText(a[0]).Reverse().ToArray()));
             db.Function("_UNICODE", 1, a => a[0] == null || SqlType.ToText(a[0]).Length == 0 ? null : (object)(long)SqlType.ToText(a[0])[0]);
             db.Function("_CHAR", 1, a => a[0] == null ? null : ((char)SqlType.ToLong(a[0])).ToString());
@@ -266,6 +267,20 @@ namespace SqlServerStandIn
             db.Function("_OBJECT_ID", -1, a => a[0] == null ? null : ObjectId(SqlType.ToText(a[0]), a.Length > 1 ? a[1] as string : null));
             db.Function("_OBJECTPROPERTY", 2, a => a[0] == null ? null : ObjectProperty((int)SqlType.ToLong(a[0]), SqlType.ToText(a[1])));
             db.Function("_COLUMNPROPERTY", 3, a => a[0] == null ? null : ColumnProperty((int)SqlType.ToLong(a[0]), SqlType.ToText(a[1]), SqlType.ToText(a[2])));
+        }
+
+        /// <summary>T-SQL '+': numbers add; two strings join; a number with a numeric string adds; a datetime and a number add days.</summary>
+        static object Plus(object a, object b)
+        {
+            if (a == null || b == null) return null;
+            bool an = !(a is string) && !(a is byte[]), bn = !(b is string) && !(b is byte[]);
+            if (an && bn) return a is long x && b is long y ? (object)(x + y) : (double)SqlType.ToDecimal(a) + (double)SqlType.ToDecimal(b);
+            if (!an && !bn) return a is byte[] ab && b is byte[] bb ? ab.Concat(bb).ToArray() : (object)(SqlType.ToText(a) + SqlType.ToText(b));
+            string s = (an ? b : a) as string; object n = an ? a : b;
+            if (s != null && IsDateText(s.Trim())) return SqlType.Format(SqlType.ToDateTime(s).AddDays((double)SqlType.ToDecimal(n)));
+            if (s != null && long.TryParse(s.Trim(), NumberStyles.Integer, CultureInfo.InvariantCulture, out long sl) && n is long nl) return sl + nl;
+            if (s != null && decimal.TryParse(s.Trim(), NumberStyles.Float, CultureInfo.InvariantCulture, out decimal sd)) return (double)(sd + SqlType.ToDecimal(n));
+            throw new InvalidCastException("Conversion failed when converting the varchar value '" + s + "' to data type int.");
         }
 
         static string Left(string s, int n) => s.Substring(0, Math.Max(0, Math.Min(n, s.Length)));

@@ -19,7 +19,7 @@ namespace SqlServerStandIn
         {
             needCatalog.Clear();
             t = Names(t);
-            t = Funcs(t, ctx);
+            t = Plus(Funcs(t, ctx));
             t = Forms(t);
             foreach (var c in needCatalog.ToList()) BuildCatalog(c);
             return TSql.Join(t);
@@ -167,7 +167,6 @@ namespace SqlServerStandIn
                 }
                 if (x.Kind == K.Word && x.IsAny("varchar", "nvarchar", "varbinary") && i + 3 < t.Count && t[i + 1].IsOp("(") && t[i + 2].Is("max"))
                 { r.Add(x); r.Add(t[i + 1]); r.Add(new Tok(K.Num, "2147483647", -1)); i += 2; continue; }
-                if (x.IsOp("+") && IsStringOperand(r, t, i, ctx)) { r.Add(Tok.O("||")); continue; }
                 r.Add(x);
             }
             if (limits.TryGetValue(0, out var l0)) r.AddRange(l0);
@@ -196,36 +195,52 @@ namespace SqlServerStandIn
             }
         }
 
-        /// <summary>Whether a '+' joins strings (a literal, a string function, a character variable on either side).</summary>
-        bool IsStringOperand(List<Tok> r, List<Tok> t, int i, Ctx ctx)
+        static readonly HashSet<string> PlusStops = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
+        { "SELECT", "FROM", "WHERE", "AND", "OR", "NOT", "WHEN", "THEN", "ELSE", "AS", "ON", "SET", "VALUES", "BETWEEN", "LIKE", "IN", "IS",
+          "ORDER", "GROUP", "BY", "HAVING", "LIMIT", "RETURN", "ESCAPE", "DESC", "ASC", "JOIN", "UNION", "ALL", "DISTINCT", "INTO", "EXISTS",
+          "OVER", "PARTITION", "COLLATE", "INNER", "OUTER", "CROSS", "FULL", "USING", "UPDATE", "INSERT", "DELETE", "=", "<>", "!=", "<", ">",
+          "<=", ">=", "!<", "!>", "||", ",", ";" };
+
+        static bool Stop(Tok x) => (x.Kind == K.Word || x.Kind == K.Op) && PlusStops.Contains(x.Text);
+
+        /// <summary>T-SQL's '+' adds numbers, joins strings and adds days to a datetime: each binary '+' becomes
+        /// _PLUS(left, right), which decides by the values (a precedence-aware rewrite of the operands).</summary>
+        static List<Tok> Plus(List<Tok> t)
         {
-            bool StrVar(Tok x) => x.Kind == K.Var && ctx != null && ctx.Types.TryGetValue(x.Text, out var ty) && ty.IndexOf("char", StringComparison.OrdinalIgnoreCase) >= 0
-                || x.Kind == K.Var && ctx != null && ctx.Vars.TryGetValue(x.Text, out var v) && v is string && !ctx.Types.ContainsKey(x.Text);
-            if (r.Count == 0 || i + 1 >= t.Count) return false;
-            Tok left = r[r.Count - 1], right = t[i + 1];
-            if (left.Kind == K.Str || right.Kind == K.Str || StrVar(left) || StrVar(right)) return true;
-            if (left.IsOp("||")) return true;
-            if (right.Kind == K.Word && StrFuncs.Contains(right.Text) && i + 2 < t.Count && t[i + 2].IsOp("(")) return true;
-            if (right.Is("CAST") || right.Is("CONVERT")) return i + 4 < t.Count && t.Skip(i + 2).Take(8).Any(z => z.IsAny("varchar", "nvarchar", "char", "nchar"));
-            if (left.IsOp(")"))
+            for (int guard = 0; guard < 10000; guard++)
             {
-                int d = 0;
-                for (int k = r.Count - 1; k >= 0; k--)
+                int p = -1;
+                for (int i = 1; i < t.Count; i++)
                 {
-                    if (r[k].IsOp(")")) d++;
-                    else if (r[k].IsOp("(") && --d == 0)
-                    {
-                        if (k > 0 && r[k - 1].Kind == K.Word && (StrFuncs.Contains(r[k - 1].Text))) return true;
-                        if (k > 0 && r[k - 1].Is("_CONV")) return r.Skip(k).Any(z => z.Kind == K.Str && z.Text.IndexOf("char", StringComparison.OrdinalIgnoreCase) >= 0);
-                        if (k > 0 && r[k - 1].Is("IFNULL")) return r.Skip(k).Any(z => z.Kind == K.Str);
-                        if (k > 0 && r[k - 1].Kind == K.Word && !r[k - 1].IsAny("AND", "OR", "NOT", "WHERE", "SELECT", "ON", "WHEN", "THEN", "ELSE", "IN", "SET")) return false;
-                        int dd = 0; bool str = false; // a bracketed string expression: a literal or || directly inside
-                        foreach (var z in r.Skip(k)) { if (z.IsOp("(")) dd++; else if (z.IsOp(")")) dd--; else if (dd == 1 && (z.IsOp("||") || z.Kind == K.Str || StrVar(z))) str = true; }
-                        return str;
-                    }
+                    if (!t[i].IsOp("+")) continue;
+                    Tok b = t[i - 1];
+                    bool operandEnd = b.IsOp(")") || b.Kind == K.Quoted || b.Kind == K.Str || b.Kind == K.Num || b.Kind == K.Var || b.Kind == K.Hex || (b.Kind == K.Word && !Stop(b) && !b.IsAny("CASE"));
+                    if (operandEnd) { p = i; break; }
                 }
+                if (p < 0) return t;
+                int start = p - 1, d = 0;
+                for (; start >= 0; start--)
+                {
+                    Tok x = t[start];
+                    if (x.IsOp(")") || x.Is("END")) d++;
+                    else if (x.IsOp("(") || x.Is("CASE")) { if (d == 0) break; d--; }
+                    else if (d == 0 && Stop(x)) break;
+                }
+                start++;
+                int end = p + 1; d = 0;
+                if (end < t.Count && (t[end].IsOp("-") || t[end].IsOp("+"))) end++;
+                for (; end < t.Count; end++)
+                {
+                    Tok x = t[end];
+                    if (x.IsOp("(") || x.Is("CASE")) d++;
+                    else if (x.IsOp(")") || x.Is("END")) { if (d == 0) break; d--; }
+                    else if (d == 0 && (Stop(x) || x.IsOp("+") || x.IsOp("-"))) break;
+                }
+                var repl = new List<Tok> { Tok.W("_PLUS"), Tok.O("(") };
+                repl.AddRange(t.GetRange(start, p - start)); repl.Add(Tok.O(",")); repl.AddRange(t.GetRange(p + 1, end - p - 1)); repl.Add(Tok.O(")"));
+                t = t.Take(start).Concat(repl).Concat(t.Skip(end)).ToList();
             }
-            return false;
+            return t;
         }
 
         /// <summary>Gives the expression columns of a SELECT without a name the empty name, as SQL Server does.</summary>

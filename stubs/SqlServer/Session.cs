@@ -570,6 +570,13 @@ namespace SqlServerStandIn
                     string f = e[0].Text.ToUpperInvariant();
                     if (f == "_CONV") { var args = TSql.SplitCommas(e, 2, e.Count - 1); if (args.Count > 1 && args[1].Count == 1 && args[1][0].Kind == K.Str) decl = args[1][0].Text; }
                     else if (f == "COUNT") decl = "int";
+                    else if (f == "_PLUS")
+                    {
+                        var args = TSql.SplitCommas(e, 2, e.Count - 1);
+                        var typed = args.Where(x => !(x.Count == 1 && (x[0].Kind == K.Num || x[0].Kind == K.Var))).ToList();
+                        var types = typed.Select(x => SqlType.FromDeclared(TypeOf(x), tds)).ToList();
+                        if (typed.Count > 0 && types.All(x => x != null && !x.IsChar && !x.IsNChar && x.Tds != SqlType.DTN)) decl = NumericType(types);
+                    }
                     else if (f == "MAX" || f == "MIN") decl = TypeOf(inner);
                     else if (f == "SUM" || f == "AVG" || f == "TOTAL")
                     {
@@ -598,7 +605,11 @@ namespace SqlServerStandIn
             }
             operands.Add(cur);
             if (operands.Count < 2) return null;
-            var types = operands.Where(o => o.Count > 0 && o[0].Kind != K.Var && o[0].Kind != K.Num).Select(o => SqlType.FromDeclared(typeOf(o), tds)).Where(x => x != null).ToList();
+            return NumericType(operands.Where(o => o.Count > 0 && o[0].Kind != K.Var && o[0].Kind != K.Num).Select(o => SqlType.FromDeclared(typeOf(o), tds)).Where(x => x != null).ToList());
+        }
+
+        static string NumericType(List<SqlType> types)
+        {
             if (types.Any(x => x.Tds == SqlType.NUMN)) return "decimal(38," + types.Where(x => x.Tds == SqlType.NUMN).Max(x => x.Scale) + ")";
             if (types.Any(x => x.Tds == SqlType.MONEYN)) return "money";
             if (types.Any(x => x.Tds == SqlType.FLTN)) return "float";
