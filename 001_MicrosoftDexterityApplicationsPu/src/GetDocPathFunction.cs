@@ -183,7 +183,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             // order must match the dictionary signature.
             global::Microsoft.Dexterity.Bridge.Argument[] funcArgs = new global::Microsoft.Dexterity.Bridge.Argument[5];
 
-            global::Microsoft.Dexterity.Bridge.Field<string> OutDocpath = null;
+            global::Microsoft.Dexterity.Bridge.Field<string> OutDocpath = (string)null;
 
             funcArgs[0] = base.PrimitiveToArgument(OutDocpath);
             funcArgs[1] = base.PrimitiveToArgument(LVoucher);

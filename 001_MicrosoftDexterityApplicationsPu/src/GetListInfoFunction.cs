@@ -187,7 +187,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             // reordering these would pass values to the wrong parameters.
             global::Microsoft.Dexterity.Bridge.Argument[] funcArgs = new global::Microsoft.Dexterity.Bridge.Argument[3];
 
-            global::Microsoft.Dexterity.Bridge.Field<string> OutDesc = null;
+            global::Microsoft.Dexterity.Bridge.Field<string> OutDesc = (string)null;
 
             funcArgs[0] = base.PrimitiveToArgument(OutDesc);
             funcArgs[1] = base.PrimitiveToArgument(InList);

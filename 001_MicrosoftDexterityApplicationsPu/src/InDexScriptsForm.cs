@@ -1257,7 +1257,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
                 Argument[] args = new Argument[3];
                 // The string result starts as null and keeps that value only if the script leaves
                 // slot 0 unset.
-                Field<string> result = ((Field<string>)(null));
+                Field<string> result = ((Field<string>)((string)(null)));
                 args[0] = this.PrimitiveToArgument(result);
                 args[1] = this.PrimitiveToArgument(inParam1);
                 args[2] = this.PrimitiveToArgument(inParam2);
@@ -1386,7 +1386,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
                 Argument[] args = new Argument[2];
                 // The result starts as null; the script's text replaces it unless the field is
                 // anchored.
-                Field<string> result = ((Field<string>)(null));
+                Field<string> result = ((Field<string>)((string)(null)));
                 args[0] = this.PrimitiveToArgument(result);
                 args[1] = this.PrimitiveToArgument(inParam1);
                 this.WrappedScript.Invoke(args);

@@ -129,7 +129,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 		{
 			// Slot 0 carries the return value; with no parameters the array holds only that slot.
 			Argument[] args = new Argument[1];
-			Field<string> returnValue = null;
+			Field<string> returnValue = (string)null;
 			args[0] = base.PrimitiveToArgument<string>(returnValue);
 
 			WrappedScript.Invoke(args);

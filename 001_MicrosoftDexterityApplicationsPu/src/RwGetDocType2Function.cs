@@ -126,7 +126,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             // Slot 0 carries the output string, and slots 1 and 2 carry the series and document
             // type in the order the dictionary function declares them.
             Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[3];
-            Microsoft.Dexterity.Bridge.Field<string> OutDocType = ((Microsoft.Dexterity.Bridge.Field<string>)(null));
+            Microsoft.Dexterity.Bridge.Field<string> OutDocType = ((Microsoft.Dexterity.Bridge.Field<string>)((string)(null)));
             args[0] = PrimitiveToArgument(OutDocType);
             args[1] = PrimitiveToArgument(InSeries);
             args[2] = PrimitiveToArgument(InDocType);

@@ -124,7 +124,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             // Slot 0 carries the string output and slot 1 carries the short type input, matching
             // the dictionary parameter order.
             Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[2];
-            Microsoft.Dexterity.Bridge.Field<string> OutType = ((Microsoft.Dexterity.Bridge.Field<string>)(null));
+            Microsoft.Dexterity.Bridge.Field<string> OutType = ((Microsoft.Dexterity.Bridge.Field<string>)((string)(null)));
             args[0] = PrimitiveToArgument(OutType);
             args[1] = PrimitiveToArgument(InType);
             WrappedScript.Invoke(args);

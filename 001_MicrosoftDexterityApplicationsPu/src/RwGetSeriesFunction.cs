@@ -124,7 +124,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             // Slot 0 carries the string output and slot 1 carries the short series input, matching
             // the dictionary parameter order.
             Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[2];
-            Microsoft.Dexterity.Bridge.Field<string> OutSeries = ((Microsoft.Dexterity.Bridge.Field<string>)(null));
+            Microsoft.Dexterity.Bridge.Field<string> OutSeries = ((Microsoft.Dexterity.Bridge.Field<string>)((string)(null)));
             args[0] = PrimitiveToArgument(OutSeries);
             args[1] = PrimitiveToArgument(InSeries);
             WrappedScript.Invoke(args);

@@ -1271,7 +1271,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
                 global::Microsoft.Dexterity.Bridge.Argument[] args = new global::Microsoft.Dexterity.Bridge.Argument[2];
                 // The result starts as null, so a caller can receive null when the script assigns
                 // nothing.
-                global::Microsoft.Dexterity.Bridge.Field<string> returnValue = ((global::Microsoft.Dexterity.Bridge.Field<string>)(null));
+                global::Microsoft.Dexterity.Bridge.Field<string> returnValue = ((global::Microsoft.Dexterity.Bridge.Field<string>)((string)(null)));
                 args[0] = this.PrimitiveToArgument<string>(returnValue);
                 args[1] = this.PrimitiveToArgument<string>(LRuleid);
                 this.WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
@@ -1471,7 +1471,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
                 global::Microsoft.Dexterity.Bridge.Argument[] args = new global::Microsoft.Dexterity.Bridge.Argument[2];
                 // The result starts as null. Callers should be ready for null when no list id is
                 // assigned.
-                global::Microsoft.Dexterity.Bridge.Field<string> returnValue = ((global::Microsoft.Dexterity.Bridge.Field<string>)(null));
+                global::Microsoft.Dexterity.Bridge.Field<string> returnValue = ((global::Microsoft.Dexterity.Bridge.Field<string>)((string)(null)));
                 args[0] = this.PrimitiveToArgument<string>(returnValue);
                 args[1] = this.PrimitiveToArgument<string>(LRuleid);
                 this.WrappedScript.Invoke(args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);

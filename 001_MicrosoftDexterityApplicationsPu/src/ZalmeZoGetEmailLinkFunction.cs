@@ -156,7 +156,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             global::Microsoft.Dexterity.Bridge.Argument[] funcArgs = new global::Microsoft.Dexterity.Bridge.Argument[2];
 
             // Starts null and is filled only from what the function writes back.
-            global::Microsoft.Dexterity.Bridge.Field<string> OutLink = null;
+            global::Microsoft.Dexterity.Bridge.Field<string> OutLink = (string)null;
 
             // Result slot first, then the user argument.
             funcArgs[0] = base.PrimitiveToArgument(OutLink);

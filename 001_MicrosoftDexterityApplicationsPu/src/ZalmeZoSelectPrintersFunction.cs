@@ -122,7 +122,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 		{
 			// A single slot holds the return value, since the function takes no parameters.
 			Argument[] args = new Argument[1];
-			Field<string> returnValue = null;
+			Field<string> returnValue = (string)null;
 			args[0] = base.PrimitiveToArgument<string>(returnValue);
 
 			WrappedScript.Invoke(args);

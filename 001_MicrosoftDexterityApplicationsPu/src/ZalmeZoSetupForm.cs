@@ -1824,7 +1824,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
                 Argument[] args = new Argument[2];
                 // Starts as null, so if the script never assigns the out parameter and the field
                 // is anchored, null comes back instead of a name.
-                Field<string> outCmpyName = (Field<string>)(null);
+                Field<string> outCmpyName = (Field<string>)((string)(null));
                 args[0] = this.PrimitiveToArgument(outCmpyName);
                 args[1] = this.PrimitiveToArgument(InId);
                 this.WrappedScript.Invoke(args, InvokeOptions.None);

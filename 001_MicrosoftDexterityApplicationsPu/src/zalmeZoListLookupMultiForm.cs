@@ -1357,7 +1357,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
                 Microsoft.Dexterity.Bridge.Argument[] temp_parameters = new Microsoft.Dexterity.Bridge.Argument[2];
                 // The string return slot starts as null. If the script never assigns a result, the
                 // caller receives whatever the unanchored copy-back yields from slot 0.
-                Microsoft.Dexterity.Bridge.Field<string> temp_returnValue = (Microsoft.Dexterity.Bridge.Field<string>)(null);
+                Microsoft.Dexterity.Bridge.Field<string> temp_returnValue = (Microsoft.Dexterity.Bridge.Field<string>)((string)(null));
                 // The return value takes slot 0 and the list ID takes slot 1. Swapping them breaks
                 // the call.
                 temp_parameters[0] = this.PrimitiveToArgument(temp_returnValue);

@@ -38,6 +38,14 @@ public class PurchaseManagementTests
     }
 
     [Fact]
+    public void FunctionWhoseResultStartsEmptyReturnsWhatItsScriptWrites()
+    {
+        Runtime.Dictionary.Functions["Get_Doc_Path"].Body = (args, ret) => ret.Value = @"\\docs\" + args[0].Value + ".pdf";
+
+        Assert.Equal(@"\\docs\V100.pdf", PurchaseManagement.Functions.GetDocPath.Invoke("V100", "D1", "VEND", 1));
+    }
+
+    [Fact]
     public void WindowFieldSetByTheHostReadsThroughTheFormAndAClickReachesTheHandler()
     {
         var fields = Runtime.Dictionary.Forms["zalmeZo_Approval_Transfer"].Windows["zalmeZo_Approval_Transfer"].Fields;
