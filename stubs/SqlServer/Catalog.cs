@@ -92,6 +92,13 @@ namespace SqlServerStandIn
             if (!CatalogColumns.TryGetValue(view, out var cols)) throw new SqlError(208, "Invalid object name '" + view + "'.");
             string table = "_cat_" + dbName + "_" + view;
             string schema = SchemaOf(dbName);
+            // views built from the schema alone are kept while neither the database's nor the temp schema changes
+            string version = null;
+            if (view == "COLUMNS" || view == "TABLES" || view == "KEY_COLUMN_USAGE" || view == "TABLE_CONSTRAINTS")
+            {
+                version = Exec1("PRAGMA \"" + schema + "\".schema_version").Rows[0][0] + "/" + Exec1("PRAGMA temp.schema_version").Rows[0][0] + "/" + crossViews.Sum(c => c.Value.Count);
+                if (catalogVersions.TryGetValue(table, out var v) && v == version) return;
+            }
             var rows = new List<object[]>();
             switch (view)
             {
@@ -209,13 +216,17 @@ namespace SqlServerStandIn
             Exec1("DROP TABLE IF EXISTS temp.\"" + table + "\"");
             Exec1("CREATE TEMP TABLE \"" + table + "\" (" + cols.Replace("nvarchar(128)", "nvarchar(128) COLLATE SQLCI") + ")");
             string insert = "INSERT INTO temp.\"" + table + "\" VALUES (" + string.Join(", ", names.Select((n, i) => "@c" + i)) + ")";
+            Exec1("SAVEPOINT catalog");
             foreach (var row in rows)
             {
                 var ctx = new Ctx();
                 for (int i = 0; i < row.Length; i++) ctx.Vars["@c" + i] = row[i] is int iv ? (long)iv : row[i];
                 Exec1(insert, ctx);
             }
+            Exec1("RELEASE catalog");
+            if (version != null) catalogVersions[table] = Exec1("PRAGMA \"" + schema + "\".schema_version").Rows[0][0] + "/" + Exec1("PRAGMA temp.schema_version").Rows[0][0] + "/" + crossViews.Sum(c => c.Value.Count);
         }
+        readonly Dictionary<string, string> catalogVersions = new Dictionary<string, string>();
 
         // ---- functions ----
 

@@ -256,7 +256,7 @@ namespace SqlServerStandIn
         /// <summary>Opens the database as SQLite's main and attaches every other one.</summary>
         void Open(string name)
         {
-            db?.Dispose(); attached.Clear();
+            db?.Dispose(); attached.Clear(); catalogVersions.Clear();
             db = new SqliteDb(Databases.FileOf(name));
             Current = name;
             RegisterFunctions();
