@@ -70,12 +70,15 @@ namespace ImageChecking.Tests
         [Fact]
         public void StandardPMatchesSeries12ByReceiptNumberAndItsDocumentType()
         {
-            string present = Doc("RCT200.tif");
+            using var web = new DocumentServicesStandIn(); // the document at a loopback URL
+            web.AddDocument("RCT200.tif", "II*");
+            string present = web.BaseUrl + "files/RCT200.tif";
             f.Sql.Execute("TWO", "INSERT INTO zalmeZo30004 (VCHRNMBR, RCPTNMBR, SERIES, DOCTYPE, DocumentType, Status, zalmeZo_List_Order, zalmeZo_Image_Exists, zalmeZo_Document_Path) VALUES ('RCT200', 'RCT200', 12, 2, 'Invoice', 0, 1, 0, @p0)", present);
             f.Sql.Execute("DYNAMICS", "INSERT INTO zalmeZo30005 (VCHRNMBR, DOCTYPE, INTERID, zalmeZo_Image_Exists) VALUES ('RCT200', 2, 'TWO', 0), ('RCT200', 1, 'TWO', 0)");
 
             Checker().checkExists("TWO", "StandardP", "");
 
+            Assert.Single(web.Requests("file"));
             Assert.Equal(1, Flag("TWO", "SELECT zalmeZo_Image_Exists FROM zalmeZo30004 WHERE RCPTNMBR = 'RCT200'"));
             Assert.Equal(1, Flag("DYNAMICS", "SELECT zalmeZo_Image_Exists FROM zalmeZo30005 WHERE VCHRNMBR = 'RCT200' AND DOCTYPE = 2"));
             Assert.Equal(0, Flag("DYNAMICS", "SELECT zalmeZo_Image_Exists FROM zalmeZo30005 WHERE VCHRNMBR = 'RCT200' AND DOCTYPE = 1"));
