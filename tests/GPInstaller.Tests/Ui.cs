@@ -25,6 +25,9 @@ namespace GPInstaller.Tests
         public static readonly List<string> Boxes = new List<string>();
         static Thread closer;
 
+        /// <summary>The button the closer presses (None: the box is closed).</summary>
+        public static DialogResult Answer = DialogResult.None;
+
         /// <summary>Closes every message box as soon as it shows, keeping its text.</summary>
         public static void StartBoxCloser()
         {
@@ -43,7 +46,7 @@ namespace GPInstaller.Tests
                             f.Tag = "closing";
                             var text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(f) as string;
                             lock (Boxes) Boxes.Add(text ?? f.Text);
-                            f.BeginInvoke(new Action(f.Close));
+                            f.BeginInvoke(new Action(() => { if (Answer != DialogResult.None) f.DialogResult = Answer; else f.Close(); }));
                         }
                     }
                     catch (InvalidOperationException) { }

@@ -50,6 +50,22 @@ namespace GPInstaller.Tests
             }
         }
 
+        [Fact]
+        public void Log_menu_deletes_the_logs_once_confirmed()
+        {
+            using (var wizard = new Wizard())
+            {
+                var log = Common.GetLogFolder() + "Menu_Log.txt";
+                File.WriteAllText(log, "entry");
+                Ui.Answer = DialogResult.Yes;
+                try { Ui.Click(wizard.Host, "deleteLogsStripMenuItem3_Click"); }
+                finally { Ui.Answer = DialogResult.None; }
+
+                Assert.False(File.Exists(log));
+                Assert.Contains("All log files will be deleted.  Are you sure?", Ui.TakeBoxes());
+            }
+        }
+
         static Wizard AtPage2(GpServer server, string check)
         {
             var wizard = new Wizard();
