@@ -1,6 +1,6 @@
 // Stand-in of the EventMaster client SDK (replaces the ESL.* assemblies that ImageViewing's
 // GetImageEVTMN references). Requests export, and responses read, plain XML without namespaces;
-// the element names are this stand-in's own (the README lists them).
+// the element names are this stand-in's own (see the request and response classes).
 // This file: the XML helpers that the request and response classes share.
 using System;
 using System.Linq;

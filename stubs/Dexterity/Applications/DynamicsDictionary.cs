@@ -14,11 +14,6 @@ namespace Microsoft.Dexterity.Applications.DynamicsDictionary
         {
             get { return Microsoft.Dexterity.Bridge.Runtime.Dictionary.Forms; }
         }
-
-        public static BaseNamedCollection<Table> Tables
-        {
-            get { return Microsoft.Dexterity.Bridge.Runtime.Dictionary.Tables; }
-        }
     }
 
     /// <summary>The MC_Batch_Headers table of the core dictionary.</summary>

@@ -20,11 +20,6 @@ namespace Microsoft.Dexterity.Bridge
             Grow(length);
         }
 
-        public Type ElementType
-        {
-            get { return elementType; }
-        }
-
         public int Length
         {
             get { return elements.Count; }

@@ -27,7 +27,7 @@ namespace Microsoft.Dexterity.Bridge
             if (field == null)
             {
                 throw new GpDictionaryObjectNotFoundException("Field '" + name + "' of " + owner +
-                    " is not declared: declare it on the host side (Fields.Declare<T>(name), DeclareButton, DeclareComposite, DeclareArray<T>).");
+                    " is not declared: declare it on the host side (Fields.Declare<T>(name), DeclareButton).");
             }
             return field;
         }
@@ -44,27 +44,6 @@ namespace Microsoft.Dexterity.Bridge
         public PushButton DeclareButton(string name)
         {
             return (PushButton)Ensure(name, typeof(PushButton), delegate { return FieldFactory.Create(typeof(PushButton), null, name); });
-        }
-
-        /// <summary>Declares a composite field and returns it.</summary>
-        public CompositeField DeclareComposite(string name)
-        {
-            return (CompositeField)Ensure(name, typeof(CompositeField), delegate { return FieldFactory.Create(typeof(CompositeField), null, name); });
-        }
-
-        /// <summary>Declares an array field of T with the given length and returns it.</summary>
-        public ArrayField DeclareArray<T>(string name, int length)
-        {
-            ArrayField array = (ArrayField)Ensure(name, typeof(ArrayField), delegate { return FieldFactory.Create(typeof(ArrayField), typeof(T), name); });
-            if (array.ElementType != typeof(T))
-            {
-                throw new InvalidOperationException("Array field '" + name + "' of " + owner + " holds " + array.ElementType + ", not " + typeof(T) + ".");
-            }
-            if (length > 0)
-            {
-                FieldBase last = array[length - 1];
-            }
-            return array;
         }
 
         /// <summary>Declares a field of the given field kind (the type a proxy casts to) and element type.</summary>
