@@ -37,7 +37,7 @@ namespace ImageViewing.Tests
         }
 
         [Fact]
-        public void GetUrl_Filestream_session_search_lists_several_documents_and_gives_one_directly()
+        public void GetUrl_Filestream_session_search_lists_the_matching_documents()
         {
             Multi("yes");
             s.Docs.AddDocument("fs-v110a.pdf", "a", "id=" + Guid.NewGuid(), "year=2024", "period=3", "cabinet=TWO_IA", "Voucher Number=V110", "Series=4");
@@ -52,9 +52,9 @@ namespace ImageViewing.Tests
             Assert.Contains("fs-v110b.pdf", list);
             Assert.False(several.HasErrors, several.Errors);
 
-            var one = Fs("V111", "4");
-            Assert.Equal(s.Docs.BaseUrl + "files/fs-v111.pdf", one.GetUrl("V111", "mone", TestHost.Config));
-            Assert.False(one.HasErrors, one.Errors);
+            var one = Fs("V111", "4").GetUrl("V111", "mone", TestHost.Config);
+            Assert.StartsWith("multi:mone", one);
+            Assert.Contains(s.Docs.BaseUrl + "files/fs-v111.pdf", File.ReadAllText(Path.Combine(s.DocsFolder, one.Substring("multi:".Length))));
             Multi("no");
         }
 

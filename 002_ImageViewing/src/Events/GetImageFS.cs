@@ -369,15 +369,9 @@ namespace ImageViewing.Events
                             AddNote("Sending xml");
                             writer.WriteStartElement("images");
                             string facility = ConnectionDetails.GetConnectionString((int)ConnectionStringKey.FilestreamUrl, 1, _configurationManager).Trim();
-                            // The list is completed and path set when more than one document
-                            // matches. One match gives that document's URL, as the list entries
-                            // are built; with none, path stays "" on this branch.
-                            if (xmlnodelist.Count == 1)
-                            {
-                                string searchDoc = sApi.SearchSingleDocument(guidSession, comp.Trim() + "_IA", "Voucher Number .EQ. " + vnumber.Trim(), ref ErrMsg, ref Msg);
-                                path = facility.Trim() + searchDoc.Trim();
-                            }
-                            if (xmlnodelist.Count > 1)
+                            // The list is completed and path set when at least one document
+                            // matches. With none, path stays "" on this branch.
+                            if (xmlnodelist.Count > 0)
                             {
                                 foreach (XmlNode node in xmlnodelist)
                                 {
