@@ -1260,7 +1260,8 @@ namespace belveRio
             foreach (renvoLixQuery qry in iq_list)
             {
                 // Bracket rows put no parameter in the list and skip the connective step below.
-                // The connective before a comparison is taken only from a previous comparison row.
+                // The connective before a comparison is taken from a previous comparison or close
+                // bracket row.
                 if (qry.QueryType == QueryType.OpenBracket || qry.QueryType == QueryType.CloseBracket)
                 {
                     if (qry.QueryType == QueryType.OpenBracket)

@@ -89,8 +89,6 @@ namespace Microsoft.SqlServer.Management.Smo
                 _items.Add(new Database(server, name));
         }
 
-        public int Count { get { return _items.Count; } }
-
         public bool Contains(string name)
         {
             return _items.Exists(d => string.Equals(d.Name, name, StringComparison.OrdinalIgnoreCase));

@@ -251,32 +251,24 @@ namespace SqlServerStandIn
             db.Function("_STUFF", 4, a => { var s = SqlType.ToText(a[0]); int st = (int)SqlType.ToLong(a[1]) - 1, n = (int)SqlType.ToLong(a[2]); return st < 0 || st > s.Length ? null : s.Remove(st, Math.Min(n, s.Length - st)).Insert(st, SqlType.ToText(a[3]) ?? ""); });
             db.Function("_REPLICATE", 2, a => a[0] == null ? null : string.Concat(Enumerable.Repeat(SqlType.ToText(a[0]), (int)Math.Max(0, SqlType.ToLong(a[1])))));
             db.Function("_SPACE", 1, a => new string(' ', (int)Math.Max(0, SqlType.ToLong(a[0]))));
-            db.Function("_STR", -1, a => a[0] == null ? null : Math.Round(SqlType.ToDecimal(a[0]), a.Length > 2 ? (int)SqlType.ToLong(a[2]) : 0).ToString(CultureInfo.InvariantCulture).PadLeft(a.Length > 1 ? (int)SqlType.ToLong(a[1]) : 10));
             db.Function("_PLUS", 2, a => Plus(a[0], a[1]));
             db.Function("_REVERSE", 1, a => a[0] == null ? null : new string(SqlType.ToText(a[0]).Reverse().ToArray()));
             db.Function("_UNICODE", 1, a => a[0] == null || SqlType.ToText(a[0]).Length == 0 ? null : (object)(long)SqlType.ToText(a[0])[0]);
             db.Function("_CHAR", 1, a => a[0] == null ? null : ((char)SqlType.ToLong(a[0])).ToString());
-            db.Function("_ASCII", 1, a => a[0] == null || SqlType.ToText(a[0]).Length == 0 ? null : (object)(long)SqlType.ToText(a[0])[0]);
-            db.Function("_SQUARE", 1, a => a[0] == null ? null : (object)Math.Pow((double)SqlType.ToDecimal(a[0]), 2));
             db.Function("_POWER", 2, a => a[0] == null ? null : (object)Math.Pow((double)SqlType.ToDecimal(a[0]), (double)SqlType.ToDecimal(a[1])));
             db.Function("_FLOOR", 1, a => a[0] == null ? null : a[0] is long ? a[0] : (object)Math.Floor((double)SqlType.ToDecimal(a[0])));
             db.Function("_CEILING", 1, a => a[0] == null ? null : a[0] is long ? a[0] : (object)Math.Ceiling((double)SqlType.ToDecimal(a[0])));
             db.Function("_ISNUMERIC", 1, a => a[0] is long || a[0] is double || a[0] is string s && decimal.TryParse(s.Trim(), NumberStyles.Float, CultureInfo.InvariantCulture, out _) ? 1L : 0L);
-            db.Function("_ISDATE", 1, a => { try { SqlType.ToDateTime(a[0]); return a[0] is string ? 1L : 0L; } catch { return 0L; } });
             db.Function("_YEAR", 1, a => a[0] == null ? null : (object)(long)SqlType.ToDateTime(a[0]).Year);
             db.Function("_MONTH", 1, a => a[0] == null ? null : (object)(long)SqlType.ToDateTime(a[0]).Month);
             db.Function("_DAY", 1, a => a[0] == null ? null : (object)(long)SqlType.ToDateTime(a[0]).Day);
-            db.Function("_EOMONTH", 1, a => { if (a[0] == null) return null; var d = SqlType.ToDateTime(a[0]); return SqlType.Format(new DateTime(d.Year, d.Month, DateTime.DaysInMonth(d.Year, d.Month))).Substring(0, 10); });
             db.Function("_DATEADD", 3, a => a[2] == null || a[1] == null ? null : SqlType.Format(DateAdd((string)a[0], SqlType.ToLong(a[1]), SqlType.ToDateTime(a[2]))));
             db.Function("_DATEDIFF", 3, a => a[1] == null || a[2] == null ? null : (object)DateDiff((string)a[0], SqlType.ToDateTime(a[1]), SqlType.ToDateTime(a[2])));
             db.Function("_DATEPART", 2, a => a[1] == null ? null : (object)DatePart((string)a[0], SqlType.ToDateTime(a[1])));
-            db.Function("_DATENAME", 2, a => a[1] == null ? null : ((string)a[0]).ToLowerInvariant().StartsWith("m") && ((string)a[0]).Length > 2 && ((string)a[0]).ToLowerInvariant() != "mi" ? SqlType.ToDateTime(a[1]).ToString("MMMM", CultureInfo.InvariantCulture)
-                : ((string)a[0]).ToLowerInvariant().StartsWith("w") || ((string)a[0]).ToLowerInvariant() == "dw" ? SqlType.ToDateTime(a[1]).DayOfWeek.ToString() : DatePart((string)a[0], SqlType.ToDateTime(a[1])).ToString());
             db.Function("_ERROR_MESSAGE", 0, a => lastError?.Message);
             db.Function("_ERROR_NUMBER", 0, a => lastError == null ? null : (object)(long)lastError.Number);
             db.Function("_DB_ID", -1, a => (long)(Databases.All().FindIndex(d => d.Equals(a.Length > 0 && a[0] != null ? SqlType.ToText(a[0]) : Current, StringComparison.OrdinalIgnoreCase)) + 1));
             db.Function("_OBJECT_ID", -1, a => a[0] == null ? null : ObjectId(SqlType.ToText(a[0]), a.Length > 1 ? a[1] as string : null));
-            db.Function("_OBJECTPROPERTY", 2, a => a[0] == null ? null : ObjectProperty((int)SqlType.ToLong(a[0]), SqlType.ToText(a[1])));
             db.Function("_COLUMNPROPERTY", 3, a => a[0] == null ? null : ColumnProperty((int)SqlType.ToLong(a[0]), SqlType.ToText(a[1]), SqlType.ToText(a[2])));
         }
 
@@ -487,18 +479,6 @@ namespace SqlServerStandIn
             return (null, null, null);
         }
 
-        object ObjectProperty(int id, string prop)
-        {
-            var (_, _, o) = FindById(id); if (o == null) return null;
-            switch (prop.ToLowerInvariant())
-            {
-                case "isusertable": case "istable": return o.Type == "U" ? 1L : 0L;
-                case "isview": return o.Type == "V" ? 1L : 0L;
-                case "isprocedure": return o.Type == "P" ? 1L : 0L;
-                default: return 0L;
-            }
-        }
-
         object ColumnProperty(int id, string col, string prop)
         {
             var (_, schema, o) = FindById(id); if (o == null || o.Type == "P") return null;
@@ -508,9 +488,6 @@ namespace SqlServerStandIn
             switch (prop.ToLowerInvariant())
             {
                 case "isidentity": return IsIdentity(schema, o.Name, c.Name) ? 1L : 0L;
-                case "allowsnull": return c.NotNull ? 0L : 1L;
-                case "precision": return (long)c.A;
-                case "scale": return (long)Math.Max(c.B, 0);
                 default: return null;
             }
         }

@@ -12,7 +12,7 @@ namespace SqlServerStandIn
         readonly HashSet<string> needCatalog = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
         static readonly HashSet<string> SysTables = new HashSet<string>(StringComparer.OrdinalIgnoreCase) { "sysdatabases", "sysobjects", "syscolumns", "sysusers", "sysprocesses" };
         static readonly HashSet<string> Hints = new HashSet<string>(StringComparer.OrdinalIgnoreCase) { "NOLOCK", "READUNCOMMITTED", "ROWLOCK", "UPDLOCK", "HOLDLOCK", "READPAST", "TABLOCK", "TABLOCKX", "PAGLOCK", "XLOCK", "NOWAIT", "SERIALIZABLE", "READCOMMITTED", "REPEATABLEREAD" };
-        static readonly HashSet<string> StrFuncs = new HashSet<string>(StringComparer.OrdinalIgnoreCase) { "RTRIM", "LTRIM", "UPPER", "LOWER", "SUBSTRING", "SUBSTR", "REPLACE", "LEFT", "RIGHT", "_LEFT", "_RIGHT", "CHAR", "NCHAR", "STR", "SPACE", "REPLICATE", "TRIM" };
+        static readonly HashSet<string> StrFuncs = new HashSet<string>(StringComparer.OrdinalIgnoreCase) { "RTRIM", "LTRIM", "UPPER", "LOWER", "SUBSTRING", "SUBSTR", "REPLACE", "LEFT", "RIGHT", "_LEFT", "_RIGHT", "CHAR", "NCHAR", "SPACE", "REPLICATE", "TRIM" };
         const string Now = "strftime('%Y-%m-%d %H:%M:%f','now','localtime')";
 
         public string Translate(List<Tok> t, Ctx ctx = null)
@@ -135,7 +135,7 @@ namespace SqlServerStandIn
                         case "NEWID": r.Add(Tok.W("_NEWID")); continue;
                         case "USER_NAME": case "SUSER_SNAME": case "SUSER_NAME": case "SYSTEM_USER": r.Add(Tok.S(Login)); i = close; continue;
                         case "DB_NAME": if (close == i + 2) { r.Add(Tok.S(Current)); i = close; continue; } break;
-                        case "DATEADD": case "DATEDIFF": case "DATEPART": case "DATENAME":
+                        case "DATEADD": case "DATEDIFF": case "DATEPART":
                             r.Add(Tok.W("_" + n)); r.Add(Tok.O("(")); r.Add(Tok.S(t[i + 2].Text)); i += 2; depth++; continue;
                         case "CONVERT":
                             {
@@ -155,7 +155,7 @@ namespace SqlServerStandIn
                                 repl.Add(Tok.O(",")); repl.Add(Tok.W("NULL")); repl.Add(Tok.O(")"));
                                 t = t.Take(i).Concat(repl).Concat(t.Skip(close + 1)).ToList(); i--; continue;
                             }
-                        case "OBJECT_ID": case "OBJECTPROPERTY": case "COLUMNPROPERTY": case "CHARINDEX": case "YEAR": case "MONTH": case "DAY": case "STUFF": case "REPLICATE": case "SPACE": case "STR": case "ERROR_MESSAGE": case "ERROR_NUMBER": case "DB_ID": case "SQUARE": case "POWER": case "FLOOR": case "CEILING": case "ISNUMERIC": case "ISDATE": case "CHAR": case "ASCII": case "EOMONTH": case "REVERSE": case "UNICODE":
+                        case "OBJECT_ID": case "COLUMNPROPERTY": case "CHARINDEX": case "YEAR": case "MONTH": case "DAY": case "STUFF": case "REPLICATE": case "SPACE": case "ERROR_MESSAGE": case "ERROR_NUMBER": case "DB_ID": case "POWER": case "FLOOR": case "CEILING": case "ISNUMERIC": case "CHAR": case "REVERSE": case "UNICODE":
                             r.Add(Tok.W("_" + n)); continue;
                     }
                 }
@@ -184,12 +184,6 @@ namespace SqlServerStandIn
                 case "@@ROWCOUNT": return new[] { new Tok(K.Num, rowCount.ToString(), -1) };
                 case "@@TRANCOUNT": return new[] { new Tok(K.Num, tranCount.ToString(), -1) };
                 case "@@SPID": return new[] { new Tok(K.Num, spid.ToString(), -1) };
-                case "@@VERSION": return new[] { Tok.S("Microsoft SQL Server 2008 R2 (SP1) - 10.50.1600.1 (SQL Server stand-in over SQLite)") };
-                case "@@SERVERNAME": return new[] { Tok.S(Program.ServerName) };
-                case "@@SERVICENAME": return new[] { Tok.S("MSSQLSERVER") };
-                case "@@LANGUAGE": return new[] { Tok.S("us_english") };
-                case "@@FETCH_STATUS": return new[] { new Tok(K.Num, "-1", -1) };
-                case "@@MAX_PRECISION": return new[] { new Tok(K.Num, "38", -1) };
                 case "@@DATEFIRST": return new[] { new Tok(K.Num, "7", -1) };
                 default: return new[] { new Tok(K.Num, "0", -1) }; // @@ERROR and others
             }

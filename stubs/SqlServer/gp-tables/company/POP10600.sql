@@ -1,3 +1,4 @@
+-- GP's table POP10600 of a company database, created empty for the SQL Server stand-in; host table.
 CREATE TABLE dbo.POP10600 (
     POPIVCNO char(17) NOT NULL,
     IVCLINNO int NOT NULL,

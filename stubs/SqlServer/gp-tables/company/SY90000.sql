@@ -1,3 +1,4 @@
+-- GP's table SY90000 of a company database, created empty for the SQL Server stand-in; host table.
 CREATE TABLE dbo.SY90000 (
     ObjectType char(31) NOT NULL,
     ObjectID char(61) NOT NULL,

@@ -1,3 +1,4 @@
+-- GP's table coAttachmentItems of a company database, created empty for the SQL Server stand-in; host table.
 CREATE TABLE dbo.coAttachmentItems (
     Attachment_ID char(37) NOT NULL,
     fileName char(255) NOT NULL,

@@ -1,3 +1,4 @@
+-- GP's table DYNAMICS..DB_Upgrade, created empty for the SQL Server stand-in; host table.
 CREATE TABLE dbo.DB_Upgrade (
     db_name char(15) NOT NULL,
     PRODID smallint NOT NULL,
