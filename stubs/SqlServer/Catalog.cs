@@ -27,12 +27,9 @@ namespace SqlServerStandIn
             ["SYSOBJECTS"] = "name nvarchar(128), id int, xtype char(2), uid smallint, parent_obj int, crdate datetime, type char(2)",
             ["SYS_OBJECTS"] = "name nvarchar(128), object_id int, schema_id int, parent_object_id int, type char(2), type_desc nvarchar(60), create_date datetime",
             ["SYS_TABLES"] = "name nvarchar(128), object_id int, schema_id int, type char(2), type_desc nvarchar(60)",
-            ["SYS_VIEWS"] = "name nvarchar(128), object_id int, schema_id int, type char(2), type_desc nvarchar(60)",
-            ["SYS_PROCEDURES"] = "name nvarchar(128), object_id int, schema_id int, type char(2), type_desc nvarchar(60)",
             ["SYSCOLUMNS"] = "id int, name nvarchar(128), colid smallint, length smallint, isnullable int",
             ["SYS_COLUMNS"] = "object_id int, name nvarchar(128), column_id int, max_length smallint, is_nullable bit, is_identity bit",
             ["SYS_SCHEMAS"] = "name nvarchar(128), schema_id int, principal_id int",
-            ["SYSPROCESSES"] = "spid smallint, dbid smallint, status nchar(30), loginame nchar(128), program_name nchar(128), hostname nchar(128)",
             ["SYSUSERS"] = "uid smallint, name nvarchar(128), issqlrole int",
             ["SYS_DM_EXEC_SESSIONS"] = "session_id smallint, database_id smallint, login_name nvarchar(128), program_name nvarchar(128), host_name nvarchar(128), status nvarchar(30), is_user_process bit",
         };
@@ -172,12 +169,10 @@ namespace SqlServerStandIn
                 case "SYSOBJECTS":
                 case "SYS_OBJECTS":
                 case "SYS_TABLES":
-                case "SYS_VIEWS":
-                case "SYS_PROCEDURES":
                     foreach (var o in Objects(schema))
                     {
                         string type = o.Type == "U" ? "U " : o.Type == "V" ? "V " : "P ", desc = o.Type == "U" ? "USER_TABLE" : o.Type == "V" ? "VIEW" : "SQL_STORED_PROCEDURE";
-                        if (view == "SYS_TABLES" && o.Type != "U" || view == "SYS_VIEWS" && o.Type != "V" || view == "SYS_PROCEDURES" && o.Type != "P") continue;
+                        if (view == "SYS_TABLES" && o.Type != "U") continue;
                         int id = Id(dbName, o.Name);
                         if (view == "SYSOBJECTS") rows.Add(new object[] { o.Name, id, type, 1, 0, null, type });
                         else if (view == "SYS_OBJECTS") rows.Add(new object[] { o.Name, id, 1, 0, type, desc, null });
@@ -202,13 +197,11 @@ namespace SqlServerStandIn
                     foreach (var m in Exec1("SELECT DISTINCT member FROM \"" + schema + "\".__members UNION SELECT DISTINCT grantee FROM \"" + schema + "\".__grants").Rows)
                         rows.Add(new object[] { Id(dbName, (string)m[0]) % 30000, m[0], 0 });
                     break;
-                case "SYSPROCESSES":
                 case "SYS_DM_EXEC_SESSIONS":
                     foreach (var s in Live.Values.ToList())
                     {
                         int dbid = Databases.All().FindIndex(d => d.Equals(s.Current, StringComparison.OrdinalIgnoreCase)) + 1;
-                        rows.Add(view == "SYSPROCESSES" ? new object[] { s.spid, dbid, "runnable", s.Login, s.AppName, "localhost" }
-                            : new object[] { s.spid, dbid, s.Login, s.AppName, "localhost", "running", 1 });
+                        rows.Add(new object[] { s.spid, dbid, s.Login, s.AppName, "localhost", "running", 1 });
                     }
                     break;
             }

@@ -10,7 +10,7 @@ namespace SqlServerStandIn
     partial class Session
     {
         readonly HashSet<string> needCatalog = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
-        static readonly HashSet<string> SysTables = new HashSet<string>(StringComparer.OrdinalIgnoreCase) { "sysdatabases", "sysobjects", "syscolumns", "sysusers", "sysprocesses" };
+        static readonly HashSet<string> SysTables = new HashSet<string>(StringComparer.OrdinalIgnoreCase) { "sysdatabases", "sysobjects", "syscolumns", "sysusers" };
         static readonly HashSet<string> Hints = new HashSet<string>(StringComparer.OrdinalIgnoreCase) { "NOLOCK", "READUNCOMMITTED", "ROWLOCK", "UPDLOCK", "HOLDLOCK", "READPAST", "TABLOCK", "TABLOCKX", "PAGLOCK", "XLOCK", "NOWAIT", "SERIALIZABLE", "READCOMMITTED", "REPEATABLEREAD" };
         static readonly HashSet<string> StrFuncs = new HashSet<string>(StringComparer.OrdinalIgnoreCase) { "RTRIM", "LTRIM", "UPPER", "LOWER", "SUBSTRING", "SUBSTR", "REPLACE", "LEFT", "RIGHT", "_LEFT", "_RIGHT", "CHAR", "NCHAR", "SPACE", "REPLICATE", "TRIM" };
         const string Now = "strftime('%Y-%m-%d %H:%M:%f','now','localtime')";
