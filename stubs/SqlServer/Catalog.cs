@@ -258,8 +258,6 @@ namespace SqlServerStandIn
             db.Function("_DATEADD", 3, a => a[2] == null || a[1] == null ? null : SqlType.Format(DateAdd((string)a[0], SqlType.ToLong(a[1]), SqlType.ToDateTime(a[2]))));
             db.Function("_DATEDIFF", 3, a => a[1] == null || a[2] == null ? null : (object)DateDiff((string)a[0], SqlType.ToDateTime(a[1]), SqlType.ToDateTime(a[2])));
             db.Function("_DATEPART", 2, a => a[1] == null ? null : (object)DatePart((string)a[0], SqlType.ToDateTime(a[1])));
-            db.Function("_ERROR_MESSAGE", 0, a => lastError?.Message);
-            db.Function("_ERROR_NUMBER", 0, a => lastError == null ? null : (object)(long)lastError.Number);
             db.Function("_DB_ID", -1, a => (long)(Databases.All().FindIndex(d => d.Equals(a.Length > 0 && a[0] != null ? SqlType.ToText(a[0]) : Current, StringComparison.OrdinalIgnoreCase)) + 1));
             db.Function("_OBJECT_ID", -1, a => a[0] == null ? null : ObjectId(SqlType.ToText(a[0]), a.Length > 1 ? a[1] as string : null));
             db.Function("_COLUMNPROPERTY", 3, a => a[0] == null ? null : ColumnProperty((int)SqlType.ToLong(a[0]), SqlType.ToText(a[1]), SqlType.ToText(a[2])));

@@ -155,7 +155,7 @@ namespace SqlServerStandIn
                                 repl.Add(Tok.O(",")); repl.Add(Tok.W("NULL")); repl.Add(Tok.O(")"));
                                 t = t.Take(i).Concat(repl).Concat(t.Skip(close + 1)).ToList(); i--; continue;
                             }
-                        case "OBJECT_ID": case "COLUMNPROPERTY": case "CHARINDEX": case "YEAR": case "MONTH": case "DAY": case "STUFF": case "REPLICATE": case "SPACE": case "ERROR_MESSAGE": case "ERROR_NUMBER": case "DB_ID": case "POWER": case "FLOOR": case "CEILING": case "ISNUMERIC": case "CHAR": case "REVERSE": case "UNICODE":
+                        case "OBJECT_ID": case "COLUMNPROPERTY": case "CHARINDEX": case "YEAR": case "MONTH": case "DAY": case "STUFF": case "REPLICATE": case "SPACE": case "DB_ID": case "POWER": case "FLOOR": case "CEILING": case "ISNUMERIC": case "CHAR": case "REVERSE": case "UNICODE":
                             r.Add(Tok.W("_" + n)); continue;
                     }
                 }

@@ -18,7 +18,6 @@ namespace SqlServerStandIn
         public bool InProc; public TokenWriter W;
     }
     class ReturnSignal : Exception { public object Value; }
-    class LoopSignal : Exception { public bool Break; }
     class AttentionSignal : Exception { }
 
     partial class Session : IDisposable
@@ -30,7 +29,6 @@ namespace SqlServerStandIn
         readonly HashSet<string> attached = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
         public bool Closed;
         bool noCount; long rowCount; int tranCount;
-        SqlError lastError;
         readonly Dictionary<int, string[]> prepared = new Dictionary<int, string[]>();
         int nextHandle = 1;
 
@@ -318,7 +316,7 @@ namespace SqlServerStandIn
             }
             catch (ReturnSignal) { }
             catch (Exception e) when (!(e is AttentionSignal))
-            { lastError = ToSqlError(e); Error(ctx.W, e, inProc ? 0xFF : 0xFD); if (inProc) throw new AlreadyReported(); }
+            { Error(ctx.W, e, inProc ? 0xFF : 0xFD); if (inProc) throw new AlreadyReported(); }
         }
         class AlreadyReported : Exception { }
 
@@ -330,17 +328,6 @@ namespace SqlServerStandIn
                 case Block b: foreach (var x in b.Body) Exec(x, ctx); break;
                 case IfStmt i:
                     if (Cond(i.Cond, ctx)) Exec(i.Then, ctx); else if (i.Else != null) Exec(i.Else, ctx);
-                    break;
-                case WhileStmt wh:
-                    for (int guard = 0; guard < 1000000 && Cond(wh.Cond, ctx); guard++)
-                    {
-                        try { Exec(wh.Body, ctx); }
-                        catch (LoopSignal ls) { if (ls.Break) break; }
-                    }
-                    break;
-                case TryStmt tr:
-                    try { Exec(tr.Try, ctx); }
-                    catch (Exception e) when (!(e is ReturnSignal) && !(e is LoopSignal) && !(e is AttentionSignal)) { lastError = ToSqlError(e); if (tr.Catch != null) Exec(tr.Catch, ctx); }
                     break;
                 case Simple s: ExecSimple(s.T, ctx); break;
             }
@@ -384,16 +371,12 @@ namespace SqlServerStandIn
                 case "USE": Use(t1.Text, ctx); Done(ctx, 0, -1); return;
                 case "SET": Set(t, ctx); return;
                 case "DECLARE": Declare(t, ctx); return;
-                case "PRINT": { var rs = Query(Prefix("SELECT", t.Skip(1)), ctx); ctx.W.Message(false, 0, 0, SqlType.ToText(rs.Rows[0][0])); return; }
-                case "RAISERROR": RaisError(t, ctx); return;
                 case "RETURN":
                     {
                         object v = 0L;
                         if (t.Count > 1) v = Query(Prefix("SELECT", t.Skip(1)), ctx).Rows[0][0];
                         throw new ReturnSignal { Value = v };
                     }
-                case "BREAK": throw new LoopSignal { Break = true };
-                case "CONTINUE": throw new LoopSignal();
                 case "BEGIN": Exec1("SAVEPOINT tran" + (tranCount + 1)); tranCount++; Done(ctx, 0, -1); return;
                 case "COMMIT":
                     if (tranCount > 0) { Exec1("RELEASE tran" + tranCount); tranCount--; }
@@ -405,7 +388,7 @@ namespace SqlServerStandIn
                 case "GRANT": case "REVOKE": case "DENY": Grant(t, ctx); Done(ctx, 0, -1); return;
                 case "CREATE": case "ALTER": case "DROP": case "TRUNCATE": Ddl(t, ctx); return;
                 case "SELECT": Select(t, ctx); return;
-                case "INSERT": case "UPDATE": case "DELETE": case "MERGE": case "WITH": Dml(t, ctx); return;
+                case "INSERT": case "UPDATE": case "DELETE": case "WITH": Dml(t, ctx); return;
             }
             throw new SqlError(102, "Incorrect syntax near '" + h.Text + "'.", 15);
         }
@@ -460,16 +443,6 @@ namespace SqlServerStandIn
                 ctx.Vars[part[0].Text] = Coerce(v, type);
             }
             Done(ctx, 0, -1);
-        }
-
-        void RaisError(List<Tok> t, Ctx ctx)
-        {
-            int open = t.FindIndex(x => x.IsOp("("));
-            var args = open > 0 ? TSql.SplitCommas(t, open + 1, TSql.Close(t, open)) : TSql.SplitCommas(t, 1, t.Count);
-            string msg = SqlType.ToText(Query(Prefix("SELECT", args[0]), ctx).Rows[0][0]);
-            int sev = args.Count > 1 ? (int)SqlType.ToLong(Query(Prefix("SELECT", args[1]), ctx).Rows[0][0]) : 16;
-            if (sev <= 10) { ctx.W.Message(false, 50000, sev, msg); return; }
-            throw new SqlError(50000, msg, sev);
         }
 
         void Select(List<Tok> t, Ctx ctx)

@@ -34,13 +34,11 @@ namespace SqlServerStandIn
         public static Tok S(string t) => new Tok(K.Str, t, -1);
     }
 
-    /// <summary>A T-SQL statement tree: simple statements, blocks, IF and WHILE.</summary>
+    /// <summary>A T-SQL statement tree: simple statements, blocks and IF.</summary>
     abstract class Stmt { }
     class Simple : Stmt { public List<Tok> T; public override string ToString() => TSql.Join(T); }
     class Block : Stmt { public List<Stmt> Body = new List<Stmt>(); }
     class IfStmt : Stmt { public List<Tok> Cond; public Stmt Then, Else; }
-    class WhileStmt : Stmt { public List<Tok> Cond; public Stmt Body; }
-    class TryStmt : Stmt { public Block Try, Catch; }
 
     static class TSql
     {
@@ -117,8 +115,8 @@ namespace SqlServerStandIn
 
         // ---- statements ----
         static readonly HashSet<string> Starts = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
-        { "SELECT", "INSERT", "UPDATE", "DELETE", "CREATE", "ALTER", "DROP", "USE", "SET", "DECLARE", "EXEC", "EXECUTE", "PRINT",
-          "TRUNCATE", "GRANT", "REVOKE", "DENY", "IF", "WHILE", "RETURN", "BEGIN", "COMMIT", "ROLLBACK", "RAISERROR", "BREAK", "CONTINUE", "END", "ELSE" };
+        { "SELECT", "INSERT", "UPDATE", "DELETE", "CREATE", "ALTER", "DROP", "USE", "SET", "DECLARE", "EXEC", "EXECUTE",
+          "TRUNCATE", "GRANT", "REVOKE", "DENY", "IF", "RETURN", "BEGIN", "COMMIT", "ROLLBACK", "END", "ELSE" };
 
         public static List<Stmt> Parse(List<Tok> t)
         {
@@ -130,22 +128,15 @@ namespace SqlServerStandIn
         static Stmt ParseStmt(List<Tok> t, ref int p)
         {
             Tok k = t[p]; Tok next = p + 1 < t.Count ? t[p + 1] : null;
-            if (k.Is("BEGIN") && next != null && next.Is("TRY"))
-            {
-                p += 2; var ts = new TryStmt { Try = BlockUntil(t, ref p, "TRY") };
-                if (p < t.Count && t[p].Is("BEGIN") && p + 1 < t.Count && t[p + 1].Is("CATCH")) { p += 2; ts.Catch = BlockUntil(t, ref p, "CATCH"); }
-                return ts;
-            }
             if (k.Is("BEGIN") && (next == null || !next.IsAny("TRAN", "TRANSACTION", "DISTRIBUTED")))
             {
-                p++; return BlockUntil(t, ref p, null);
+                p++; return BlockUntil(t, ref p);
             }
-            if (k.Is("IF") || k.Is("WHILE"))
+            if (k.Is("IF"))
             {
                 p++; var cond = ReadSimple(t, ref p, true);
                 Stmt body = ParseStmt(t, ref p);
                 while (p < t.Count && t[p].IsOp(";")) p++;
-                if (k.Is("WHILE")) return new WhileStmt { Cond = cond, Body = body };
                 var ifs = new IfStmt { Cond = cond, Then = body };
                 if (p < t.Count && t[p].Is("ELSE")) { p++; ifs.Else = ParseStmt(t, ref p); }
                 return ifs;
@@ -157,12 +148,11 @@ namespace SqlServerStandIn
             return new Simple { T = ReadSimple(t, ref p, false) };
         }
 
-        static Block BlockUntil(List<Tok> t, ref int p, string word)
+        static Block BlockUntil(List<Tok> t, ref int p)
         {
             var b = new Block();
             while (p < t.Count && !t[p].Is("END")) { if (t[p].IsOp(";")) { p++; continue; } b.Body.Add(ParseStmt(t, ref p)); }
             p++; // END
-            if (word != null && p < t.Count && t[p].Is(word)) p++;
             return b;
         }
 
