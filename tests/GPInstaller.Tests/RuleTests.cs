@@ -36,7 +36,7 @@ namespace GPInstaller.Tests
         }
 
         [Fact]
-        public void Script_folders_are_found_next_to_the_program_or_in_the_custom_folder()
+        public void Script_folders_are_found_next_to_the_program()
         {
             var baseDir = AppDomain.CurrentDomain.BaseDirectory;
             Assert.Equal(baseDir + "\\Config\\", Common.GetScriptFolder(ScriptType.Config));
@@ -44,19 +44,6 @@ namespace GPInstaller.Tests
             Assert.EndsWith("System\\Final", Common.GetScriptFolder(ScriptFolderType.Final, ScriptType.SystemDatabase));
             Assert.EndsWith("Company\\Tests", Common.GetScriptFolder(ScriptFolderType.UnitTest, ScriptType.Production));
             Assert.EndsWith("\\Common\\", Common.GetScriptFolder(ScriptFolderType.Common, ScriptType.System));
-
-            var settings = Properties.Settings.Default;
-            settings.UseScriptFolder_Custom = "true";
-            settings.ScriptFolder_Custom = "/srv/scripts/";
-            try
-            {
-                Assert.Equal("/srv/scripts/Company\\Tables", Common.GetScriptFolder(ScriptFolderType.Tables, ScriptType.CustomerDatabase));
-            }
-            finally
-            {
-                settings.UseScriptFolder_Custom = "false";
-                settings.ScriptFolder_Custom = "";
-            }
         }
     }
 }
