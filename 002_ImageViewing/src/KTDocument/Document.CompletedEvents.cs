@@ -19,14 +19,6 @@ namespace ImageViewing.KTDocument {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
-        
-        /// <remarks/>
-        public string Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[0]));
-            }
-        }
     }
     
     /// <remarks/>
@@ -44,14 +36,6 @@ namespace ImageViewing.KTDocument {
         internal GetDocDetailsByBarcodeCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
-        }
-        
-        /// <remarks/>
-        public string Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[0]));
-            }
         }
     }
     
@@ -71,14 +55,6 @@ namespace ImageViewing.KTDocument {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
-        
-        /// <remarks/>
-        public string Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[0]));
-            }
-        }
     }
     
     /// <remarks/>
@@ -96,14 +72,6 @@ namespace ImageViewing.KTDocument {
         internal IndexCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
-        }
-        
-        /// <remarks/>
-        public string Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[0]));
-            }
         }
     }
     
@@ -123,14 +91,6 @@ namespace ImageViewing.KTDocument {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
-        
-        /// <remarks/>
-        public string Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[0]));
-            }
-        }
     }
     
     /// <remarks/>
@@ -148,14 +108,6 @@ namespace ImageViewing.KTDocument {
         internal QuickRetrieveCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
-        }
-        
-        /// <remarks/>
-        public string Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[0]));
-            }
         }
     }
     
@@ -175,14 +127,6 @@ namespace ImageViewing.KTDocument {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
-        
-        /// <remarks/>
-        public string Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[0]));
-            }
-        }
     }
     
     /// <remarks/>
@@ -200,14 +144,6 @@ namespace ImageViewing.KTDocument {
         internal RetrieveImageCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
-        }
-        
-        /// <remarks/>
-        public string Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[0]));
-            }
         }
     }
     
@@ -227,14 +163,6 @@ namespace ImageViewing.KTDocument {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
-        
-        /// <remarks/>
-        public string Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[0]));
-            }
-        }
     }
     
     /// <remarks/>
@@ -252,14 +180,6 @@ namespace ImageViewing.KTDocument {
         internal SearchKGSCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
-        }
-        
-        /// <remarks/>
-        public string Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[0]));
-            }
         }
     }
     

@@ -1,7 +1,6 @@
 // The *CompletedEventHandler delegates and *CompletedEventArgs classes of the Service1 proxy,
 // which its generated pieces name but do not hold. Generated from the proxy's operations in
-// wsdl.exe's style: Result is results[0] when the operation returns a value, then one property per
-// ref parameter in order. Operations with no sync method in the proxy get the constructor only.
+// wsdl.exe's style, with the constructor only: nothing in the tree reads the results.
 namespace ImageViewing.Tortezo {
     
     
@@ -21,22 +20,6 @@ namespace ImageViewing.Tortezo {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
-        
-        /// <remarks/>
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[1]));
-            }
-        }
     }
     
     /// <remarks/>
@@ -54,30 +37,6 @@ namespace ImageViewing.Tortezo {
         internal AF_SearchDocumentCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
-        }
-        
-        /// <remarks/>
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public string FileName {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[1]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[2]));
-            }
         }
     }
     
@@ -97,30 +56,6 @@ namespace ImageViewing.Tortezo {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
-        
-        /// <remarks/>
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public string FileName {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[1]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[2]));
-            }
-        }
     }
     
     /// <remarks/>
@@ -138,38 +73,6 @@ namespace ImageViewing.Tortezo {
         internal AddDocumentAttachmentsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
-        }
-        
-        /// <remarks/>
-        public FS4Document Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((FS4Document)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public bool Success {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((bool)(this.results[1]));
-            }
-        }
-        
-        /// <remarks/>
-        public string Reason {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[2]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[3]));
-            }
         }
     }
     
@@ -189,38 +92,6 @@ namespace ImageViewing.Tortezo {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
-        
-        /// <remarks/>
-        public FS4Document Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((FS4Document)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public bool Success {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((bool)(this.results[1]));
-            }
-        }
-        
-        /// <remarks/>
-        public string Reason {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[2]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[3]));
-            }
-        }
     }
     
     /// <remarks/>
@@ -238,22 +109,6 @@ namespace ImageViewing.Tortezo {
         internal AddDocumentNoteCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
-        }
-        
-        /// <remarks/>
-        public string Reason {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[1]));
-            }
         }
     }
     
@@ -273,14 +128,6 @@ namespace ImageViewing.Tortezo {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[0]));
-            }
-        }
     }
     
     /// <remarks/>
@@ -298,14 +145,6 @@ namespace ImageViewing.Tortezo {
         internal AddNewDiaryEventCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[0]));
-            }
         }
     }
     
@@ -325,14 +164,6 @@ namespace ImageViewing.Tortezo {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[0]));
-            }
-        }
     }
     
     /// <remarks/>
@@ -350,14 +181,6 @@ namespace ImageViewing.Tortezo {
         internal AddToDocumentLinksCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[0]));
-            }
         }
     }
     
@@ -377,38 +200,6 @@ namespace ImageViewing.Tortezo {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
-        
-        /// <remarks/>
-        public FS4Document Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((FS4Document)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public bool Success {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((bool)(this.results[1]));
-            }
-        }
-        
-        /// <remarks/>
-        public string Reason {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[2]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[3]));
-            }
-        }
     }
     
     /// <remarks/>
@@ -426,14 +217,6 @@ namespace ImageViewing.Tortezo {
         internal AutoSnoozeDiaryEventCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[0]));
-            }
         }
     }
     
@@ -457,14 +240,6 @@ namespace ImageViewing.Tortezo {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
-        
-        /// <remarks/>
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
-        }
     }
     
     /// <remarks/>
@@ -482,38 +257,6 @@ namespace ImageViewing.Tortezo {
         internal CopyDocumentAttachmentsToIntrayCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
-        }
-        
-        /// <remarks/>
-        public FS4Document Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((FS4Document)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public bool Success {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((bool)(this.results[1]));
-            }
-        }
-        
-        /// <remarks/>
-        public string Reason {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[2]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[3]));
-            }
         }
     }
     
@@ -533,38 +276,6 @@ namespace ImageViewing.Tortezo {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
-        
-        /// <remarks/>
-        public FS4Document Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((FS4Document)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public bool Success {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((bool)(this.results[1]));
-            }
-        }
-        
-        /// <remarks/>
-        public string Reason {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[2]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[3]));
-            }
-        }
     }
     
     /// <remarks/>
@@ -582,22 +293,6 @@ namespace ImageViewing.Tortezo {
         internal CountDocumentsInIntrayFolderCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
-        }
-        
-        /// <remarks/>
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[1]));
-            }
         }
     }
     
@@ -617,22 +312,6 @@ namespace ImageViewing.Tortezo {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
-        
-        /// <remarks/>
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[1]));
-            }
-        }
     }
     
     /// <remarks/>
@@ -650,22 +329,6 @@ namespace ImageViewing.Tortezo {
         internal CountDocumentsInSearchIntrayFolderCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
-        }
-        
-        /// <remarks/>
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[1]));
-            }
         }
     }
     
@@ -685,38 +348,6 @@ namespace ImageViewing.Tortezo {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
-        
-        /// <remarks/>
-        public int OverDueCount {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public int DueTodayCount {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[1]));
-            }
-        }
-        
-        /// <remarks/>
-        public bool Success {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((bool)(this.results[2]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[3]));
-            }
-        }
     }
     
     /// <remarks/>
@@ -734,30 +365,6 @@ namespace ImageViewing.Tortezo {
         internal CountUnReadMessagesForUserCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
-        }
-        
-        /// <remarks/>
-        public int UnreadCount {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public bool Success {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((bool)(this.results[1]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[2]));
-            }
         }
     }
     
@@ -777,14 +384,6 @@ namespace ImageViewing.Tortezo {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[0]));
-            }
-        }
     }
     
     /// <remarks/>
@@ -802,14 +401,6 @@ namespace ImageViewing.Tortezo {
         internal DeleteDocumentIndexValuesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[0]));
-            }
         }
     }
     
@@ -829,14 +420,6 @@ namespace ImageViewing.Tortezo {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[0]));
-            }
-        }
     }
     
     /// <remarks/>
@@ -854,14 +437,6 @@ namespace ImageViewing.Tortezo {
         internal DeleteIntrayAndContentsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[0]));
-            }
         }
     }
     
@@ -881,14 +456,6 @@ namespace ImageViewing.Tortezo {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[0]));
-            }
-        }
     }
     
     /// <remarks/>
@@ -907,14 +474,6 @@ namespace ImageViewing.Tortezo {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[0]));
-            }
-        }
     }
     
     /// <remarks/>
@@ -932,14 +491,6 @@ namespace ImageViewing.Tortezo {
         internal DeleteServerTempFileCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[0]));
-            }
         }
     }
     
@@ -963,14 +514,6 @@ namespace ImageViewing.Tortezo {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[0]));
-            }
-        }
     }
     
     /// <remarks/>
@@ -988,30 +531,6 @@ namespace ImageViewing.Tortezo {
         internal DeleteWorkflowAssignmentsForDocumentCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
-        }
-        
-        /// <remarks/>
-        public bool Success {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((bool)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public string Reason {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[1]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[2]));
-            }
         }
     }
     
@@ -1031,38 +550,6 @@ namespace ImageViewing.Tortezo {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
-        
-        /// <remarks/>
-        public FS4Document Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((FS4Document)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public bool Success {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((bool)(this.results[1]));
-            }
-        }
-        
-        /// <remarks/>
-        public string Reason {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[2]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[3]));
-            }
-        }
     }
     
     /// <remarks/>
@@ -1081,14 +568,6 @@ namespace ImageViewing.Tortezo {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[0]));
-            }
-        }
     }
     
     /// <remarks/>
@@ -1106,14 +585,6 @@ namespace ImageViewing.Tortezo {
         internal DiaryMarkEventGroupRepeatedCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[0]));
-            }
         }
     }
     
@@ -1151,30 +622,6 @@ namespace ImageViewing.Tortezo {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
-        
-        /// <remarks/>
-        public string[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string[])(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public string Reason {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[1]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[2]));
-            }
-        }
     }
     
     /// <remarks/>
@@ -1192,30 +639,6 @@ namespace ImageViewing.Tortezo {
         internal DravaVik_LoginCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
-        }
-        
-        /// <remarks/>
-        public System.Guid Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((System.Guid)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public string Reason {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[1]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[2]));
-            }
         }
     }
     
@@ -1235,22 +658,6 @@ namespace ImageViewing.Tortezo {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
-        
-        /// <remarks/>
-        public bool Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((bool)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[1]));
-            }
-        }
     }
     
     /// <remarks/>
@@ -1268,30 +675,6 @@ namespace ImageViewing.Tortezo {
         internal DravaVik_SearchCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
-        }
-        
-        /// <remarks/>
-        public string[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string[])(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public string Reason {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[1]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[2]));
-            }
         }
     }
     
@@ -1311,38 +694,6 @@ namespace ImageViewing.Tortezo {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
-        
-        /// <remarks/>
-        public string ServerFileName {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public long ServerFileSize {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((long)(this.results[1]));
-            }
-        }
-        
-        /// <remarks/>
-        public string Reason {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[2]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[3]));
-            }
-        }
     }
     
     /// <remarks/>
@@ -1360,30 +711,6 @@ namespace ImageViewing.Tortezo {
         internal FindSingleDocumentCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
-        }
-        
-        /// <remarks/>
-        public string Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public string Reason {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[1]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[2]));
-            }
         }
     }
     
@@ -1403,22 +730,6 @@ namespace ImageViewing.Tortezo {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
-        
-        /// <remarks/>
-        public FS4AutoNumber[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((FS4AutoNumber[])(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[1]));
-            }
-        }
     }
     
     /// <remarks/>
@@ -1437,22 +748,6 @@ namespace ImageViewing.Tortezo {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
-        
-        /// <remarks/>
-        public FS4AnnotationTool[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((FS4AnnotationTool[])(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[1]));
-            }
-        }
     }
     
     /// <remarks/>
@@ -1470,22 +765,6 @@ namespace ImageViewing.Tortezo {
         internal GetAllDiaryEventTypesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
-        }
-        
-        /// <remarks/>
-        public FS4DiaryEventType[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((FS4DiaryEventType[])(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[1]));
-            }
         }
     }
     
@@ -1517,22 +796,6 @@ namespace ImageViewing.Tortezo {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
-        
-        /// <remarks/>
-        public OCRProfile[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((OCRProfile[])(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[1]));
-            }
-        }
     }
     
     /// <remarks/>
@@ -1559,22 +822,6 @@ namespace ImageViewing.Tortezo {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
-        
-        /// <remarks/>
-        public FS4Workflow[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((FS4Workflow[])(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[1]));
-            }
-        }
     }
     
     /// <remarks/>
@@ -1593,30 +840,6 @@ namespace ImageViewing.Tortezo {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
-        
-        /// <remarks/>
-        public string Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public string Reason {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[1]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[2]));
-            }
-        }
     }
     
     /// <remarks/>
@@ -1634,22 +857,6 @@ namespace ImageViewing.Tortezo {
         internal GetClassificationsListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
-        }
-        
-        /// <remarks/>
-        public string[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string[])(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[1]));
-            }
         }
     }
     
@@ -1681,14 +888,6 @@ namespace ImageViewing.Tortezo {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
-        
-        /// <remarks/>
-        public string[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string[])(this.results[0]));
-            }
-        }
     }
     
     /// <remarks/>
@@ -1706,22 +905,6 @@ namespace ImageViewing.Tortezo {
         internal GetDiaryEventConflictsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
-        }
-        
-        /// <remarks/>
-        public FS4DiaryEvent[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((FS4DiaryEvent[])(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[1]));
-            }
         }
     }
     
@@ -1741,22 +924,6 @@ namespace ImageViewing.Tortezo {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
-        
-        /// <remarks/>
-        public FS4DiaryEvent[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((FS4DiaryEvent[])(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[1]));
-            }
-        }
     }
     
     /// <remarks/>
@@ -1774,38 +941,6 @@ namespace ImageViewing.Tortezo {
         internal GetDocumentAssetFilesInfoCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
-        }
-        
-        /// <remarks/>
-        public FS4DocumentAssetFilesInfo Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((FS4DocumentAssetFilesInfo)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public bool Success {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((bool)(this.results[1]));
-            }
-        }
-        
-        /// <remarks/>
-        public string Reason {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[2]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[3]));
-            }
         }
     }
     
@@ -1825,22 +960,6 @@ namespace ImageViewing.Tortezo {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
-        
-        /// <remarks/>
-        public FS4LinkedDocument[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((FS4LinkedDocument[])(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[1]));
-            }
-        }
     }
     
     /// <remarks/>
@@ -1858,22 +977,6 @@ namespace ImageViewing.Tortezo {
         internal GetDocumentsInIntrayFolderCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
-        }
-        
-        /// <remarks/>
-        public FS4Document[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((FS4Document[])(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[1]));
-            }
         }
     }
     
@@ -1893,30 +996,6 @@ namespace ImageViewing.Tortezo {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
-        
-        /// <remarks/>
-        public FS4Document[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((FS4Document[])(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public int FoundCount {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[1]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[2]));
-            }
-        }
     }
     
     /// <remarks/>
@@ -1934,22 +1013,6 @@ namespace ImageViewing.Tortezo {
         internal GetDocumentsInSearchIntrayFolderCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
-        }
-        
-        /// <remarks/>
-        public FS4Document[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((FS4Document[])(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[1]));
-            }
         }
     }
     
@@ -1969,22 +1032,6 @@ namespace ImageViewing.Tortezo {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
-        
-        /// <remarks/>
-        public string[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string[])(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[1]));
-            }
-        }
     }
     
     /// <remarks/>
@@ -2002,30 +1049,6 @@ namespace ImageViewing.Tortezo {
         internal GetLinkedDocumentsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
-        }
-        
-        /// <remarks/>
-        public FS4Document[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((FS4Document[])(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public int FoundCount {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[1]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[2]));
-            }
         }
     }
     
@@ -2045,22 +1068,6 @@ namespace ImageViewing.Tortezo {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
-        
-        /// <remarks/>
-        public FS4MetadataField[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((FS4MetadataField[])(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[1]));
-            }
-        }
     }
     
     /// <remarks/>
@@ -2078,22 +1085,6 @@ namespace ImageViewing.Tortezo {
         internal GetNextAutoNumberCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
-        }
-        
-        /// <remarks/>
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[1]));
-            }
         }
     }
     
@@ -2117,22 +1108,6 @@ namespace ImageViewing.Tortezo {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
-        
-        /// <remarks/>
-        public FS4UserMessage[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((FS4UserMessage[])(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[1]));
-            }
-        }
     }
     
     /// <remarks/>
@@ -2150,22 +1125,6 @@ namespace ImageViewing.Tortezo {
         internal GetUserMessagesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
-        }
-        
-        /// <remarks/>
-        public FS4UserMessage[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((FS4UserMessage[])(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[1]));
-            }
         }
     }
     
@@ -2185,22 +1144,6 @@ namespace ImageViewing.Tortezo {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
-        
-        /// <remarks/>
-        public FS4UserMessage[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((FS4UserMessage[])(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[1]));
-            }
-        }
     }
     
     /// <remarks/>
@@ -2218,14 +1161,6 @@ namespace ImageViewing.Tortezo {
         internal GetWindowsPrincipalCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
-        }
-        
-        /// <remarks/>
-        public string Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[0]));
-            }
         }
     }
     
@@ -2245,38 +1180,6 @@ namespace ImageViewing.Tortezo {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
-        
-        /// <remarks/>
-        public FS4WorkflowAssignment[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((FS4WorkflowAssignment[])(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public bool Success {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((bool)(this.results[1]));
-            }
-        }
-        
-        /// <remarks/>
-        public string Reason {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[2]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[3]));
-            }
-        }
     }
     
     /// <remarks/>
@@ -2294,38 +1197,6 @@ namespace ImageViewing.Tortezo {
         internal GetWorkflowAssignmentsForUserCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
-        }
-        
-        /// <remarks/>
-        public FS4WorkflowAssignment[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((FS4WorkflowAssignment[])(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public bool Success {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((bool)(this.results[1]));
-            }
-        }
-        
-        /// <remarks/>
-        public string Reason {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[2]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[3]));
-            }
         }
     }
     
@@ -2345,38 +1216,6 @@ namespace ImageViewing.Tortezo {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
-        
-        /// <remarks/>
-        public FS4WorkflowAssignment[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((FS4WorkflowAssignment[])(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public bool Success {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((bool)(this.results[1]));
-            }
-        }
-        
-        /// <remarks/>
-        public string Reason {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[2]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[3]));
-            }
-        }
     }
     
     /// <remarks/>
@@ -2394,22 +1233,6 @@ namespace ImageViewing.Tortezo {
         internal ImportAndIndexExCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
-        }
-        
-        /// <remarks/>
-        public string Reason {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[1]));
-            }
         }
     }
     
@@ -2429,30 +1252,6 @@ namespace ImageViewing.Tortezo {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
-        
-        /// <remarks/>
-        public bool Success {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((bool)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public string Reason {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[1]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[2]));
-            }
-        }
     }
     
     /// <remarks/>
@@ -2471,22 +1270,6 @@ namespace ImageViewing.Tortezo {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
-        
-        /// <remarks/>
-        public FS4Document Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((FS4Document)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[1]));
-            }
-        }
     }
     
     /// <remarks/>
@@ -2504,14 +1287,6 @@ namespace ImageViewing.Tortezo {
         internal InsertAuditEntryCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[0]));
-            }
         }
     }
     
@@ -2549,14 +1324,6 @@ namespace ImageViewing.Tortezo {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
-        
-        /// <remarks/>
-        public string Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[0]));
-            }
-        }
     }
     
     /// <remarks/>
@@ -2574,38 +1341,6 @@ namespace ImageViewing.Tortezo {
         internal ListData_AddNewItemsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
-        }
-        
-        /// <remarks/>
-        public bool Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((bool)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public BRAVOVIA_ListDataWeb ListDataWeb {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((BRAVOVIA_ListDataWeb)(this.results[1]));
-            }
-        }
-        
-        /// <remarks/>
-        public bool ConcurrentChanges {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((bool)(this.results[2]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[3]));
-            }
         }
     }
     
@@ -2625,38 +1360,6 @@ namespace ImageViewing.Tortezo {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
-        
-        /// <remarks/>
-        public bool Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((bool)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public BRAVOVIA_ListDataWeb ListDataWeb {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((BRAVOVIA_ListDataWeb)(this.results[1]));
-            }
-        }
-        
-        /// <remarks/>
-        public bool ConcurrentChanges {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((bool)(this.results[2]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[3]));
-            }
-        }
     }
     
     /// <remarks/>
@@ -2674,22 +1377,6 @@ namespace ImageViewing.Tortezo {
         internal ListData_GetListCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
-        }
-        
-        /// <remarks/>
-        public BRAVOVIA_ListDataWeb Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((BRAVOVIA_ListDataWeb)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[1]));
-            }
         }
     }
     
@@ -2709,22 +1396,6 @@ namespace ImageViewing.Tortezo {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
-        
-        /// <remarks/>
-        public BRAVOVIA_ListDataWeb ListDataWeb {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((BRAVOVIA_ListDataWeb)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[1]));
-            }
-        }
     }
     
     /// <remarks/>
@@ -2742,46 +1413,6 @@ namespace ImageViewing.Tortezo {
         internal ListData_RenameItemCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
-        }
-        
-        /// <remarks/>
-        public bool Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((bool)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public BRAVOVIA_ListDataWeb ListDataWeb {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((BRAVOVIA_ListDataWeb)(this.results[1]));
-            }
-        }
-        
-        /// <remarks/>
-        public bool AlreadyExists {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((bool)(this.results[2]));
-            }
-        }
-        
-        /// <remarks/>
-        public bool ConcurrentChanges {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((bool)(this.results[3]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[4]));
-            }
         }
     }
     
@@ -2801,30 +1432,6 @@ namespace ImageViewing.Tortezo {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
-        
-        /// <remarks/>
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public BRAVOVIA_ListDataWeb ListDataWeb {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((BRAVOVIA_ListDataWeb)(this.results[1]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[2]));
-            }
-        }
     }
     
     /// <remarks/>
@@ -2842,22 +1449,6 @@ namespace ImageViewing.Tortezo {
         internal ListData_RestoreFromExternalDataSourceCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
-        }
-        
-        /// <remarks/>
-        public BRAVOVIA_ListDataWeb ListDataWeb {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((BRAVOVIA_ListDataWeb)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[1]));
-            }
         }
     }
     
@@ -2877,30 +1468,6 @@ namespace ImageViewing.Tortezo {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
-        
-        /// <remarks/>
-        public System.Guid Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((System.Guid)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public string Reason {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[1]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[2]));
-            }
-        }
     }
     
     /// <remarks/>
@@ -2918,30 +1485,6 @@ namespace ImageViewing.Tortezo {
         internal LoginEncryptedCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
-        }
-        
-        /// <remarks/>
-        public System.Guid Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((System.Guid)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public string Reason {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[1]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[2]));
-            }
         }
     }
     
@@ -2961,14 +1504,6 @@ namespace ImageViewing.Tortezo {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
-        
-        /// <remarks/>
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
-        }
     }
     
     /// <remarks/>
@@ -2986,22 +1521,6 @@ namespace ImageViewing.Tortezo {
         internal LogoutCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
-        }
-        
-        /// <remarks/>
-        public bool Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((bool)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[1]));
-            }
         }
     }
     
@@ -3021,38 +1540,6 @@ namespace ImageViewing.Tortezo {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
-        
-        /// <remarks/>
-        public FS4Document Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((FS4Document)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public bool Success {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((bool)(this.results[1]));
-            }
-        }
-        
-        /// <remarks/>
-        public string Reason {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[2]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[3]));
-            }
-        }
     }
     
     /// <remarks/>
@@ -3070,38 +1557,6 @@ namespace ImageViewing.Tortezo {
         internal MoveDocumentToDeletedItemsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
-        }
-        
-        /// <remarks/>
-        public FS4Document Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((FS4Document)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public bool Success {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((bool)(this.results[1]));
-            }
-        }
-        
-        /// <remarks/>
-        public string Reason {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[2]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[3]));
-            }
         }
     }
     
@@ -3121,38 +1576,6 @@ namespace ImageViewing.Tortezo {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
-        
-        /// <remarks/>
-        public FS4Document Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((FS4Document)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public bool Success {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((bool)(this.results[1]));
-            }
-        }
-        
-        /// <remarks/>
-        public string Reason {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[2]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[3]));
-            }
-        }
     }
     
     /// <remarks/>
@@ -3170,14 +1593,6 @@ namespace ImageViewing.Tortezo {
         internal NotifyUsersOnIndexingCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[0]));
-            }
         }
     }
     
@@ -3197,22 +1612,6 @@ namespace ImageViewing.Tortezo {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
-        
-        /// <remarks/>
-        public int Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((int)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[1]));
-            }
-        }
     }
     
     /// <remarks/>
@@ -3230,30 +1629,6 @@ namespace ImageViewing.Tortezo {
         internal PrepareToDownloadContainerItemCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
-        }
-        
-        /// <remarks/>
-        public string ServerFileName {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public long ServerFileSize {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((long)(this.results[1]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[2]));
-            }
         }
     }
     
@@ -3273,30 +1648,6 @@ namespace ImageViewing.Tortezo {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
-        
-        /// <remarks/>
-        public string[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string[])(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public string Reason {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[1]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[2]));
-            }
-        }
     }
     
     /// <remarks/>
@@ -3314,30 +1665,6 @@ namespace ImageViewing.Tortezo {
         internal ROM_LoginCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
-        }
-        
-        /// <remarks/>
-        public System.Guid Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((System.Guid)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public string Reason {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[1]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[2]));
-            }
         }
     }
     
@@ -3357,22 +1684,6 @@ namespace ImageViewing.Tortezo {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
-        
-        /// <remarks/>
-        public bool Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((bool)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[1]));
-            }
-        }
     }
     
     /// <remarks/>
@@ -3390,30 +1701,6 @@ namespace ImageViewing.Tortezo {
         internal ROM_SearchCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
-        }
-        
-        /// <remarks/>
-        public string[] Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string[])(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public string Reason {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[1]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[2]));
-            }
         }
     }
     
@@ -3433,38 +1720,6 @@ namespace ImageViewing.Tortezo {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
-        
-        /// <remarks/>
-        public string ServerFileName {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public long ServerFileSize {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((long)(this.results[1]));
-            }
-        }
-        
-        /// <remarks/>
-        public string Reason {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[2]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[3]));
-            }
-        }
     }
     
     /// <remarks/>
@@ -3482,38 +1737,6 @@ namespace ImageViewing.Tortezo {
         internal ReloadDocumentCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
-        }
-        
-        /// <remarks/>
-        public FS4Document Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((FS4Document)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public bool Success {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((bool)(this.results[1]));
-            }
-        }
-        
-        /// <remarks/>
-        public string Reason {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[2]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[3]));
-            }
         }
     }
     
@@ -3533,38 +1756,6 @@ namespace ImageViewing.Tortezo {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
-        
-        /// <remarks/>
-        public FS4Document Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((FS4Document)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public bool Success {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((bool)(this.results[1]));
-            }
-        }
-        
-        /// <remarks/>
-        public string Reason {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[2]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[3]));
-            }
-        }
     }
     
     /// <remarks/>
@@ -3582,38 +1773,6 @@ namespace ImageViewing.Tortezo {
         internal RemoveDocumentAttachmentsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
-        }
-        
-        /// <remarks/>
-        public FS4Document Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((FS4Document)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public bool Success {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((bool)(this.results[1]));
-            }
-        }
-        
-        /// <remarks/>
-        public string Reason {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[2]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[3]));
-            }
         }
     }
     
@@ -3633,38 +1792,6 @@ namespace ImageViewing.Tortezo {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
-        
-        /// <remarks/>
-        public FS4Document Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((FS4Document)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public bool Success {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((bool)(this.results[1]));
-            }
-        }
-        
-        /// <remarks/>
-        public string Reason {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[2]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[3]));
-            }
-        }
     }
     
     /// <remarks/>
@@ -3682,22 +1809,6 @@ namespace ImageViewing.Tortezo {
         internal RenameIntrayCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
-        }
-        
-        /// <remarks/>
-        public bool Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((bool)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[1]));
-            }
         }
     }
     
@@ -3717,38 +1828,6 @@ namespace ImageViewing.Tortezo {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
-        
-        /// <remarks/>
-        public FS4Document Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((FS4Document)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public bool Success {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((bool)(this.results[1]));
-            }
-        }
-        
-        /// <remarks/>
-        public string Reason {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[2]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[3]));
-            }
-        }
     }
     
     /// <remarks/>
@@ -3766,38 +1845,6 @@ namespace ImageViewing.Tortezo {
         internal ReviseMinorDocumentCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
-        }
-        
-        /// <remarks/>
-        public FS4Document Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((FS4Document)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public bool Success {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((bool)(this.results[1]));
-            }
-        }
-        
-        /// <remarks/>
-        public string Reason {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[2]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[3]));
-            }
         }
     }
     
@@ -3817,30 +1864,6 @@ namespace ImageViewing.Tortezo {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
-        
-        /// <remarks/>
-        public string Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public string Reason {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[1]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[2]));
-            }
-        }
     }
     
     /// <remarks/>
@@ -3858,30 +1881,6 @@ namespace ImageViewing.Tortezo {
         internal SearchSingleDocumentExCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
-        }
-        
-        /// <remarks/>
-        public string Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public string Reason {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[1]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[2]));
-            }
         }
     }
     
@@ -3901,30 +1900,6 @@ namespace ImageViewing.Tortezo {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
-        
-        /// <remarks/>
-        public string Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public string Reason {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[1]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[2]));
-            }
-        }
     }
     
     /// <remarks/>
@@ -3942,14 +1917,6 @@ namespace ImageViewing.Tortezo {
         internal SendMessageCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[0]));
-            }
         }
     }
     
@@ -3969,14 +1936,6 @@ namespace ImageViewing.Tortezo {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[0]));
-            }
-        }
     }
     
     /// <remarks/>
@@ -3994,14 +1953,6 @@ namespace ImageViewing.Tortezo {
         internal SendWorkflowItemsUserMessageCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[0]));
-            }
         }
     }
     
@@ -4021,38 +1972,6 @@ namespace ImageViewing.Tortezo {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
-        
-        /// <remarks/>
-        public FS4Document Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((FS4Document)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public bool Success {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((bool)(this.results[1]));
-            }
-        }
-        
-        /// <remarks/>
-        public string Reason {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[2]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[3]));
-            }
-        }
     }
     
     /// <remarks/>
@@ -4070,38 +1989,6 @@ namespace ImageViewing.Tortezo {
         internal SetDocumentApprovalCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
-        }
-        
-        /// <remarks/>
-        public FS4Document Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((FS4Document)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public bool Success {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((bool)(this.results[1]));
-            }
-        }
-        
-        /// <remarks/>
-        public string Reason {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[2]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[3]));
-            }
         }
     }
     
@@ -4121,38 +2008,6 @@ namespace ImageViewing.Tortezo {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
-        
-        /// <remarks/>
-        public FS4Document Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((FS4Document)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public bool Success {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((bool)(this.results[1]));
-            }
-        }
-        
-        /// <remarks/>
-        public string Reason {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[2]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[3]));
-            }
-        }
     }
     
     /// <remarks/>
@@ -4170,38 +2025,6 @@ namespace ImageViewing.Tortezo {
         internal SetDocumentClassificationCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
-        }
-        
-        /// <remarks/>
-        public FS4Document Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((FS4Document)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public bool Success {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((bool)(this.results[1]));
-            }
-        }
-        
-        /// <remarks/>
-        public string Reason {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[2]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[3]));
-            }
         }
     }
     
@@ -4221,38 +2044,6 @@ namespace ImageViewing.Tortezo {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
-        
-        /// <remarks/>
-        public FS4Document Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((FS4Document)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public bool Success {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((bool)(this.results[1]));
-            }
-        }
-        
-        /// <remarks/>
-        public string Reason {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[2]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[3]));
-            }
-        }
     }
     
     /// <remarks/>
@@ -4270,38 +2061,6 @@ namespace ImageViewing.Tortezo {
         internal SetDocumentErrorCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
-        }
-        
-        /// <remarks/>
-        public FS4Document Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((FS4Document)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public bool Success {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((bool)(this.results[1]));
-            }
-        }
-        
-        /// <remarks/>
-        public string Reason {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[2]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[3]));
-            }
         }
     }
     
@@ -4321,38 +2080,6 @@ namespace ImageViewing.Tortezo {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
-        
-        /// <remarks/>
-        public FS4Document Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((FS4Document)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public bool Success {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((bool)(this.results[1]));
-            }
-        }
-        
-        /// <remarks/>
-        public string Reason {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[2]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[3]));
-            }
-        }
     }
     
     /// <remarks/>
@@ -4370,38 +2097,6 @@ namespace ImageViewing.Tortezo {
         internal SetDocumentFolderIdCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
-        }
-        
-        /// <remarks/>
-        public FS4Document Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((FS4Document)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public bool Success {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((bool)(this.results[1]));
-            }
-        }
-        
-        /// <remarks/>
-        public string Reason {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[2]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[3]));
-            }
         }
     }
     
@@ -4421,38 +2116,6 @@ namespace ImageViewing.Tortezo {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
-        
-        /// <remarks/>
-        public FS4Document Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((FS4Document)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public bool Success {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((bool)(this.results[1]));
-            }
-        }
-        
-        /// <remarks/>
-        public string Reason {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[2]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[3]));
-            }
-        }
     }
     
     /// <remarks/>
@@ -4470,38 +2133,6 @@ namespace ImageViewing.Tortezo {
         internal SetDocumentLockedCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
-        }
-        
-        /// <remarks/>
-        public FS4Document Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((FS4Document)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public bool Success {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((bool)(this.results[1]));
-            }
-        }
-        
-        /// <remarks/>
-        public string Reason {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[2]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[3]));
-            }
         }
     }
     
@@ -4521,38 +2152,6 @@ namespace ImageViewing.Tortezo {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
-        
-        /// <remarks/>
-        public FS4Document Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((FS4Document)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public bool Success {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((bool)(this.results[1]));
-            }
-        }
-        
-        /// <remarks/>
-        public string Reason {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[2]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[3]));
-            }
-        }
     }
     
     /// <remarks/>
@@ -4570,38 +2169,6 @@ namespace ImageViewing.Tortezo {
         internal SetDocumentReadCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
-        }
-        
-        /// <remarks/>
-        public FS4Document Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((FS4Document)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public bool Success {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((bool)(this.results[1]));
-            }
-        }
-        
-        /// <remarks/>
-        public string Reason {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[2]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[3]));
-            }
         }
     }
     
@@ -4621,38 +2188,6 @@ namespace ImageViewing.Tortezo {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
-        
-        /// <remarks/>
-        public FS4Document Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((FS4Document)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public bool Success {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((bool)(this.results[1]));
-            }
-        }
-        
-        /// <remarks/>
-        public string Reason {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[2]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[3]));
-            }
-        }
     }
     
     /// <remarks/>
@@ -4670,38 +2205,6 @@ namespace ImageViewing.Tortezo {
         internal SetDocumentScheduleForOCRCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
-        }
-        
-        /// <remarks/>
-        public FS4Document Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((FS4Document)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public bool Success {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((bool)(this.results[1]));
-            }
-        }
-        
-        /// <remarks/>
-        public string Reason {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[2]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[3]));
-            }
         }
     }
     
@@ -4721,38 +2224,6 @@ namespace ImageViewing.Tortezo {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
-        
-        /// <remarks/>
-        public FS4Document Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((FS4Document)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public bool Success {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((bool)(this.results[1]));
-            }
-        }
-        
-        /// <remarks/>
-        public string Reason {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[2]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[3]));
-            }
-        }
     }
     
     /// <remarks/>
@@ -4770,38 +2241,6 @@ namespace ImageViewing.Tortezo {
         internal SetDocumentWorkflowHistoryXMLCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
-        }
-        
-        /// <remarks/>
-        public FS4Document Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((FS4Document)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public bool Success {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((bool)(this.results[1]));
-            }
-        }
-        
-        /// <remarks/>
-        public string Reason {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[2]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[3]));
-            }
         }
     }
     
@@ -4821,38 +2260,6 @@ namespace ImageViewing.Tortezo {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
-        
-        /// <remarks/>
-        public FS4Document Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((FS4Document)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public bool Success {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((bool)(this.results[1]));
-            }
-        }
-        
-        /// <remarks/>
-        public string Reason {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[2]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[3]));
-            }
-        }
     }
     
     /// <remarks/>
@@ -4870,14 +2277,6 @@ namespace ImageViewing.Tortezo {
         internal SetMetadataFieldIsIndexedCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[0]));
-            }
         }
     }
     
@@ -4897,14 +2296,6 @@ namespace ImageViewing.Tortezo {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[0]));
-            }
-        }
     }
     
     /// <remarks/>
@@ -4922,38 +2313,6 @@ namespace ImageViewing.Tortezo {
         internal StartDocumentDownloadCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
-        }
-        
-        /// <remarks/>
-        public string ServerFileName {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public long ServerFileSize {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((long)(this.results[1]));
-            }
-        }
-        
-        /// <remarks/>
-        public string Reason {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[2]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[3]));
-            }
         }
     }
     
@@ -4981,30 +2340,6 @@ namespace ImageViewing.Tortezo {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
-        
-        /// <remarks/>
-        public bool Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((bool)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public string Reason {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[1]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[2]));
-            }
-        }
     }
     
     /// <remarks/>
@@ -5022,30 +2357,6 @@ namespace ImageViewing.Tortezo {
         internal UniversalSearchCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
-        }
-        
-        /// <remarks/>
-        public string Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public string Reason {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[1]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[2]));
-            }
         }
     }
     
@@ -5065,14 +2376,6 @@ namespace ImageViewing.Tortezo {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[0]));
-            }
-        }
     }
     
     /// <remarks/>
@@ -5090,14 +2393,6 @@ namespace ImageViewing.Tortezo {
         internal UpdateDiaryEventCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[0]));
-            }
         }
     }
     
@@ -5117,46 +2412,6 @@ namespace ImageViewing.Tortezo {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
-        
-        /// <remarks/>
-        public FS4Document Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((FS4Document)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public System.Guid NewAttId {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((System.Guid)(this.results[1]));
-            }
-        }
-        
-        /// <remarks/>
-        public bool Success {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((bool)(this.results[2]));
-            }
-        }
-        
-        /// <remarks/>
-        public string Reason {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[3]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[4]));
-            }
-        }
     }
     
     /// <remarks/>
@@ -5174,38 +2429,6 @@ namespace ImageViewing.Tortezo {
         internal UpdateImageFileAndMajorRevisionCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
-        }
-        
-        /// <remarks/>
-        public FS4Document Result {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((FS4Document)(this.results[0]));
-            }
-        }
-        
-        /// <remarks/>
-        public bool Success {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((bool)(this.results[1]));
-            }
-        }
-        
-        /// <remarks/>
-        public string Reason {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[2]));
-            }
-        }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[3]));
-            }
         }
     }
     
@@ -5225,14 +2448,6 @@ namespace ImageViewing.Tortezo {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[0]));
-            }
-        }
     }
     
     /// <remarks/>
@@ -5251,14 +2466,6 @@ namespace ImageViewing.Tortezo {
                 base(exception, cancelled, userState) {
             this.results = results;
         }
-        
-        /// <remarks/>
-        public string ServerError {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[0]));
-            }
-        }
     }
     
     /// <remarks/>
@@ -5276,14 +2483,6 @@ namespace ImageViewing.Tortezo {
         internal UploadTempFileCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
-        }
-        
-        /// <remarks/>
-        public string ServerTempFileName {
-            get {
-                this.RaiseExceptionIfNecessary();
-                return ((string)(this.results[0]));
-            }
         }
     }
     
