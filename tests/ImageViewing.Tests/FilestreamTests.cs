@@ -49,7 +49,8 @@ namespace ImageViewing.Tests
             Assert.StartsWith("multi:mlist", url);
             var list = File.ReadAllText(Path.Combine(s.DocsFolder, url.Substring("multi:".Length)));
             Assert.Equal(2, list.Split(new[] { "<image>" }, StringSplitOptions.None).Length - 1);
-            Assert.Contains("fs-v110b.pdf", list);
+            Assert.Contains("<filename>" + s.Docs.BaseUrl + "files/fs-v110a.pdf</filename><description>fs-v110a.pdf</description>", list);
+            Assert.Contains("<filename>" + s.Docs.BaseUrl + "files/fs-v110b.pdf</filename><description>fs-v110b.pdf</description>", list);
             Assert.False(several.HasErrors, several.Errors);
 
             var one = Fs("V111", "4").GetUrl("V111", "mone", TestHost.Config);

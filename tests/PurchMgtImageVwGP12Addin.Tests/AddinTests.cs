@@ -85,7 +85,7 @@ namespace PurchMgtImageVwGP12Addin.Tests
         public void G2_Option1_StandardPathOfAnOpenVoucherAndAReceiptInHistory()
         {
             gp.Option(1);
-            string voucher = gp.Recorder("docs/V1001.pdf", 255), receipt = gp.Recorder("docs/R1001.pdf", 255);
+            string voucher = gp.Recorder("docs/V1001.pdf"), receipt = gp.Recorder("docs/R1001.pdf");
             OpenItem("V1001", 4, voucher);
             HistoryItem("R1001", 12, receipt);
 
@@ -98,7 +98,7 @@ namespace PurchMgtImageVwGP12Addin.Tests
             });
 
             Assert.Empty(shown);
-            Assert.Equal(new[] { voucher, receipt }, gp.Started(2).Select(s => s.TrimEnd()).ToArray());
+            Assert.Equal(new[] { voucher, receipt }, gp.Started(2));
         }
 
         [Fact]
@@ -154,7 +154,7 @@ namespace PurchMgtImageVwGP12Addin.Tests
         public void G3_ImageSearchFormOpensTheImageOfTheIaaGlobals()
         {
             gp.Option(1);
-            string path = gp.Recorder("docs/V3100.pdf", 255);
+            string path = gp.Recorder("docs/V3100.pdf");
             HistoryItem("V3100", 4, path);
             gp.Global<string>("IAA_VCHR", "V3100");
             gp.Global<short>("IAA_Series", 4);
@@ -164,14 +164,14 @@ namespace PurchMgtImageVwGP12Addin.Tests
             var shown = GpHost.Messages(() => gp.Store.Forms[Search].Open());
 
             Assert.Empty(shown);
-            Assert.Equal(path, gp.Started(1).Single().TrimEnd());
+            Assert.Equal(path, gp.Started(1).Single());
         }
 
         [Fact]
         public void G4_AttachApproversZoomButtonsOpenTheVoucherAndTheReceipt()
         {
             gp.Option(1);
-            string voucher = gp.Recorder("docs/V4001.pdf", 255), receipt = gp.Recorder("docs/R4001.pdf", 255);
+            string voucher = gp.Recorder("docs/V4001.pdf"), receipt = gp.Recorder("docs/R4001.pdf");
             OpenItem("V4001", 4, voucher);
             OpenItem("R4001", 12, receipt);
             gp.Field<string>(Approvers, "Voucher Number", "V4001");
@@ -188,7 +188,7 @@ namespace PurchMgtImageVwGP12Addin.Tests
             });
 
             Assert.Empty(shown);
-            Assert.Equal(new[] { voucher, voucher, receipt, receipt }, gp.Started(4).Select(s => s.TrimEnd()).ToArray());
+            Assert.Equal(new[] { voucher, voucher, receipt, receipt }, gp.Started(4));
         }
 
         [Fact]

@@ -69,15 +69,13 @@ namespace PurchMgtImageVwGP12Addin.Tests
         }
 
         /// <summary>An executable recorder at the path the add-in will start: running it notes its
-        /// path. A path read from a char(n) column comes back blank-padded to n, and Windows would
-        /// ignore the blanks; here the recorder takes the padded name (padTo).</summary>
-        public string Recorder(string path, int padTo = 0)
+        /// path.</summary>
+        public string Recorder(string path)
         {
             string full = Path.IsPathRooted(path) ? path : Path.Combine(Root, path);
-            string file = full.PadRight(padTo);
             Directory.CreateDirectory(Path.GetDirectoryName(full));
-            File.WriteAllText(file, "#!/bin/sh\nprintf '%s\\n' \"$0\" >> '" + Path.Combine(Root, "started.txt") + "'\n");
-            using (var p = System.Diagnostics.Process.Start("chmod", "+x \"" + file + "\"")) p.WaitForExit();
+            File.WriteAllText(full, "#!/bin/sh\nprintf '%s\\n' \"$0\" >> '" + Path.Combine(Root, "started.txt") + "'\n");
+            using (var p = System.Diagnostics.Process.Start("chmod", "+x \"" + full + "\"")) p.WaitForExit();
             return full;
         }
 

@@ -129,7 +129,7 @@ namespace ImageViewing.Events
 	//writing the file's details into the XML file
                 textWriter.WriteStartElement("image");
                 textWriter.WriteStartElement("filename");
-                textWriter.WriteString(filename.Trim());
+                textWriter.WriteString(url.Trim());
                 textWriter.WriteEndElement();
                 textWriter.WriteStartElement("description");
                 textWriter.WriteString(fileNameOnly.Trim());

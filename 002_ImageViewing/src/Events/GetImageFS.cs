@@ -376,10 +376,10 @@ namespace ImageViewing.Events
                                 foreach (XmlNode node in xmlnodelist)
                                 {
                                     string filename = node.Attributes["filename"].Value;
-                                    // Each image entry pairs a URL from SearchSingleDocument,
-                                    // prefixed with the FilestreamUrl setting, with the matched
-                                    // node's filename as its description.
-                                    string searchDoc = sApi.SearchSingleDocument(guidSession, comp.Trim() + "_IA", "Voucher Number .EQ. " + vnumber.Trim(), ref ErrMsg, ref Msg);
+                                    // Each image entry pairs the URL of the node's own document
+                                    // (FindSingleDocument by its id, year and period), prefixed
+                                    // with the FilestreamUrl setting, with its filename as description.
+                                    string searchDoc = sApi.FindSingleDocument(guidSession, new Guid(node.Attributes["id"].Value), Convert.ToInt32(node.Attributes["year"].Value), Convert.ToInt32(node.Attributes["period"].Value), ref ErrMsg, ref Msg);
                                     writer.WriteStartElement("image");
 
                                     writer.WriteStartElement("filename");

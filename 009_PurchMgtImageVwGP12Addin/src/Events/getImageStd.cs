@@ -35,7 +35,7 @@ namespace PurchMgtImageVwGP12Addin.Events
                 SQLReader = SQLCommand.ExecuteReader();
 
                 while (SQLReader.Read())
-                    URL = SQLReader.GetString(0);
+                    URL = SQLReader.GetString(0).Trim();
 
 
                 SQLCommand.Connection.Close(); //close database connection
