@@ -877,9 +877,8 @@ namespace belveRio
         }
 
         /// <summary>
-        /// Writes the chosen view, zalmeZo_QueryII or zalmeZo_Query depending on getQueryType, as CSV. The
-        /// columns argument is passed on but no conversion reads it, so the file always has the
-        /// fixed set from WriteHeader.
+        /// Writes the chosen view, zalmeZo_QueryII or zalmeZo_Query depending on getQueryType, as CSV:
+        /// the columns whose header names are listed in columns, or all of them when none are listed.
         /// </summary>
         public bool ExportToExcel(List<zalmeZoQueryDetails> qlistdetails, string pathToFile, List<string> columns, ref string error)
         {
@@ -898,16 +897,19 @@ namespace belveRio
                 lstCSV = ConvertToCSV(results, columns);
             }
 
+            // The header order must match the row order in both ConvertToCSV methods; the headers
+            // are matched to values by position only, so an unlisted column goes from every row.
+            lstCSV.Insert(0, this.Header());
+            for (int i = lstCSV[0].Count - 1; i >= 0; i--)
+                if (columns != null && columns.Count > 0 && !columns.Contains(lstCSV[0][i]))
+                    lstCSV.ForEach(r => r.RemoveAt(i));
+
             try
             {
                 using (CSVFileWriter writer = new CSVFileWriter(pathToFile))
                 {
                     try
                     {
-                        // The header order must match the row order in both ConvertToCSV methods;
-                        // the headers are matched to values by position only.
-                        this.WriteHeader(writer);
-
                         foreach (CSVRow c in lstCSV)
                         {
                             writer.WriteRow(c);
@@ -939,7 +941,7 @@ namespace belveRio
         /// Creator values go under the "Requisitioner" heading. The 23 names here line up one for
         /// one with the 23 values added in ConvertToCSV.
         /// </summary>
-        private void WriteHeader(CSVFileWriter writer)
+        private CSVRow Header()
         {
             CSVRow c = new CSVRow();
             c.Add("CompanyID");
@@ -966,7 +968,7 @@ namespace belveRio
             c.Add("PostedDate");
             c.Add("Series");
 
-            writer.WriteRow(c);
+            return c;
         }
 
         /// <summary>

@@ -59,7 +59,6 @@ namespace belveRio.Tests
         [InlineData("GetSalesGPQueryResults", "zalmeZo_QuerySalesGP", "Document Amount")]
         [InlineData("GetQueryExpItemResults", "zalmeZo_QueryExpItems", "Document Amount")]
         [InlineData("GetQueryResults(renvoLixQuery)", "zalmeZo_Query", "Document Amount")]
-        [InlineData("RunFiltereDM_Query", "zalmeZo_Query", "Document Amount")]
         public void QueryFamily_FiltersItsView(string family, string view, string amount)
         {
             db.Clear(view);
@@ -87,16 +86,40 @@ namespace belveRio.Tests
             {
                 case "GetQueryResults(renvoLixQuery)":
                     return enquiry.GetQueryResults(converted, ref error);
-                case "RunFiltereDM_Query":
-                    // the web site's configuration points the default connection at its company database
-                    var settings = typeof(belveRio).Assembly.GetType("belveRio.Properties.Settings").GetProperty("Default").GetValue(null);
-                    ((System.Configuration.SettingsBase)settings)["DYNGP2015ConnectionString1"] = db.ConnectionString;
-                    return enquiry.RunFiltereDM_Query(converted, ref error);
                 default:
                     var args = new object[] { filter, null };
                     var rows = (IList)typeof(belveRio).GetMethod(family, new[] { typeof(List<zalmeZoQueryDetails>), typeof(string).MakeByRefType() }).Invoke(enquiry, args);
                     error = (string)args[1];
                     return rows;
+            }
+        }
+
+        // The default connection comes from the host's configuration file: here an application
+        // domain of its own, whose file names the company database as the web site's Web.config does.
+        [Fact]
+        public void RunFiltereDM_Query_UsesTheHostsConnectionString()
+        {
+            db.Clear("zalmeZo_Query");
+            db.Row("zalmeZo_Query", ("Vendor ID", "ACME"), ("Document Number", "D1"));
+            db.Row("zalmeZo_Query", ("Vendor ID", "BOLT"), ("Document Number", "D2"));
+            string config = Path.Combine(Path.GetTempPath(), "belveRio-" + Guid.NewGuid() + ".config");
+            File.WriteAllText(config, "<configuration><connectionStrings><add name=\"belveRio.Properties.Settings.DYNGP2015ConnectionString1\" connectionString=\""
+                + db.ConnectionString + "\" /></connectionStrings></configuration>");
+            AppDomain host = AppDomain.CreateDomain("host", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = config });
+            try
+            {
+                host.DoCallBack(() =>
+                {
+                    string error = null;
+                    var rows = new belveRio("").RunFiltereDM_Query(new List<renvoLixQuery> { new renvoLixQuery(Str("Vendor ID", QueryOperation.Equals, "ACME")) }, ref error);
+                    AppDomain.CurrentDomain.SetData("result", error + "|" + string.Join(",", rows.Select(r => r.Document_Number.Trim())));
+                });
+                Assert.Equal("|D1", host.GetData("result"));
+            }
+            finally
+            {
+                AppDomain.Unload(host);
+                File.Delete(config);
             }
         }
 
@@ -114,11 +137,12 @@ namespace belveRio.Tests
             Assert.Equal("", enquiry.GetWhereClause(new List<zalmeZoQueryDetails> { Str("Vendor ID", QueryOperation.Equals, "NONE") }, ref error));
         }
 
-        // The file holds the header and one line per row; the view is chosen by zalmeZo_EnquiryEnhanced.
+        // The file holds the header and one line per row, the listed columns only (all for an empty
+        // list); the view is chosen by zalmeZo_EnquiryEnhanced.
         [Theory]
-        [InlineData(false, "zalmeZo_Query")]
-        [InlineData(true, "zalmeZo_QueryII")]
-        public void ExportToExcel_WritesTheRowsAsCsv(bool sqlView, string view)
+        [InlineData(false, "zalmeZo_Query", "", "CompanyID,CompanyName,VendorID,VendorName,", "x,x,ACME,\"Smith, \"\"Big\"\" Co\",x,")]
+        [InlineData(true, "zalmeZo_QueryII", "VendorName,DocumentNumber", "VendorName,DocumentNumber", "\"Smith, \"\"Big\"\" Co\",D1")]
+        public void ExportToExcel_WritesTheRowsAsCsv(bool sqlView, string view, string columns, string header, string row)
         {
             if (sqlView)
                 db.Exec("INSERT INTO dbo.zalmeZo_EnquiryEnhanced (ID, PerfEnq) VALUES (@p0, @p1)", "SQL", 1);
@@ -129,12 +153,13 @@ namespace belveRio.Tests
             string error = null;
             try
             {
-                Assert.True(enquiry.ExportToExcel(new List<zalmeZoQueryDetails> { Str("Vendor ID", QueryOperation.Equals, "ACME") }, path, new List<string>(), ref error));
+                var listed = columns.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).ToList();
+                Assert.True(enquiry.ExportToExcel(new List<zalmeZoQueryDetails> { Str("Vendor ID", QueryOperation.Equals, "ACME") }, path, listed, ref error));
                 string[] lines = File.ReadAllLines(path);
                 Assert.Equal(2, lines.Length);
-                Assert.StartsWith("CompanyID,CompanyName,VendorID,VendorName,", lines[0]);
-                Assert.StartsWith("x,x,ACME,\"Smith, \"\"Big\"\" Co\",x,", lines[1]);
-                Assert.Contains(",D1,", lines[1]);
+                Assert.Equal(listed.Count == 0 ? 23 : listed.Count, lines[0].Split(',').Length);
+                Assert.StartsWith(header, lines[0]);
+                Assert.StartsWith(row, lines[1]);
             }
             finally
             {

@@ -24,7 +24,9 @@ namespace belveRio.Properties
         {
             get
             {
-                return ((string)(this["DYNGP2015ConnectionString1"]));
+                // Mono's settings provider does not read connectionStrings, so the entry is read here.
+                global::System.Configuration.ConnectionStringSettings entry = global::System.Configuration.ConfigurationManager.ConnectionStrings["belveRio.Properties.Settings.DYNGP2015ConnectionString1"];
+                return entry != null ? entry.ConnectionString : ((string)(this["DYNGP2015ConnectionString1"]));
             }
         }
     }
