@@ -428,7 +428,7 @@ namespace GPInstaller
                             }
                             else if (InDex_Majver_InDex == BUILD2015 && InDex_Build_InDex < buildNumber2015) 
                             {
-                                isValid = true;
+                                isValid = false;
                                 msg += String.Format("Build Index Number {0} for 2015 database {2} is less than {1}\r\n",
                                     InDex_Build_InDex.ToString(), buildNumber2015.ToString(), INTERID);
                             }

@@ -310,7 +310,7 @@ namespace GPInstaller
                             }
                             else if (majorVer == BUILD2015  && build >= build2015 && dbname == string.Empty) //14
                             {
-                                pass = true;
+                                pass = false;
                               
                                 message += string.Format("Database {2} for 2015 does not have a valid database\r\n", build.ToString(),
                                 build2015.ToString(), interid);

@@ -80,30 +80,53 @@ namespace GPInstaller.Tests
         IEnumerable<string> Rows(string db, string sql) =>
             server.Sql.Query(db, sql).Rows.Cast<System.Data.DataRow>().Select(r => r[0].ToString().Trim()).ToArray();
 
-        [Fact]
-        public void Settings_form_saves_the_settings_and_they_read_back()
+        /// <summary>Starts the program in a domain of its own, as Mono starts it (GPInstaller.exe with its
+        /// shipped configuration); the step runs once the wizard is up, then the wizard closes. Returns
+        /// what the step left under "read".</summary>
+        static object Start(CrossAppDomainDelegate step)
         {
-            try
-            {
-                using (var form = new Settings())
-                {
-                    Ui.StartBoxCloser();
-                    form.Show();
-                    Application.DoEvents();
-                    Ui.Get<TextBox>(form, "txtDefaultCurrency").Text = "EUR";
-                    Ui.Get<TextBox>(form, "txtBuild2015").Text = "1450";
-                    Ui.Click(form, "btSave_Click");
-                }
-                Properties.Settings.Default.Reload();
+            var dir = AppDomain.CurrentDomain.BaseDirectory;
+            var exe = Path.Combine(dir, "GPInstaller.exe");
+            var domain = AppDomain.CreateDomain("GPInstaller", null, new AppDomainSetup { ApplicationBase = dir, ConfigurationFile = exe + ".config" });
+            domain.DoCallBack(step);
+            domain.ExecuteAssembly(exe);
+            var read = domain.GetData("read");
+            AppDomain.Unload(domain);
+            return read;
+        }
 
-                Assert.Equal("EUR", Properties.Settings.Default.DefaultCurrency);
-                Assert.Equal("1450", Properties.Settings.Default.Build2015);
-                Assert.Equal("%SYSDBNAME%", Properties.Settings.Default.SYSDBNAME_PLC);
-            }
-            finally
+        static void OnceUp(Action step)
+        {
+            Ui.StartBoxCloser();
+            EventHandler idle = null;
+            idle = (s, e) => { Application.Idle -= idle; step(); Application.OpenForms[0].Close(); };
+            Application.Idle += idle;
+        }
+
+        static void SaveBuilds() => OnceUp(() =>
+        {
+            using (var form = new Settings())
             {
-                Properties.Settings.Default.Reset();
+                form.Show();
+                Ui.Get<TextBox>(form, "txtBuild2013").Text = "1180";
+                Ui.Get<TextBox>(form, "txtBuildNo").Text = "1510";
+                Ui.Click(form, "btSave_Click");
             }
+        });
+
+        static void ReadBuildsAndReset() => OnceUp(() =>
+        {
+            var settings = Properties.Settings.Default;
+            AppDomain.CurrentDomain.SetData("read", settings.Build2013 + "/" + settings.BuildNumber + "/" + settings.DefaultCurrency);
+            settings.Reset();
+        });
+
+        [Fact]
+        public void Settings_form_saves_the_settings_and_they_read_back_after_a_restart()
+        {
+            Start(SaveBuilds);
+
+            Assert.Equal("1180/1510/Z-US$", Start(ReadBuildsAndReset));
         }
     }
 }

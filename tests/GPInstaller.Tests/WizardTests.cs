@@ -27,10 +27,12 @@ namespace GPInstaller.Tests
             }
         }
 
-        [Fact]
-        public void Build_number_validation_fails_for_a_company_below_the_minimum_build()
+        [Theory]
+        [InlineData(11, 1000, "Build Index Number 1000 for 2011 database THREE is less than 1100")]
+        [InlineData(14, 1300, "Build Index Number 1300 for 2015 database THREE is less than 1400")]
+        public void Build_number_validation_fails_for_a_company_below_the_minimum_build(int major, int build, string message)
         {
-            server.Sql.Execute("DYNAMICS", "INSERT INTO dbo.InDex_System_Info VALUES ('TWO', 12, 0, 1300), ('THREE', 11, 0, 1000)");
+            server.Sql.Execute("DYNAMICS", "INSERT INTO dbo.InDex_System_Info VALUES ('TWO', 12, 0, 1300), ('THREE', @p0, 0, @p1)", major, build);
             try
             {
                 using (var wizard = new Wizard())
@@ -39,7 +41,7 @@ namespace GPInstaller.Tests
                     wizard.Tick("chkDatabases", "chkDatabases_SelectedIndexChanged", "TWO", "THREE");
                     Ui.Click(wizard.Page, "btValidateDB_Click");
 
-                    Assert.Contains("Build Index Number 1000 for 2011 database THREE is less than 1100", wizard.Progress);
+                    Assert.Contains(message, wizard.Progress);
                     Assert.DoesNotContain("database TWO", wizard.Progress);
                     Assert.False(Ui.Get<CheckedListBox>(wizard.Page, "chkProducts").Enabled);
                 }
@@ -108,15 +110,37 @@ namespace GPInstaller.Tests
         }
 
         [Fact]
-        public void Company_check_fails_for_an_installed_company_without_a_database()
+        public void Currency_check_adds_nothing_when_the_system_database_lacks_the_currency()
         {
-            server.Sql.Execute("DYNAMICS", "INSERT INTO dbo.InDex_System_Info VALUES ('TWO', 12, 0, 1300), ('FOUR', 12, 0, 1300)");
+            var settings = Properties.Settings.Default;
+            var currency = settings.DefaultCurrency;
+            settings.DefaultCurrency = "Z-C$";
+            try
+            {
+                using (var wizard = AtPage2(server, "chkCurrency"))
+                {
+                    Assert.DoesNotContain("added to", wizard.Progress);
+                    Assert.Equal(0L, Convert.ToInt64(server.Sql.Scalar("TWO", "SELECT COUNT(*) FROM dbo.MC40000")));
+                }
+            }
+            finally
+            {
+                settings.DefaultCurrency = currency;
+            }
+        }
+
+        [Theory]
+        [InlineData(12, 1300, "Database FOUR for 2013 does not have a valid database")]
+        [InlineData(14, 1400, "Database FOUR for 2015 does not have a valid database")]
+        public void Company_check_fails_for_an_installed_company_without_a_database(int major, int build, string message)
+        {
+            server.Sql.Execute("DYNAMICS", "INSERT INTO dbo.InDex_System_Info VALUES ('TWO', 12, 0, 1300), ('FOUR', @p0, 0, @p1)", major, build);
             server.Sql.Execute("DYNAMICS", "INSERT INTO dbo.SY01500 (CMPANYID, CMPNYNAM, INTERID) VALUES (4, 'Gone', 'FOUR')");
             try
             {
                 using (var wizard = AtPage2(server, "chkValidCompanies"))
                 {
-                    Assert.Contains("Database FOUR for 2013 does not have a valid database", wizard.Progress);
+                    Assert.Contains(message, wizard.Progress);
                     Assert.DoesNotContain("Database TWO", wizard.Progress);
                     Assert.Contains("Preinstalltion checks failed.", wizard.Progress);
                 }
@@ -125,6 +149,27 @@ namespace GPInstaller.Tests
             {
                 server.Sql.Execute("DYNAMICS", "DELETE FROM dbo.InDex_System_Info");
                 server.Sql.Execute("DYNAMICS", "DELETE FROM dbo.SY01500 WHERE INTERID = 'FOUR'");
+            }
+        }
+
+        [Fact]
+        public void Build_number_update_fails_when_a_listed_company_was_not_updated()
+        {
+            server.Sql.Execute("DYNAMICS", "INSERT INTO dbo.InDex_System_Info VALUES ('TWO', 12, 0, 1300)");
+            try
+            {
+                using (var wizard = new Wizard())
+                {
+                    wizard.FillPage1(server);
+                    Ui.Click(wizard.Next(), "btTestBuildNumber_Click");
+
+                    Assert.Equal("1500", server.Sql.Scalar("DYNAMICS", "SELECT InDex_Build_InDex FROM dbo.InDex_System_Info WHERE INTERID = 'TWO'").ToString());
+                    Assert.Contains("Failed to update Build number for company database(s)", wizard.Progress);
+                }
+            }
+            finally
+            {
+                server.Sql.Execute("DYNAMICS", "DELETE FROM dbo.InDex_System_Info");
             }
         }
     }

@@ -9,4 +9,8 @@ WHERE u.PRODID = 0
   AND u.db_name IN (%COMPDBLIST%)
   AND NOT EXISTS (SELECT 1 FROM dbo.InDex_System_Info i WHERE i.INTERID = u.db_name)
 
-SELECT 1 AS Result
+SELECT CASE WHEN EXISTS (SELECT 1 FROM dbo.SY01500 s
+                         WHERE s.INTERID IN (%COMPDBLIST%)
+                           AND NOT EXISTS (SELECT 1 FROM dbo.InDex_System_Info i
+                                           WHERE i.INTERID = s.INTERID AND i.InDex_Build_InDex = %INSTALLVERSION%))
+            THEN 0 ELSE 1 END AS Result
