@@ -144,11 +144,11 @@ namespace SqlServerStandIn
                     }
                     break;
                 case "TABLE_PRIVILEGES":
-                    foreach (var g in Exec1("SELECT grantee, tbl, priv FROM \"" + schema + "\".__grants WHERE col IS NULL AND priv <> 'EXECUTE'").Rows)
-                        rows.Add(new object[] { "dbo", g[0], dbName, "dbo", g[1], g[2], "NO" });
+                    foreach (var g in Grants(schema, "col IS NULL AND priv <> 'EXECUTE'"))
+                        rows.Add(new object[] { "dbo", g[0], dbName, "dbo", g[1], g[3], "NO" });
                     break;
                 case "COLUMN_PRIVILEGES":
-                    foreach (var g in Exec1("SELECT grantee, tbl, col, priv FROM \"" + schema + "\".__grants WHERE col IS NOT NULL").Rows)
+                    foreach (var g in Grants(schema, "col IS NOT NULL"))
                         rows.Add(new object[] { "dbo", g[0], dbName, "dbo", g[1], g[2], g[3], "NO" });
                     break;
                 case "ROUTINES":
@@ -220,6 +220,12 @@ namespace SqlServerStandIn
             if (version != null) catalogVersions[table] = Exec1("PRAGMA \"" + schema + "\".schema_version").Rows[0][0] + "/" + Exec1("PRAGMA temp.schema_version").Rows[0][0] + "/" + crossViews.Sum(c => c.Value.Count);
         }
         readonly Dictionary<string, string> catalogVersions = new Dictionary<string, string>();
+
+        /// <summary>The grants (grantee, tbl, col, priv) that the privilege views show the connected login: its own, its
+        /// roles' (and theirs) and public's; sa, as dbo the grantor of each, sees all.</summary>
+        List<object[]> Grants(string schema, string where) =>
+            Exec1("WITH RECURSIVE roles(n) AS (SELECT @l UNION SELECT role FROM \"" + schema + "\".__members JOIN roles ON member = n) SELECT grantee, tbl, col, priv FROM \"" + schema +
+                  "\".__grants WHERE " + where + " AND (grantee IN (SELECT n FROM roles) OR grantee = 'public' OR @l = 'sa' COLLATE NOCASE)", new Ctx { Vars = { ["@l"] = Login } }).Rows;
 
         // ---- functions ----
 

@@ -28,10 +28,12 @@ namespace SqlServerStandIn
         // ---- names ----
         List<Tok> Names(List<Tok> t)
         {
-            var r = new List<Tok>();
+            var r = new List<Tok>(); bool inFrom = false;
             for (int i = 0; i < t.Count; i++)
             {
                 Tok x = t[i];
+                if (x.IsAny("FROM", "JOIN")) inFrom = true;
+                else if (x.IsAny("WHERE", "GROUP", "ORDER", "ON", "HAVING", "UNION", "SELECT", "SET") || x.IsOp(")")) inFrom = false;
                 if (!x.IsName || (i > 0 && t[i - 1].IsOp("."))) { r.Add(x); continue; }
                 var parts = new List<Tok> { x }; int j = i + 1;
                 while (j < t.Count && t[j].IsOp("."))
@@ -40,10 +42,24 @@ namespace SqlServerStandIn
                     if (j + 1 < t.Count && (t[j + 1].IsName || t[j + 1].IsOp("*"))) { parts.Add(t[j + 1]); j += 2; } else break;
                 }
                 bool call = j < t.Count && t[j].IsOp("(");
+                Tok table = parts.Count == 1 ? x : parts.Count == 2 && Eq(x, "dbo") ? parts[1] : null;
+                if (table != null && !call && !x.IsAny("FROM", "INTO", "TOP") && i > 0 && (t[i - 1].IsAny("FROM", "JOIN", "UPDATE", "INSERT", "DELETE") || (t[i - 1].Is("INTO") && i > 1 && t[i - 2].Is("INSERT")) || (inFrom && t[i - 1].IsOp(","))))
+                    InCurrent(table);
                 r.AddRange(MapName(parts, call));
                 i = j - 1;
             }
             return r;
+        }
+
+        /// <summary>A table named without its database is the current database's (or a temp one): SQLite would find it
+        /// in any attached database, SQL Server does not.</summary>
+        void InCurrent(Tok n)
+        {
+            if (n.Text.StartsWith("#")) return;
+            string Has(string s) => "SELECT 1 FROM \"" + s + "\".sqlite_master WHERE type IN ('table', 'view') AND name = @n COLLATE NOCASE";
+            var v = new Ctx { Vars = { ["@n"] = n.Text } };
+            if (Exec1(Has("main") + " UNION ALL " + Has("temp"), v).Rows.Count == 0 && attached.Any(s => Exec1(Has(s), v).Rows.Count > 0) && CrossViewName("main", n.Text) == null)
+                throw new SqlError(208, "Invalid object name '" + n.Text + "'.");
         }
 
         static bool Eq(Tok a, string s) => a != null && string.Equals(a.Text, s, StringComparison.OrdinalIgnoreCase);

@@ -88,8 +88,6 @@ namespace SellaVia.Tests
         {
             Items("AC_ITEMS");
             string err = "";
-            Assert.False(Open("clerk", "AC_ITEMS").CreateTable(ref err));
-
             sql.Execute("TWO", "GRANT SELECT ON dbo.AC_ITEMS TO GPUSERS; EXEC sp_addrolemember 'GPUSERS', 'clerk'");
             var granted = Open("clerk", "AC_ITEMS");
             Assert.True(granted.CreateTable(ref err) && granted.GetTable(ref err), err);
@@ -98,6 +96,7 @@ namespace SellaVia.Tests
             var column = Open("auditor", "AC_ITEMS");
             sql.Execute("TWO", "GRANT SELECT (ITEMNMBR, QTY) ON AC_ITEMS TO auditor");
             Assert.True(column.CreateTable(ref err), err);
+            Assert.False(Open("temp", "AC_ITEMS").CreateTable(ref err)); // the grants to others do not count
 
             var ignoring = Open("temp", "AC_ITEMS");
             ignoring.IgnoreSQLChecks = true;
