@@ -24,12 +24,12 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 		/// </summary>
 		public event InvokeEventHandler InvokeBeforeOriginal
 		{
-			add { base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Begin); }
+			add { base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before); }
 			remove { base.RemoveEventHandler(value); }
 		}
 		public event InvokeEventHandler InvokeAfterOriginal
 		{
-			add { base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.End); }
+			add { base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After); }
 			remove { base.RemoveEventHandler(value); }
 		}
 		#endregion
