@@ -21,13 +21,13 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 		#region Events
 		public event InvokeEventHandler InvokeBeforeOriginal
 		{
-			// Begin handlers run before the procedure itself, and End handlers run after it.
-			add { base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Begin); }
+			// Before handlers run before the procedure itself, and After handlers run after it.
+			add { base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before); }
 			remove { base.RemoveEventHandler(value); }
 		}
 		public event InvokeEventHandler InvokeAfterOriginal
 		{
-			add { base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.End); }
+			add { base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After); }
 			remove { base.RemoveEventHandler(value); }
 		}
 		#endregion
