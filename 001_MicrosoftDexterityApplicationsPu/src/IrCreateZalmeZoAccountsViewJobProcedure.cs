@@ -4,7 +4,7 @@ using Microsoft.Dexterity.Applications;
 namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 {
 	/// <summary>
-	/// Provides regular access (ie. Begin and End events) to the IR_Create_zalmeZo_AccountsView_Job Procedure
+	/// Provides regular access (ie. Before and After events) to the IR_Create_zalmeZo_AccountsView_Job Procedure
 	/// </summary>
 	public class IrCreateZalmeZoAccountsViewJobProcedure : Microsoft.Dexterity.Bridge.ProcedureBase
 	{
@@ -20,13 +20,13 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 		#region Events
 		public event InvokeEventHandler InvokeBeforeOriginal
 		{
-			// Begin runs handlers before the procedure and End runs them after.
-			add { base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Begin); }
+			// Before runs handlers before the procedure and After runs them after.
+			add { base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before); }
 			remove { base.RemoveEventHandler(value); }
 		}
 		public event InvokeEventHandler InvokeAfterOriginal
 		{
-			add { base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.End); }
+			add { base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After); }
 			remove { base.RemoveEventHandler(value); }
 		}
 		#endregion
