@@ -106,7 +106,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         public event InvokeEventHandler InvokeBeforeOriginal
         {
             // Handlers attached here run before the procedure body.
-            add { AddEventHandler(value, AttachType.InvokeBeforeOriginal); }
+            add { AddEventHandler(value, AttachType.Before); }
             remove { RemoveEventHandler(value); }
         }
 
@@ -116,7 +116,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         public event InvokeEventHandler InvokeAfterOriginal
         {
             // Handlers attached here run after the procedure body has finished.
-            add { AddEventHandler(value, AttachType.InvokeAfterOriginal); }
+            add { AddEventHandler(value, AttachType.After); }
             remove { RemoveEventHandler(value); }
         }
 
