@@ -20,14 +20,14 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 		#region Events
 		public event InvokeEventHandler InvokeBeforeOriginal
 		{
-			// Begin attaches the handler before the procedure and End after it. Removal does not
+			// Before attaches the handler before the procedure and After after it. Removal does not
 			// need the attach type.
-			add { base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Begin); }
+			add { base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before); }
 			remove { base.RemoveEventHandler(value); }
 		}
 		public event InvokeEventHandler InvokeAfterOriginal
 		{
-			add { base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.End); }
+			add { base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After); }
 			remove { base.RemoveEventHandler(value); }
 		}
 		#endregion
