@@ -721,7 +721,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 			public string Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<System.String> LRuleid)
 			{
 				Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[2];
-				Microsoft.Dexterity.Bridge.Field<System.String> localLDesc = (Microsoft.Dexterity.Bridge.Field<System.String>)null;
+				Microsoft.Dexterity.Bridge.Field<System.String> localLDesc = (Microsoft.Dexterity.Bridge.Field<System.String>)"";
 				args[0] = PrimitiveToArgument(localLDesc);
 				args[1] = PrimitiveToArgument(LRuleid);
 				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
@@ -841,7 +841,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 			public string Invoke(Microsoft.Dexterity.Bridge.FieldReadOnly<System.String> LRuleid)
 			{
 				Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[2];
-				Microsoft.Dexterity.Bridge.Field<System.String> localLListid = (Microsoft.Dexterity.Bridge.Field<System.String>)null;
+				Microsoft.Dexterity.Bridge.Field<System.String> localLListid = (Microsoft.Dexterity.Bridge.Field<System.String>)"";
 				args[0] = PrimitiveToArgument(localLListid);
 				args[1] = PrimitiveToArgument(LRuleid);
 				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);

@@ -43,6 +43,10 @@ public class PurchaseManagementTests
         Runtime.Dictionary.Functions["Get_Doc_Path"].Body = (args, ret) => ret.Value = @"\\docs\" + args[0].Value + ".pdf";
 
         Assert.Equal(@"\\docs\V100.pdf", PurchaseManagement.Functions.GetDocPath.Invoke("V100", "D1", "VEND", 1));
+
+        Runtime.Dictionary.Forms["zalmeZo_Approvals_Rule_Enable"].Functions["Get_Decription"].Body = (args, ret) => ret.Value = "Rule " + args[0].Value;
+
+        Assert.Equal("Rule R1", PurchaseManagement.Forms.EDmApprovalsRuleEnable.Functions.GetDecription.Invoke("R1"));
     }
 
     [Fact]
