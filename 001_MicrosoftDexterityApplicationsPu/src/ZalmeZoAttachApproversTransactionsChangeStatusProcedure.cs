@@ -26,7 +26,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             // Pre handlers run ahead of the dictionary procedure and can see its arguments before
             // it acts.
             add {
-                AddEventHandler(value, AttachType.Pre);
+                AddEventHandler(value, AttachType.Before);
             }
             remove {
                 // Removal passes no attach type, so this and InvokeAfterOriginal share one removal
@@ -41,7 +41,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
         public event InvokeEventHandler InvokeAfterOriginal {
             // Post handlers run once the procedure and all other attachments have finished.
             add {
-                AddEventHandler(value, AttachType.Post);
+                AddEventHandler(value, AttachType.After);
             }
             remove {
                 this.RemoveEventHandler(value);
