@@ -22,7 +22,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
         public event InvokeEventHandler InvokeBeforeOriginal {
             add {
                 // Pre handlers run before the save procedure and earlier attachments.
-                AddEventHandler(value, AttachType.Pre);
+                AddEventHandler(value, AttachType.Before);
             }
             remove {
                 // Removal takes no attach type, so one call detaches a handler from either event.
@@ -36,7 +36,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
         public event InvokeEventHandler InvokeAfterOriginal {
             add {
                 // Post handlers run after the save and all attached code.
-                AddEventHandler(value, AttachType.Post);
+                AddEventHandler(value, AttachType.After);
             }
             remove {
                 this.RemoveEventHandler(value);
