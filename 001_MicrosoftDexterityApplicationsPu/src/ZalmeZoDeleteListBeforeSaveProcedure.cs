@@ -24,12 +24,12 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 		public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
 		public event InvokeEventHandler InvokeBeforeOriginal
 		{
-			add { AddEventHandler(value, AttachType.BEFORE); }
+			add { AddEventHandler(value, AttachType.Before); }
 			remove { RemoveEventHandler(value); }
 		}
 		public event InvokeEventHandler InvokeAfterOriginal
 		{
-			add { AddEventHandler(value, AttachType.AFTER); }
+			add { AddEventHandler(value, AttachType.After); }
 			remove { RemoveEventHandler(value); }
 		}
 		#endregion
@@ -93,7 +93,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 			arguments[1] = PrimitiveToArgument(InVendor);
 			arguments[2] = PrimitiveToArgument(InDtype);
 			arguments[3] = PrimitiveToArgument(InSeries);
-			WrappedScript.Invoke(arguments, InvokeOptions.NONE);
+			WrappedScript.Invoke(arguments, InvokeOptions.None);
 		}
 		#endregion
 		#region InvokeEventArgs
