@@ -164,7 +164,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             // arguments would compile but pass the wrong values.
             args[2] = PrimitiveToArgument<short>(LSeries);
             // The procedure takes only inputs, so nothing is read back after the call.
-            this.WrappedScript.Invoke(args, InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, InvokeOptions.None);
         }
         
         /// <summary>
