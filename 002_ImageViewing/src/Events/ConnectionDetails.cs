@@ -71,8 +71,9 @@ namespace ImageViewing.Events
 								int loc = connin.IndexOf("Data Source=");
 								// If the key is missing, IndexOf returns -1 and Substring throws,
 								// so the empty catch leaves the value empty. A key that is last
-								// with no trailing ';' also throws, so it reads as empty.
+								// with no trailing ';' is read to the end of the string.
 								int loc2 = connin.IndexOf(";",loc);
+								if (loc2 < 0) loc2 = connin.Length;
 								dbServer = connin.Substring(loc+12,(loc2-loc-12));
 							}
 							catch (Exception)
@@ -86,6 +87,7 @@ namespace ImageViewing.Events
 								connin = connections[name].ConnectionString;
 								int loc = connin.IndexOf("Initial Catalog=");
 								int loc2 = connin.IndexOf(";",loc);
+								if (loc2 < 0) loc2 = connin.Length;
 								dbName = connin.Substring(loc+16,(loc2-loc-16));
 							}
 							catch (Exception)
@@ -101,6 +103,7 @@ namespace ImageViewing.Events
 								// not found.
 								int loc = connin.IndexOf("User ID=");
 								int loc2 = connin.IndexOf(";",loc);
+								if (loc2 < 0) loc2 = connin.Length;
 								dbUserName = connin.Substring(loc+8,(loc2-loc-8));
 							}
 							catch (Exception)
@@ -114,6 +117,7 @@ namespace ImageViewing.Events
 								connin = connections[name].ConnectionString;
 								int loc = connin.IndexOf("Password=");
 								int loc2 = connin.IndexOf(";",loc);
+								if (loc2 < 0) loc2 = connin.Length;
 								dbPassword = connin.Substring(loc+9,(loc2-loc-9));
 							}
 							catch (Exception)
@@ -127,6 +131,7 @@ namespace ImageViewing.Events
 								connin = connections[name].ConnectionString;
 								int loc = connin.IndexOf("ApplicationID=");
 								int loc2 = connin.IndexOf(";",loc);
+								if (loc2 < 0) loc2 = connin.Length;
 								connout = connin.Substring(loc+14,(loc2-loc-14));
 							}
 							catch (Exception)
@@ -140,6 +145,7 @@ namespace ImageViewing.Events
 								connin = connections[name].ConnectionString;
 								int loc = connin.IndexOf("FSserverType=");
 								int loc2 = connin.IndexOf(";", loc);
+								if (loc2 < 0) loc2 = connin.Length;
 								connout = connin.Substring(loc + 13, (loc2 - loc - 13));
 							}
 							catch (Exception)
@@ -153,6 +159,7 @@ namespace ImageViewing.Events
 								connin = connections[name].ConnectionString;
 								int loc = connin.IndexOf("FSserverL1=");
 								int loc2 = connin.IndexOf(";", loc);
+								if (loc2 < 0) loc2 = connin.Length;
 								connout = connin.Substring(loc + 11, (loc2 - loc - 11));
 							}
 							catch (Exception)
@@ -166,6 +173,7 @@ namespace ImageViewing.Events
 								connin = connections[name].ConnectionString;
 								int loc = connin.IndexOf("FSserverL2=");
 								int loc2 = connin.IndexOf(";", loc);
+								if (loc2 < 0) loc2 = connin.Length;
 								connout = connin.Substring(loc + 11, (loc2 - loc - 11));
 							}
 							catch (Exception)
@@ -179,6 +187,7 @@ namespace ImageViewing.Events
 								connin = connections[name].ConnectionString;
 								int loc = connin.IndexOf("Domain=");
 								int loc2 = connin.IndexOf(";", loc);
+								if (loc2 < 0) loc2 = connin.Length;
 								connout = connin.Substring(loc + 7 , (loc2 - loc  - 7));
 							}
 							catch (Exception)
@@ -192,6 +201,7 @@ namespace ImageViewing.Events
 								connin = connections[name].ConnectionString;
 								int loc = connin.IndexOf("PMDraw=");
 								int loc2 = connin.IndexOf(";", loc);
+								if (loc2 < 0) loc2 = connin.Length;
 								connout = connin.Substring(loc + 7 , (loc2 - loc  - 7));
 							}
 							catch (Exception)
@@ -205,6 +215,7 @@ namespace ImageViewing.Events
 								connin = connections[name].ConnectionString;
 								int loc = connin.IndexOf("POPRDraw=");
 								int loc2 = connin.IndexOf(";", loc);
+								if (loc2 < 0) loc2 = connin.Length;
 								connout = connin.Substring(loc + 9 , (loc2 - loc  - 9));
 							}
 							catch (Exception)
@@ -218,6 +229,7 @@ namespace ImageViewing.Events
 								connin = connections[name].ConnectionString;
 								int loc = connin.IndexOf("POPIDraw=");
 								int loc2 = connin.IndexOf(";", loc);
+								if (loc2 < 0) loc2 = connin.Length;
 								connout = connin.Substring(loc + 9 , (loc2 - loc  - 9));
 							}
 							catch (Exception)
@@ -231,6 +243,7 @@ namespace ImageViewing.Events
 								connin = connections[name].ConnectionString;
 								int loc = connin.IndexOf("FSVersion=");
 								int loc2 = connin.IndexOf(";", loc);
+								if (loc2 < 0) loc2 = connin.Length;
 								connout = connin.Substring(loc + 10 , (loc2 - loc  - 10));
 							}
 							catch (Exception)
@@ -246,6 +259,7 @@ namespace ImageViewing.Events
 								connin = connections[name].ConnectionString;
 								int loc = connin.IndexOf("Path=");
 								int loc2 = connin.IndexOf(";", loc);
+								if (loc2 < 0) loc2 = connin.Length;
 								connout = connin.Substring(loc + 5, (loc2 - loc - 5));
 							}
 							catch (Exception e)
@@ -261,6 +275,7 @@ namespace ImageViewing.Events
 								connin = connections[name].ConnectionString;
 								int loc = connin.IndexOf("Multi=");
 								int loc2 = connin.IndexOf(";", loc);
+								if (loc2 < 0) loc2 = connin.Length;
 								connout = connin.Substring(loc + 6, (loc2 - loc - 6));
 							}
 							catch (Exception e)
@@ -276,6 +291,7 @@ namespace ImageViewing.Events
 								connin = connections[name].ConnectionString;
 								int loc = connin.IndexOf("serverLocation=");
 								int loc2 = connin.IndexOf(";", loc);
+								if (loc2 < 0) loc2 = connin.Length;
 								connout = connin.Substring(loc + 15, (loc2 - loc - 15));
 							}
 							catch (Exception e)
