@@ -115,7 +115,7 @@ namespace ImageViewing.Events
                 // as is into "GP_<code>_PLEDGER".
                 if (cmp.Trim() == "RILTD" || cmp.Trim() == "RILT")
                     iUrl = "http://easy-viewer.example:8090/jsp/qv?pri=79385&lg=<LOGIN>&pw=<PASSWORD>&vw=GP_JCR_PLEDGER&q_VoucherNo=" + id.Trim();
-                else if (cmp.Trim() == "WELTARELD" || cmp.Trim() == "SAND")
+                else if (cmp.Trim() == "WELTARELD" || cmp.Trim() == "WELTAREL")
                     iUrl = "http://easy-viewer.example:8090/jsp/qv?pri=79385&lg=<LOGIN>&pw=<PASSWORD>&vw=GP_Weltarel_PLEDGER&q_VoucherNo=" + id.Trim();
                 else if (cmp.Trim() == "CDKLD" || cmp.Trim() == "CDKL")
                     iUrl = "http://easy-viewer.example:8090/jsp/qv?pri=79385&lg=<LOGIN>&pw=<PASSWORD>&vw=GP_JALVIVIA_PLEDGER&q_VoucherNo=" + id.Trim();
