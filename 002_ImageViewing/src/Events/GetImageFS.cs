@@ -404,6 +404,10 @@ namespace ImageViewing.Events
                             Logger.Error(e);
                             writer.Close();
                         }
+                        finally
+                        {
+                            writer.Close();
+                        }
 
                          // The session is ended on both the normal and the failure path. Logout
                          // itself is not guarded, so an exception from it goes to the outer catch.
