@@ -414,7 +414,7 @@ namespace ImageViewing.Events
                 // marker is missing, Substring throws and the full barcode is used.
                 pos = barcode.IndexOf("- V");
                 b = barcode.IndexOf("n: ");
-                bc = barcode.Substring(0, pos);
+                bc = barcode.Substring(0, pos).TrimEnd();
                 // Parsing the two characters after "n: " only checks the format; the value is
                 // discarded, and a non-number also falls back to the full barcode.
                 int v = Convert.ToInt16(barcode.Substring(b + 3, 2));
