@@ -432,8 +432,8 @@ namespace GPInstaller
 
             sw.WriteLine("{0} -> {1}", filename, DateTime.Now.ToString());
 
-            // Only inner exceptions are written, so an exception with no inner one logs just " -
-            // ".
+            // The exception and its inner exceptions are written; with no exception this logs just
+            // " - ".
             sw.WriteLine("{0} ", GetErrorMessage("", ex));
             sw.WriteLine("{0} ", script);
             sw.WriteLine("------------------------------------------------------------------------------------------------------------------------------------");
@@ -505,17 +505,18 @@ namespace GPInstaller
             return DateTime.Now.Year.ToString() + DateTime.Now.Month.ToString() + DateTime.Now.Day.ToString() + "_" + DateTime.Now.Hour.ToString() + DateTime.Now.Minute.ToString() + DateTime.Now.Second.ToString() + "_" + Properties.Settings.Default.AuditLogFileName;
         }
         /// <summary>
-        /// Reports up to two levels of inner exceptions and ignores the outer message. It always
-        /// returns header + " - ".
+        /// Reports the exception's message and up to two levels of inner exceptions. It always
+        /// starts with header + " - ".
         /// </summary>
         public static string GetErrorMessage(string header, Exception ex)
         {
             string errorMessage = string.Empty;
             if (ex != null)
             {
+                errorMessage += ex.Message;
                 if (ex.InnerException != null)
                 {
-                    errorMessage += ex.InnerException.Message;
+                    errorMessage += "\r\n" + ex.InnerException.Message;
                     errorMessage += "\r\n" + ex.InnerException.StackTrace;
                     if (ex.InnerException.InnerException != null)
                     {

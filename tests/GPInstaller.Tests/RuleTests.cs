@@ -45,5 +45,12 @@ namespace GPInstaller.Tests
             Assert.EndsWith("Company\\Tests", Common.GetScriptFolder(ScriptFolderType.UnitTest, ScriptType.Production));
             Assert.EndsWith("\\Common\\", Common.GetScriptFolder(ScriptFolderType.Common, ScriptType.System));
         }
+
+        [Fact]
+        public void Error_message_names_the_exception_itself()
+        {
+            Assert.Equal("s2.sql - Unable to determine which database the script needs to be run on - s2.sql",
+                Common.GetErrorMessage("s2.sql", new Exception("Unable to determine which database the script needs to be run on - s2.sql")));
+        }
     }
 }
