@@ -91,10 +91,9 @@ namespace ValriTix.Shared
         {
             if (Logger.IsErrorEnabled)
             {
-                // Message and exception detail are joined before formatting, so braces inside an
-                // exception message or stack trace are read as format items and can make
-                // ErrorFormat throw.
-                Logger.ErrorFormat(string.Format("{0} {1}", message, GetNestedDetail(exception)), details);
+                // Message and exception detail are joined before formatting; braces inside the
+                // exception detail are escaped so they are not read as format items.
+                Logger.ErrorFormat(string.Format("{0} {1}", message, GetNestedDetail(exception).Replace("{", "{{").Replace("}", "}}")), details);
             }
         }
 
@@ -118,7 +117,7 @@ namespace ValriTix.Shared
         {
             if (Logger.IsFatalEnabled)
             {
-                Logger.FatalFormat(string.Format("{0} {1}", message, GetNestedDetail(exception)), details);
+                Logger.FatalFormat(string.Format("{0} {1}", message, GetNestedDetail(exception).Replace("{", "{{").Replace("}", "}}")), details);
             }
         }
 

@@ -50,5 +50,14 @@ namespace ValriTix.Shared.Tests
             Assert.Equal(typeof(ValriTixException).FullName, logged.LoggerName);
             Assert.StartsWith("Approval failed System.InvalidOperationException: no row", logged.RenderedMessage);
         }
+
+        [Fact]
+        public void ExceptionDetailWithBracesIsLoggedAfterTheFormattedMessage()
+        {
+            var memory = Configure(Level.All);
+            new LoggingService().Error("Approval of {0} failed", new InvalidOperationException("no row {V42}"), "PO100");
+
+            Assert.StartsWith("Approval of PO100 failed System.InvalidOperationException: no row {V42}", memory.GetEvents().Single().RenderedMessage);
+        }
     }
 }
