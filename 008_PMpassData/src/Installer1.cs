@@ -343,9 +343,11 @@ namespace PMpassData
 
             StreamWriter wrkSW = new StreamWriter(userStr1, false); ;
             // cacls /T applies to all subfolders and files, /E edits the existing ACL instead of
-            // replacing it, /C continues past errors and /G grants IIS_IUSRS Full control. The
+            // replacing it, /C continues past errors and /G grants IIS_IUSRS Read on the install
+            // folder and Change on the Docs folder, where the site writes its log and images. The
             // echo y answers the confirmation prompt.
-            wrkSW.WriteLine("echo y|cacls \"" + path1 + "\" /T /E /C /G IIS_IUSRS:F > NUL");
+            wrkSW.WriteLine("echo y|cacls \"" + path1 + "\" /T /E /C /G IIS_IUSRS:R > NUL");
+            wrkSW.WriteLine("echo y|cacls \"" + path1 + "\\Docs\" /T /E /C /G IIS_IUSRS:C > NUL");
             wrkSW.Flush();
             wrkSW.Close();
 

@@ -61,7 +61,8 @@ namespace PMpassData.Tests
             Assert.Contains("\"Data Source=SQL01;Initial Catalog=DYNAMICS;Persist Security Info=True;User ID=eDMuser;Password=YOUR_PASSWORD;Application Name=PurchaseMgt\"", web);
             Assert.Contains("\"Data Source=SQL01;Initial Catalog=ELMAH;Persist Security Info=True;User ID=eDMuser;Password=YOUR_PASSWORD;Application Name=PurchaseMgt\"", web);
             Assert.Equal("<file value=\"" + site + "\\Docs\\MarketPlaceWebServer.log\" />", File.ReadAllText(Path.Combine(site, "log4net.config")));
-            Assert.Contains("cacls \"" + site + "\" /T /E /C /G IIS_IUSRS:F", File.ReadAllText(Path.Combine(site, "access.bat")));
+            Assert.Contains("cacls \"" + site + "\" /T /E /C /G IIS_IUSRS:R", File.ReadAllText(Path.Combine(site, "access.bat")));
+            Assert.Contains("cacls \"" + site + "\\Docs\" /T /E /C /G IIS_IUSRS:C", File.ReadAllText(Path.Combine(site, "access.bat")));
 
             string log = EventLogText();
             Assert.Contains("This is a simple event log entry - install", log);
