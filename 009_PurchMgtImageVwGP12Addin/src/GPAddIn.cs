@@ -231,8 +231,12 @@ namespace PurchMgtImageVwGP12Addin
                             Process.Start(URL);
                         else
                         {
+                            System.Windows.Forms.Form imgForm = new System.Windows.Forms.Form();
                             System.Windows.Forms.WebBrowser wb = new System.Windows.Forms.WebBrowser();
+                            wb.Dock = System.Windows.Forms.DockStyle.Fill;
+                            imgForm.Controls.Add(wb);
                             wb.Navigate(URL);
+                            imgForm.Show();
                         }
                     }
 

@@ -143,11 +143,13 @@ namespace PurchMgtImageVwGP12Addin.Tests
             gp.Option(7);
             gp.Sql.Execute("TWO", "INSERT INTO dbo.SY90000 (ObjectType, ObjectID, PropertyName, PropertyValue) VALUES ('PO_Receipt', 'R7007', 'BarCode', 'BC7007')");
 
-            // The URL goes to a WebBrowser that the code does not show; Mono's has no engine, so
-            // what is seen here is that the URL was made (no message).
+            // The URL goes to a WebBrowser on a window that is shown; Mono's has no engine, so
+            // what is seen here is that the URL was made (no message) and the window opened.
             var shown = GpHost.Messages(() => { StatusWindow(12, "R7007", 0); Zoom(); });
 
             Assert.Empty(shown);
+            Form image = Application.OpenForms.Cast<Form>().Single(f => f.Controls.OfType<WebBrowser>().Any());
+            image.Close();
         }
 
         [Fact]
