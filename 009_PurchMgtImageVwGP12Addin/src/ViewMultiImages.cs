@@ -61,7 +61,16 @@ namespace PurchMgtImageVwGP12Addin
             service.Url = wbsrv;
             service.Timeout = 80000;
 
-            Guid _id = service.Login(cabinetFS.Text.Trim(), nameFS.Text.Trim(), passwordFS.Text.Trim(), ref msg, ref serverMsg);
+            Guid _id;
+            try
+            {
+                _id = service.Login(cabinetFS.Text.Trim(), nameFS.Text.Trim(), passwordFS.Text.Trim(), ref msg, ref serverMsg);
+            }
+            catch (Exception ex)
+            {
+                System.Windows.Forms.MessageBox.Show(ex.Message);
+                return;
+            }
 
             try
             {
