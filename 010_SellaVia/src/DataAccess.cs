@@ -114,7 +114,7 @@ namespace SellaVia
 		{ // used for Web.Config settings 
 			MyConn.ConnectionString = ConnString; 
 			FullConn = ConnString; 
-			ConnString = ConnString.ToUpper(); 
+			ConnString = ConnString.ToUpper() + ";"; 
 			if (ConnString.IndexOf("USER ID=") != -1) 
 				UserID	= ConnString.Substring(ConnString.IndexOf("USER ID=") + 8, ConnString.IndexOf(";", ConnString.IndexOf("USER ID=")) - ConnString.IndexOf("USER ID=") - 8); 
 			else
@@ -620,6 +620,8 @@ namespace SellaVia
 			switch (iSQLType)
 			{
 				case "Char":
+				case "NChar":
+				case "NVarChar":
 					fld = Type.GetType("System.String"); 
 					break;
 				case "Int":
@@ -663,10 +665,14 @@ namespace SellaVia
 			switch (iType)
 			{
 				case "varchar":
-				case "nchar":
-				case "nvarchar":
 				case "char":
 					iReturnType = SqlDbType.Char; 
+					break;
+				case "nchar":
+					iReturnType = SqlDbType.NChar; 
+					break;
+				case "nvarchar":
+					iReturnType = SqlDbType.NVarChar; 
 					break;
 				case "int":
 				case "smallint":
@@ -816,6 +822,7 @@ namespace SellaVia
 			}
 			catch (SqlException myerror) 
 			{
+				MyConn.Close(); 
 				sError = myerror.Message; 
 				return false; 
 			}

@@ -133,5 +133,40 @@ namespace SellaVia.Tests
             Assert.False(da.RunSQLScript("UPDATE RS_MISSING SET QTY = 1", out err));
             Assert.Contains("Invalid object name 'RS_MISSING'", err);
         }
+
+        [Fact]
+        public void AScriptRunsAfterAnEarlierScriptFailed()
+        {
+            Items("RE_ITEMS");
+            var da = Open("sa", "RE_ITEMS");
+            Assert.False(da.RunSQLScript("UPDATE RE_MISSING SET QTY = 1", out string err));
+            Assert.True(da.RunSQLScript("UPDATE RE_ITEMS SET QTY = 0", out err), err);
+        }
+
+        [Fact]
+        public void ConnectionStringEndingWithTheUserIdWithoutSemicolonIsTaken()
+        {
+            Items("CS_ITEMS");
+            var da = new DataAccess(); string err = "";
+            da.CreateConnection("Data Source=" + sql.Server + ";Initial Catalog=TWO;Password=pw;User ID=sa");
+            da.TableName = "CS_ITEMS";
+            Assert.True(da.CreateTable(ref err) && da.GetTable(ref err), err);
+            Assert.Equal(2, da.TableView.Count);
+        }
+
+        [Fact]
+        public void UnicodeTextIsWrittenToNCharAndNVarCharColumnsUnchanged()
+        {
+            sql.Execute("TWO", "CREATE TABLE dbo.NV_NAMES (ID int NOT NULL PRIMARY KEY, CODE nchar(5) NOT NULL, NAME nvarchar(31) NOT NULL)");
+            var da = Open("sa", "NV_NAMES"); string err = "";
+            Assert.True(da.CreateTable(ref err) && da.GetTable(ref err), err);
+            var added = da.TableView.AddNew();
+            added["ID"] = 1; added["CODE"] = "Łódź"; added["NAME"] = "Zoë Świątek"; added.EndEdit();
+            Assert.True(da.UpdateTable(ref err), err);
+
+            var row = sql.Query("TWO", "SELECT CODE, NAME FROM NV_NAMES").Rows[0];
+            Assert.Equal("Łódź", row[0].ToString().Trim());
+            Assert.Equal("Zoë Świątek", row[1]);
+        }
     }
 }
