@@ -1131,7 +1131,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 			public void Invoke(FieldReadOnly<short> InIndex) {
 				Argument[] args=new Argument[1];
 				args[0]=PrimitiveToArgument(InIndex);
-				WrappedScript.Invoke(args, 0);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 			}
 
 			public class InvokeEventArgs : ProcedureEventArgs {
@@ -1225,7 +1225,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 			/// </summary>
 			public void Invoke() {
 				Argument[] args=new Argument[0];
-				WrappedScript.Invoke(args, 0);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 			}
 
 			/// <summary>
@@ -1310,7 +1310,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 			public void Invoke(FieldReadOnly<string> LRuleid) {
 				Argument[] args=new Argument[1];
 				args[0]=PrimitiveToArgument(LRuleid);
-				WrappedScript.Invoke(args, 0);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 			}
 
 			public class InvokeEventArgs : ProcedureEventArgs {
@@ -1400,7 +1400,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 			public void Invoke(FieldReadOnly<string> InRuleid) {
 				Argument[] args=new Argument[1];
 				args[0]=PrimitiveToArgument(InRuleid);
-				WrappedScript.Invoke(args, 0);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 			}
 
 			public class InvokeEventArgs : ProcedureEventArgs {
@@ -1488,7 +1488,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 			public void Invoke(FieldReadOnly<string> InScript) {
 				Argument[] args=new Argument[1];
 				args[0]=PrimitiveToArgument(InScript);
-				WrappedScript.Invoke(args, 0);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 			}
 
 			public class InvokeEventArgs : ProcedureEventArgs {
@@ -1588,7 +1588,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 				Field<string> SFormatedString=(string)null;
 				args[0]=PrimitiveToArgument<string>(SFormatedString);
 				args[1]=PrimitiveToArgument(SSourceString);
-				WrappedScript.Invoke(args, 0);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				// Copy back only when the field is not anchored to a dictionary field. An anchored
 				// field already holds the value the script wrote.
 				if(SFormatedString.IsAnchored==false) {
@@ -1704,7 +1704,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 				Field<string> OutComp=(string)null;
 				args[0]=PrimitiveToArgument<string>(OutComp);
 				args[1]=PrimitiveToArgument(InType);
-				WrappedScript.Invoke(args, 0);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				if(OutComp.IsAnchored==false) {
 					OutComp.Value=(string)args[0].Value;
 				}
@@ -1815,7 +1815,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 				args[1]=PrimitiveToArgument(InFieldname);
 				args[2]=PrimitiveToArgument(InType);
 				args[3]=PrimitiveToArgument(InSeries);
-				WrappedScript.Invoke(args, 0);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				if(OutJoin.IsAnchored==false) {
 					OutJoin.Value=(string)args[0].Value;
 				}
@@ -1941,7 +1941,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 				Field<string> OutQuery=(string)null;
 				args[0]=PrimitiveToArgument<string>(OutQuery);
 				args[1]=PrimitiveToArgument(InRule);
-				WrappedScript.Invoke(args, 0);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				if(OutQuery.IsAnchored==false) {
 					OutQuery.Value=(string)args[0].Value;
 				}
@@ -2048,7 +2048,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 				Field<short> OutSeries=(short)0;
 				args[0]=PrimitiveToArgument<short>(OutSeries);
 				args[1]=PrimitiveToArgument(InSeries);
-				WrappedScript.Invoke(args, 0);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				if(OutSeries.IsAnchored==false) {
 					// This is a direct unbox, so args[0].Value must hold a boxed short. Any other
 					// boxed number would throw.
@@ -2156,7 +2156,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 				Field<string> OutStripped=(string)null;
 				args[0]=PrimitiveToArgument<string>(OutStripped);
 				args[1]=PrimitiveToArgument(InValue);
-				WrappedScript.Invoke(args, 0);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				if(OutStripped.IsAnchored==false) {
 					OutStripped.Value=(string)args[0].Value;
 				}
@@ -2262,7 +2262,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 				Argument[] args=new Argument[1];
 				Field<bool> OutInvalid=false;
 				args[0]=PrimitiveToArgument<bool>(OutInvalid);
-				WrappedScript.Invoke(args, 0);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				if(OutInvalid.IsAnchored==false) {
 					// A direct unbox to bool, so the script must leave a boolean in the slot.
 					OutInvalid.Value=(bool)args[0].Value;
@@ -2366,7 +2366,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 				args[0]=PrimitiveToArgument<bool>(OutAttached);
 				args[1]=PrimitiveToArgument(InRule);
 				args[2]=PrimitiveToArgument(InSeries);
-				WrappedScript.Invoke(args, 0);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				if(OutAttached.IsAnchored==false) {
 					OutAttached.Value=(bool)args[0].Value;
 				}

@@ -40,7 +40,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal
         {
-            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal); }
+            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before); }
             remove { RemoveEventHandler(value); }
         }
 
@@ -49,7 +49,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         /// </summary>
         public event InvokeEventHandler InvokeAfterOriginal
         {
-            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal); }
+            add { AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After); }
             remove { RemoveEventHandler(value); }
         }
 

@@ -147,7 +147,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             Microsoft.Dexterity.Bridge.Field<short> outDatatype = ((Microsoft.Dexterity.Bridge.Field<short>)(((short)(0))));
             invokeArguments[0] = this.PrimitiveToArgument(outDatatype);
             invokeArguments[1] = this.PrimitiveToArgument(InFieldId);
-            this.WrappedScript.Invoke(invokeArguments, 0);
+            this.WrappedScript.Invoke(invokeArguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // An anchored field is left as it stands. Only an unanchored field gets the value
             // copied back from its argument slot.
             if ((outDatatype.IsAnchored == false))
@@ -324,7 +324,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             invokeArguments[1] = this.PrimitiveToArgument(LVn);
             invokeArguments[2] = this.PrimitiveToArgument(LSeries);
             invokeArguments[3] = this.PrimitiveToArgument(LDocDate);
-            this.WrappedScript.Invoke(invokeArguments, 0);
+            this.WrappedScript.Invoke(invokeArguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // The in/out date is read back from slot 3, the same slot it was written into before
             // the call.
             if ((LDocDate.IsAnchored == false))
@@ -539,7 +539,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             invokeArguments[1] = this.PrimitiveToArgument(InVn);
             invokeArguments[2] = this.PrimitiveToArgument(InDt);
             invokeArguments[3] = this.PrimitiveToArgument(InSeries);
-            this.WrappedScript.Invoke(invokeArguments, 0);
+            this.WrappedScript.Invoke(invokeArguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             if ((outDocPath.IsAnchored == false))
             {
                 outDocPath.Value = ((string)(invokeArguments[0].Value));
@@ -725,7 +725,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             invokeArguments[0] = this.PrimitiveToArgument(outVal);
             invokeArguments[1] = this.PrimitiveToArgument(LVn);
             invokeArguments[2] = this.PrimitiveToArgument(LSeries);
-            this.WrappedScript.Invoke(invokeArguments, 0);
+            this.WrappedScript.Invoke(invokeArguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             if ((outVal.IsAnchored == false))
             {
                 // Unboxing needs slot 0 to hold a boxed DateTime. Any other type throws
@@ -899,7 +899,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             invokeArguments[1] = this.PrimitiveToArgument(InType);
             invokeArguments[2] = this.PrimitiveToArgument(InVchr);
             invokeArguments[3] = this.PrimitiveToArgument(InDoctype);
-            this.WrappedScript.Invoke(invokeArguments, 0);
+            this.WrappedScript.Invoke(invokeArguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             if ((outHexVal.IsAnchored == false))
             {
                 outHexVal.Value = ((string)(invokeArguments[0].Value));
@@ -1085,7 +1085,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             invokeArguments[1] = this.PrimitiveToArgument(LVn);
             invokeArguments[2] = this.PrimitiveToArgument(LSeries);
             invokeArguments[3] = this.PrimitiveToArgument(LDtype);
-            this.WrappedScript.Invoke(invokeArguments, 0);
+            this.WrappedScript.Invoke(invokeArguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             if ((outVal.IsAnchored == false))
             {
                 // Unboxing needs slot 0 to hold a boxed short. Any other type throws

@@ -122,7 +122,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 			// null.
 			Argument[] args = new Argument[0];
 			
-			WrappedScript.Invoke(args, InvokeOptions.Default);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 		}
 
 		/// <summary>

@@ -142,7 +142,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 			
 			// Only after the call do the argument slots hold the values the procedure and its
 			// handlers wrote back.
-			WrappedScript.Invoke(args, InvokeOptions.Default);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 			// Anchored fields are skipped on copy-back; unanchored ones receive the returned
 			// value. The two inputs are never copied back.
 			if(!IoDatatype.IsAnchored) { IoDatatype.Value = (Int16) args[6].Value; }

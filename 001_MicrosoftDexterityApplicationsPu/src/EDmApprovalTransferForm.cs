@@ -106,7 +106,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             /// </summary>
             public event GetListExpsProcedure.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     // Removal does not take the attach type, so one handler attached both before
@@ -120,7 +120,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             /// </summary>
             public event GetListExpsProcedure.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -223,7 +223,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 
             public event TransferExpsProcedure.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -232,7 +232,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             
             public event TransferExpsProcedure.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -351,7 +351,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 
             public event SetApprovedExpsProcedure.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -360,7 +360,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             
             public event SetApprovedExpsProcedure.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -591,7 +591,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 
             public event AnyTickedFunction.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -600,7 +600,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             
             public event AnyTickedFunction.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -727,7 +727,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 
             public event FirstHorizontalFunction.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -736,7 +736,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             
             public event FirstHorizontalFunction.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -896,7 +896,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 
             public event GetFirstAfterMarkingFunction.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     base.RemoveEventHandler(value);
@@ -905,7 +905,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             
             public event GetFirstAfterMarkingFunction.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     base.RemoveEventHandler(value);

@@ -462,7 +462,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
                 args[14] = PrimitiveToArgument(InDudt);
                 // Runs the script with default options. Nothing is copied back afterward because
                 // every parameter here is input only.
-                WrappedScript.Invoke(args, Dex.InvokeOptions.Default);
+                WrappedScript.Invoke(args, Dex.InvokeOptions.None);
             }
         }
     
@@ -618,7 +618,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
                 // Tables go through Table.ToArgument instead of PrimitiveToArgument, so the script
                 // works on the caller's table buffer rather than a copy of a value.
                 args[8] = Microsoft.Dexterity.Bridge.Table.ToArgument(EDmApproversOrder);
-                WrappedScript.Invoke(args, Dex.InvokeOptions.Default);
+                WrappedScript.Invoke(args, Dex.InvokeOptions.None);
                 // Only a field that is not anchored gets the script's result copied into it; an
                 // anchored field is left to the dictionary field it is bound to.
                 if (!InDdl.IsAnchored) InDdl.Value = (System.Int16) args[6].Value;
@@ -764,7 +764,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
                 args[1] = PrimitiveToArgument(InSource);
                 args[2] = PrimitiveToArgument(InList);
                 args[3] = PrimitiveToArgument(InDdl);
-                WrappedScript.Invoke(args, Dex.InvokeOptions.Default);
+                WrappedScript.Invoke(args, Dex.InvokeOptions.None);
             }
         }
     
@@ -871,7 +871,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
                 Dex.Argument[] args = new Dex.Argument[2];
                 args[0] = PrimitiveToArgument(InBatch);
                 args[1] = PrimitiveToArgument(InSource);
-                WrappedScript.Invoke(args, Dex.InvokeOptions.Default);
+                WrappedScript.Invoke(args, Dex.InvokeOptions.None);
             }
         }
     
@@ -978,7 +978,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
                 Dex.Argument[] args = new Dex.Argument[2];
                 args[0] = PrimitiveToArgument(InVoucher);
                 args[1] = PrimitiveToArgument(InDtype);
-                WrappedScript.Invoke(args, Dex.InvokeOptions.Default);
+                WrappedScript.Invoke(args, Dex.InvokeOptions.None);
             }
         }
     
@@ -1152,7 +1152,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
                 args[0] = PrimitiveToArgument(resultValue);
                 args[1] = PrimitiveToArgument(OutExchg);
                 args[2] = Microsoft.Dexterity.Bridge.Table.ToArgument(PmTransactionWork);
-                WrappedScript.Invoke(args, Dex.InvokeOptions.Default);
+                WrappedScript.Invoke(args, Dex.InvokeOptions.None);
                 // Both values are copied back only when their fields are not anchored, the same
                 // rule used for by-reference parameters elsewhere in this form.
                 if (!OutExchg.IsAnchored) OutExchg.Value = (System.Decimal) args[1].Value;
@@ -1291,7 +1291,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
                 args[0] = PrimitiveToArgument(resultValue);
                 args[1] = PrimitiveToArgument(InBatch);
                 args[2] = PrimitiveToArgument(InSource);
-                WrappedScript.Invoke(args, Dex.InvokeOptions.Default);
+                WrappedScript.Invoke(args, Dex.InvokeOptions.None);
                 if (!resultValue.IsAnchored) resultValue.Value = (System.Int16) args[0].Value;
                 return resultValue;
             }
@@ -1418,7 +1418,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
                 args[1] = PrimitiveToArgument(LVn);
                 args[2] = PrimitiveToArgument(LType);
                 args[3] = PrimitiveToArgument(LDtype);
-                WrappedScript.Invoke(args, Dex.InvokeOptions.Default);
+                WrappedScript.Invoke(args, Dex.InvokeOptions.None);
                 // The result is copied from slot 0 only when the field is not anchored; otherwise
                 // the initial zero is returned.
                 if (!resultValue.IsAnchored) resultValue.Value = (System.Int16) args[0].Value;

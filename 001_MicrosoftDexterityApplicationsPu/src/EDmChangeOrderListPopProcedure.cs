@@ -135,7 +135,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 			arguments[4] = base.PrimitiveToArgument<short>(LExisting);
 			arguments[5] = base.PrimitiveToArgument<short>(LTotal);
 			arguments[6] = base.PrimitiveToArgument<short>(OutExisting);
-			this.WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+			this.WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			// An anchored field is already bound to the underlying value and is updated in place;
 			// only a free-standing field needs the result copied back.
 			if (!OutExisting.IsAnchored)

@@ -117,7 +117,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 			arguments[3] = base.PrimitiveToArgument<short>(LTotal);
 			arguments[4] = base.PrimitiveToArgument<short>(LSeries);
 			arguments[5] = base.PrimitiveToArgument<short>(OutExisting);
-			this.WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+			this.WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			// Copy back only for a field not bound to live storage; an anchored field already
 			// holds the result.
 			if (!OutExisting.IsAnchored)

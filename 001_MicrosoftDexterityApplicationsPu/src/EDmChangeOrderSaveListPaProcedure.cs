@@ -89,7 +89,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 			// An empty array, not null, is passed so the invoke call always receives an argument
 			// list.
 			global::Microsoft.Dexterity.Bridge.Argument[] arguments = new Microsoft.Dexterity.Bridge.Argument[0];
-			this.WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+			this.WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
 		}
 		protected override void FireInvokeEvent(global::Microsoft.Dexterity.Bridge.Argument[] args, global::System.Delegate handler)
 		{

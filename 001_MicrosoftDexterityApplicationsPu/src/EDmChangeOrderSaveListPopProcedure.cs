@@ -99,7 +99,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 			global::Microsoft.Dexterity.Bridge.Argument[] arguments = new Microsoft.Dexterity.Bridge.Argument[2];
 			arguments[0] = base.PrimitiveToArgument<string>(LDocNo);
 			arguments[1] = base.PrimitiveToArgument<string>(LVendor);
-			this.WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+			this.WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
 		}
 		protected override void FireInvokeEvent(global::Microsoft.Dexterity.Bridge.Argument[] args, global::System.Delegate handler)
 		{

@@ -103,7 +103,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 			arguments[0] = base.PrimitiveToArgument<string>(LDocNo);
 			arguments[1] = base.PrimitiveToArgument<string>(LVendor);
 			arguments[2] = base.PrimitiveToArgument<short>(LDtype);
-			this.WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+			this.WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
 		}
 		protected override void FireInvokeEvent(global::Microsoft.Dexterity.Bridge.Argument[] args, global::System.Delegate handler)
 		{

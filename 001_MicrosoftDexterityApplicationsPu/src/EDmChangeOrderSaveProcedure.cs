@@ -93,7 +93,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 		{
 			global::Microsoft.Dexterity.Bridge.Argument[] arguments = new Microsoft.Dexterity.Bridge.Argument[1];
 			arguments[0] = base.PrimitiveToArgument<string>(LEdmListId);
-			this.WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+			this.WrappedScript.Invoke(arguments, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
 		}
 		protected override void FireInvokeEvent(global::Microsoft.Dexterity.Bridge.Argument[] args, global::System.Delegate handler)
 		{

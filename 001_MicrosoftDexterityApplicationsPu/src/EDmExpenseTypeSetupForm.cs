@@ -1039,7 +1039,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
                 const int count = 0;
                 Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[count] { };
                 // The script is fetched by name at call time, immediately before the invoke.
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
         }
         

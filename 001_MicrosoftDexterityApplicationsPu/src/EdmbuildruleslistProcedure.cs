@@ -30,12 +30,12 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 		{
 			// Handlers added here run before the wrapped procedure; removing one does not need to
 			// state which side it was attached to.
-			add { AddEventHandler(value, AttachType.BEFORE); }
+			add { AddEventHandler(value, AttachType.Before); }
 			remove { RemoveEventHandler(value); }
 		}
 		public event InvokeEventHandler InvokeAfterOriginal
 		{
-			add { AddEventHandler(value, AttachType.AFTER); }
+			add { AddEventHandler(value, AttachType.After); }
 			remove { RemoveEventHandler(value); }
 		}
 		#endregion
@@ -101,7 +101,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 			arguments[2] = PrimitiveToArgument(InSeries);
 			arguments[3] = PrimitiveToArgument(InDoctype);
 			arguments[4] = PrimitiveToArgument(OutCount);
-			WrappedScript.Invoke(arguments, InvokeOptions.NONE);
+			WrappedScript.Invoke(arguments, InvokeOptions.None);
 			// An anchored field is bound to the procedure directly and already holds the result;
 			// only an unanchored one needs the value copied back.
 			if (!OutCount.IsAnchored)

@@ -97,7 +97,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 			arguments[4] = PrimitiveToArgument(IPos);
 			arguments[5] = PrimitiveToArgument(IFieldlist);
 			arguments[6] = PrimitiveToArgument(IFieldname);
-			WrappedScript.Invoke(arguments, InvokeOptions.NONE);
+			WrappedScript.Invoke(arguments, InvokeOptions.None);
 			// The status is copied back only for an unanchored field; an anchored one is already
 			// bound to the procedure's value.
 			if (!OSqlReturnStatus.IsAnchored)

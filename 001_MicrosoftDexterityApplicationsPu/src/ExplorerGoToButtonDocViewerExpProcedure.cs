@@ -173,7 +173,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             args[2] = PrimitiveToArgument<int>(InLine);
             // Default options are used; the procedure takes only inputs, so nothing is read back
             // after the call.
-            this.WrappedScript.Invoke(args, InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, InvokeOptions.None);
         }
         
         /// <summary>

@@ -191,7 +191,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             funcArgs[3] = base.PrimitiveToArgument(LVendid);
             funcArgs[4] = base.PrimitiveToArgument(LDoctype);
 
-            this.WrappedScript.Invoke(funcArgs, global::Microsoft.Dexterity.Bridge.InvokeOptions.InvokeNormally);
+            this.WrappedScript.Invoke(funcArgs, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
 
             // Copied back only when not anchored, since an anchored field already holds the
             // function's output.

@@ -193,7 +193,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             funcArgs[1] = base.PrimitiveToArgument(InList);
             funcArgs[2] = base.PrimitiveToArgument(OutType);
 
-            this.WrappedScript.Invoke(funcArgs, global::Microsoft.Dexterity.Bridge.InvokeOptions.InvokeNormally);
+            this.WrappedScript.Invoke(funcArgs, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
 
             // An anchored field is bound to live dictionary data and already reflects the
             // function's change, so only unanchored fields are copied back.

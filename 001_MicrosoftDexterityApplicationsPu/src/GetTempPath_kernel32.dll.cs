@@ -164,7 +164,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             _args[0] = base.PrimitiveToArgument(ReturnValue);
             _args[1] = base.PrimitiveToArgument(NBufferLength);
             _args[2] = base.PrimitiveToArgument(LpBuffer);
-            WrappedScript.Invoke(_args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            WrappedScript.Invoke(_args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // The result is copied back only when ReturnValue is not anchored; an anchored field
             // is assumed to be updated in place through its argument.
             if (!ReturnValue.IsAnchored) {ReturnValue.Value = (int)_args[0].Value;}

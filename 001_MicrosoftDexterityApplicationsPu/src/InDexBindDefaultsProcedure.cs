@@ -86,7 +86,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
                                    PrimitiveToArgument(ISTableName), 
                                    PrimitiveToArgument<int>(OIErrorState)
                                };
-            WrappedScript.Invoke(_args_Renamed, 0);
+            WrappedScript.Invoke(_args_Renamed, InvokeOptions.None);
             // Anchored fields are bound directly to live data, so only unanchored fields receive
             // the returned values here.
             if (!OIErrorState.IsAnchored)

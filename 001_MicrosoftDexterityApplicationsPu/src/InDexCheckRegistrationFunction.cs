@@ -92,7 +92,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 			args[1] = PrimitiveToArgument<short>(@Modid);
 			args[2] = PrimitiveToArgument<short>(@ShowMessage);
 
-			WrappedScript.Invoke(args, 0);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 
 			// An unanchored field does not pick up the script's output by itself, so the value is
 			// copied back from slot 0.

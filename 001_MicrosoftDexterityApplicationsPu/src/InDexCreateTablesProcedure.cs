@@ -83,7 +83,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             Argument[] _args_Renamed = { 
                                    PrimitiveToArgument(NumberofTables)
                                };
-            WrappedScript.Invoke(_args_Renamed, 0);
+            WrappedScript.Invoke(_args_Renamed, InvokeOptions.None);
         }
 
         public class InvokeEventArgs : ProcedureEventArgs

@@ -155,7 +155,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 
             funcArgs[0] = base.PrimitiveToArgument(OutTriggerOn);
 
-            this.WrappedScript.Invoke(funcArgs, global::Microsoft.Dexterity.Bridge.InvokeOptions.InvokeNormally);
+            this.WrappedScript.Invoke(funcArgs, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
 
             if (!OutTriggerOn.IsAnchored)
             {

@@ -86,7 +86,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 			Field<bool> result = false;
 			args[0] = PrimitiveToArgument<bool>(result);
 
-			WrappedScript.Invoke(args, 0);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 
 			// An unanchored field does not pick up the script's output by itself, so the value is
 			// copied back from slot 0.

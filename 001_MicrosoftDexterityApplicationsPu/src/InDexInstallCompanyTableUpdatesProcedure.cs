@@ -4,7 +4,7 @@ using Microsoft.Dexterity.Applications;
 namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 {
 	/// <summary>
-	/// Provides regular access (ie. Begin and End events) to the InDex_Install_Company_TableUpdates Procedure
+	/// Provides regular access (ie. Before and After events) to the InDex_Install_Company_TableUpdates Procedure
 	/// </summary>
 	public class InDexInstallCompanyTableUpdatesProcedure : Microsoft.Dexterity.Bridge.ProcedureBase
 	{
@@ -21,14 +21,14 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 		#region Events
 		public event InvokeEventHandler InvokeBeforeOriginal
 		{
-			// Begin runs the handler before the procedure and End runs it after. Remove works the
+			// Before runs the handler before the procedure and After runs it after. Remove works the
 			// same for both.
-			add { base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Begin); }
+			add { base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before); }
 			remove { base.RemoveEventHandler(value); }
 		}
 		public event InvokeEventHandler InvokeAfterOriginal
 		{
-			add { base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.End); }
+			add { base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After); }
 			remove { base.RemoveEventHandler(value); }
 		}
 		#endregion

@@ -87,7 +87,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 			args[1] = PrimitiveToArgument<string>(@Str1);
 			args[2] = PrimitiveToArgument<string>(@Str2);
 
-			WrappedScript.Invoke(args, 0);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 
 			// An unanchored field does not pick up the script's output by itself, so the value is
 			// copied back from slot 0.

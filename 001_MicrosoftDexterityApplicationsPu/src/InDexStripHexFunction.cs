@@ -85,7 +85,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 			args[0] = PrimitiveToArgument<string>(result);
 			args[1] = PrimitiveToArgument<int>(@InLong);
 
-			WrappedScript.Invoke(args, 0);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 
 			// An unanchored field does not pick up the script's output by itself, so the value is
 			// copied back from slot 0.

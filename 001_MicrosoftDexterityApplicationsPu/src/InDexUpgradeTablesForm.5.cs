@@ -454,7 +454,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 			public void Invoke()
 			{
 				var _args = new Argument[0];
-				WrappedScript.Invoke(_args, InvokeOptions.Normal);
+				WrappedScript.Invoke(_args, InvokeOptions.None);
 			}
 		}
 		
@@ -561,7 +561,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 			public void Invoke()
 			{
 				var _args = new Argument[0];
-				WrappedScript.Invoke(_args, InvokeOptions.Normal);
+				WrappedScript.Invoke(_args, InvokeOptions.None);
 			}
 		}
 		
@@ -668,7 +668,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 			public void Invoke()
 			{
 				var _args = new Argument[0];
-				WrappedScript.Invoke(_args, InvokeOptions.Normal);
+				WrappedScript.Invoke(_args, InvokeOptions.None);
 			}
 		}
 		
@@ -803,7 +803,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 				// The single argument starts as 0, so a script that never assigns it yields 0.
 				var _pResult = new Field<short>(((short)(0)));
 				_args[0] = PrimitiveToArgument(_pResult);
-				WrappedScript.Invoke(_args, InvokeOptions.Normal);
+				WrappedScript.Invoke(_args, InvokeOptions.None);
 				// An anchored field is bound to the script's storage and already holds the result;
 				// only an unanchored copy must be read back from the argument array.
 				if (!_pResult.IsAnchored)

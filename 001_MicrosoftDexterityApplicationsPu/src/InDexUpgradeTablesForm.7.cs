@@ -135,13 +135,13 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 			/// Occurs before and cannot skip the dictionary function
 			/// "InDex_Check_Upgrade_V10_Setup_Additional_Windows_Auth".
 			/// </summary>
-			public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.PreOriginal); } remove { RemoveEventHandler(value); } }
+			public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.Before); } remove { RemoveEventHandler(value); } }
 
 			/// <summary>
 			/// Occurs after and cannot skip the dictionary function
 			/// "InDex_Check_Upgrade_V10_Setup_Additional_Windows_Auth".
 			/// </summary>
-			public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.PostOriginal); } remove { RemoveEventHandler(value); } }
+			public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.After); } remove { RemoveEventHandler(value); } }
 
 			/// <summary>
 			/// The constructor is private, so _Instance is the only way to get an object. Every
@@ -338,13 +338,13 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 			/// Occurs before and cannot skip the dictionary function
 			/// "InDex_Check_Upgrade_V2010_SmartlistUpdate".
 			/// </summary>
-			public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.PreOriginal); } remove { RemoveEventHandler(value); } }
+			public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.Before); } remove { RemoveEventHandler(value); } }
 
 			/// <summary>
 			/// Occurs after and cannot skip the dictionary function
 			/// "InDex_Check_Upgrade_V2010_SmartlistUpdate".
 			/// </summary>
-			public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.PostOriginal); } remove { RemoveEventHandler(value); } }
+			public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.After); } remove { RemoveEventHandler(value); } }
 
 			/// <summary>
 			/// The constructor is private, so _Instance is the only way to obtain this wrapper, and
@@ -520,12 +520,12 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 			/// <summary>
 			/// Occurs before and cannot skip the dictionary function "InDex_Check_Upgrade_V2010_ProductName".
 			/// </summary>
-			public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.PreOriginal); } remove { RemoveEventHandler(value); } }
+			public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.Before); } remove { RemoveEventHandler(value); } }
 
 			/// <summary>
 			/// Occurs after and cannot skip the dictionary function "InDex_Check_Upgrade_V2010_ProductName".
 			/// </summary>
-			public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.PostOriginal); } remove { RemoveEventHandler(value); } }
+			public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.After); } remove { RemoveEventHandler(value); } }
 
 			/// <summary>
 			/// The constructor is private, so only _Instance creates this wrapper.
@@ -694,13 +694,13 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 			/// Occurs before and cannot skip the dictionary function
 			/// "InDex_Check_Upgrade_V2010_RuleQueryHistTable".
 			/// </summary>
-			public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.PreOriginal); } remove { RemoveEventHandler(value); } }
+			public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.Before); } remove { RemoveEventHandler(value); } }
 
 			/// <summary>
 			/// Occurs after and cannot skip the dictionary function
 			/// "InDex_Check_Upgrade_V2010_RuleQueryHistTable".
 			/// </summary>
-			public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.PostOriginal); } remove { RemoveEventHandler(value); } }
+			public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.After); } remove { RemoveEventHandler(value); } }
 
 			/// <summary>
 			/// The constructor is private, so all access goes through _Instance.
@@ -869,13 +869,13 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 			/// Occurs before and cannot skip the dictionary function
 			/// "InDex_Check_Upgrade_RequisitionsOptions_V1".
 			/// </summary>
-			public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.PreOriginal); } remove { RemoveEventHandler(value); } }
+			public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.Before); } remove { RemoveEventHandler(value); } }
 
 			/// <summary>
 			/// Occurs after and cannot skip the dictionary function
 			/// "InDex_Check_Upgrade_RequisitionsOptions_V1".
 			/// </summary>
-			public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.PostOriginal); } remove { RemoveEventHandler(value); } }
+			public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.After); } remove { RemoveEventHandler(value); } }
 
 			/// <summary>
 			/// The constructor is private, so only _Instance constructs this wrapper.
@@ -1044,13 +1044,13 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 			/// Occurs before and cannot skip the dictionary function
 			/// "InDex_Check_Upgrade_RequisitionsOptions_V2".
 			/// </summary>
-			public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.PreOriginal); } remove { RemoveEventHandler(value); } }
+			public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.Before); } remove { RemoveEventHandler(value); } }
 
 			/// <summary>
 			/// Occurs after and cannot skip the dictionary function
 			/// "InDex_Check_Upgrade_RequisitionsOptions_V2".
 			/// </summary>
-			public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.PostOriginal); } remove { RemoveEventHandler(value); } }
+			public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.After); } remove { RemoveEventHandler(value); } }
 
 			/// <summary>
 			/// The constructor is private, so _Instance is the only way to create this wrapper.
@@ -1217,13 +1217,13 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 			/// Occurs before and cannot skip the dictionary function
 			/// "InDex_Upgrade_TablesSmartlistReqHdr_Exists".
 			/// </summary>
-			public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.PreOriginal); } remove { RemoveEventHandler(value); } }
+			public event InvokeEventHandler InvokeBeforeOriginal { add { AddEventHandler(value, AttachType.Before); } remove { RemoveEventHandler(value); } }
 
 			/// <summary>
 			/// Occurs after and cannot skip the dictionary function
 			/// "InDex_Upgrade_TablesSmartlistReqHdr_Exists".
 			/// </summary>
-			public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.PostOriginal); } remove { RemoveEventHandler(value); } }
+			public event InvokeEventHandler InvokeAfterOriginal { add { AddEventHandler(value, AttachType.After); } remove { RemoveEventHandler(value); } }
 
 			/// <summary>
 			/// The constructor is private, so only _Instance creates the wrapper, and handlers

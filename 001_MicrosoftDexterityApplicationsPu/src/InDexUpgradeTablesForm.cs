@@ -156,7 +156,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
         args[0] = PrimitiveToArgument<string>(inParam1);
         args[1] = PrimitiveToArgument<string>(inParam2);
 
-        WrappedScript.Invoke(args, InvokeOptions.Default);
+        WrappedScript.Invoke(args, InvokeOptions.None);
       }
     }
 
@@ -225,7 +225,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
         // entries and the event args can read args[3] without a length check.
         args[3] = PrimitiveToArgument<string>(inOptionalParam4);
 
-        WrappedScript.Invoke(args, InvokeOptions.Default);
+        WrappedScript.Invoke(args, InvokeOptions.None);
       }
     }
 
@@ -272,7 +272,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
         Argument[] args = new Argument[1];
         args[0] = PrimitiveToArgument<string>(inParam1);
 
-        WrappedScript.Invoke(args, InvokeOptions.Default);
+        WrappedScript.Invoke(args, InvokeOptions.None);
       }
     }
 
@@ -320,7 +320,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
         // An empty array is still passed because the invoke call expects an argument array.
         Argument[] args = new Argument[0];
 
-        WrappedScript.Invoke(args, InvokeOptions.Default);
+        WrappedScript.Invoke(args, InvokeOptions.None);
       }
     }
 
@@ -383,7 +383,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
         // four entries to match the event args.
         args[3] = PrimitiveToArgument<string>(inOptionalParam4);
 
-        WrappedScript.Invoke(args, InvokeOptions.Default);
+        WrappedScript.Invoke(args, InvokeOptions.None);
       }
     }
 
@@ -431,7 +431,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
         Argument[] args = new Argument[1];
         args[0] = PrimitiveToArgument<string>(inParam1);
 
-        WrappedScript.Invoke(args, InvokeOptions.Default);
+        WrappedScript.Invoke(args, InvokeOptions.None);
       }
     }
 

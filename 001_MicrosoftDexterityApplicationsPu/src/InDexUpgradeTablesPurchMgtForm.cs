@@ -198,7 +198,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 			public void Invoke() {
 				// The script takes no arguments, so an empty array is passed.
 				Argument[] args = new Argument[0]
-		;		WrappedScript.Invoke(args, 0);
+		;		WrappedScript.Invoke(args, InvokeOptions.None);
 			}
 			#endregion
 
@@ -255,7 +255,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 			/// </summary>
 			public void Invoke() {
 				Argument[] args = new Argument[0]
-		;		WrappedScript.Invoke(args, 0);
+		;		WrappedScript.Invoke(args, InvokeOptions.None);
 			}
 			#endregion
 
@@ -308,7 +308,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 			/// </summary>
 			public void Invoke() {
 				Argument[] args = new Argument[0]
-		;		WrappedScript.Invoke(args, 0);
+		;		WrappedScript.Invoke(args, InvokeOptions.None);
 			}
 			#endregion
 
@@ -362,7 +362,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 			/// </summary>
 			public void Invoke() {
 				Argument[] args = new Argument[0]
-		;		WrappedScript.Invoke(args, 0);
+		;		WrappedScript.Invoke(args, InvokeOptions.None);
 			}
 			#endregion
 
@@ -415,7 +415,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 			/// </summary>
 			public void Invoke() {
 				Argument[] args = new Argument[0]
-		;		WrappedScript.Invoke(args, 0);
+		;		WrappedScript.Invoke(args, InvokeOptions.None);
 			}
 			#endregion
 
@@ -468,7 +468,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 			/// </summary>
 			public void Invoke() {
 				Argument[] args = new Argument[0]
-		;		WrappedScript.Invoke(args, 0);
+		;		WrappedScript.Invoke(args, InvokeOptions.None);
 			}
 			#endregion
 
@@ -527,7 +527,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 				                	{
 				                		PrimitiveToArgument(inParam1)
 				                	};
-				WrappedScript.Invoke(args, 0);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 			}
 			#endregion
 
@@ -590,7 +590,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 			/// </summary>
 			public void Invoke() {
 				Argument[] args = new Argument[0]
-		;		WrappedScript.Invoke(args, 0);
+		;		WrappedScript.Invoke(args, InvokeOptions.None);
 			}
 			#endregion
 
@@ -644,7 +644,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 			/// </summary>
 			public void Invoke() {
 				Argument[] args = new Argument[0]
-		;		WrappedScript.Invoke(args, 0);
+		;		WrappedScript.Invoke(args, InvokeOptions.None);
 			}
 			#endregion
 
@@ -697,7 +697,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 			/// </summary>
 			public void Invoke() {
 				Argument[] args = new Argument[0]
-		;		WrappedScript.Invoke(args, 0);
+		;		WrappedScript.Invoke(args, InvokeOptions.None);
 			}
 			#endregion
 
@@ -750,7 +750,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 			/// </summary>
 			public void Invoke() {
 				Argument[] args = new Argument[0]
-		;		WrappedScript.Invoke(args, 0);
+		;		WrappedScript.Invoke(args, InvokeOptions.None);
 			}
 			#endregion
 
@@ -803,7 +803,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 			/// </summary>
 			public void Invoke() {
 				Argument[] args = new Argument[0]
-		;		WrappedScript.Invoke(args, 0);
+		;		WrappedScript.Invoke(args, InvokeOptions.None);
 			}
 			#endregion
 
@@ -856,7 +856,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 			/// </summary>
 			public void Invoke() {
 				Argument[] args = new Argument[0]
-		;		WrappedScript.Invoke(args, 0);
+		;		WrappedScript.Invoke(args, InvokeOptions.None);
 			}
 			#endregion
 
@@ -909,7 +909,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 			/// </summary>
 			public void Invoke() {
 				Argument[] args = new Argument[0]
-		;		WrappedScript.Invoke(args, 0);
+		;		WrappedScript.Invoke(args, InvokeOptions.None);
 			}
 			#endregion
 
@@ -962,7 +962,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 			/// </summary>
 			public void Invoke() {
 				Argument[] args = new Argument[0]
-		;		WrappedScript.Invoke(args, 0);
+		;		WrappedScript.Invoke(args, InvokeOptions.None);
 			}
 			#endregion
 
@@ -1015,7 +1015,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 			/// </summary>
 			public void Invoke() {
 				Argument[] args = new Argument[0]
-		;		WrappedScript.Invoke(args, 0);
+		;		WrappedScript.Invoke(args, InvokeOptions.None);
 			}
 			#endregion
 
@@ -1127,9 +1127,9 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 				                	{
 				                		PrimitiveToArgument(result)
 				                	};
-				// The second argument 0 is passed unchanged to the bridge's Invoke; the procedures
+				// InvokeOptions.None is passed unchanged to the bridge's Invoke; the procedures
 				// in this form pass the same value.
-				WrappedScript.Invoke(args, 0);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				// An anchored field is written directly by the bridge, so the value is copied from
 				// args[0] only when the field is not anchored; without this copy an unanchored
 				// result would always read false.
@@ -1207,7 +1207,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 				                	{
 				                		PrimitiveToArgument(result)
 				                	};
-				WrappedScript.Invoke(args, 0);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				if (!result.IsAnchored)
 					result.Value = (bool) args[0].Value;
 				return (bool) result;
@@ -1274,7 +1274,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 				                	{
 				                		PrimitiveToArgument(result)
 				                	};
-				WrappedScript.Invoke(args, 0);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				if (!result.IsAnchored)
 					result.Value = (bool) args[0].Value;
 				return (bool) result;
@@ -1341,7 +1341,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 				                	{
 				                		PrimitiveToArgument(result)
 				                	};
-				WrappedScript.Invoke(args, 0);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				if (!result.IsAnchored)
 					result.Value = (bool) args[0].Value;
 				return (bool) result;
@@ -1408,7 +1408,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 				                	{
 				                		PrimitiveToArgument(result)
 				                	};
-				WrappedScript.Invoke(args, 0);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				if (!result.IsAnchored)
 					result.Value = (bool) args[0].Value;
 				return (bool) result;
@@ -1475,7 +1475,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 				                	{
 				                		PrimitiveToArgument(result)
 				                	};
-				WrappedScript.Invoke(args, 0);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				if (!result.IsAnchored)
 					result.Value = (bool) args[0].Value;
 				return (bool) result;
@@ -1542,7 +1542,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 				                	{
 				                		PrimitiveToArgument(result)
 				                	};
-				WrappedScript.Invoke(args, 0);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				if (!result.IsAnchored)
 					result.Value = (bool) args[0].Value;
 				return (bool) result;
@@ -1609,7 +1609,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 				                	{
 				                		PrimitiveToArgument(result)
 				                	};
-				WrappedScript.Invoke(args, 0);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				if (!result.IsAnchored)
 					result.Value = (bool) args[0].Value;
 				return (bool) result;
@@ -1676,7 +1676,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 				                	{
 				                		PrimitiveToArgument(result)
 				                	};
-				WrappedScript.Invoke(args, 0);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				if (!result.IsAnchored)
 					result.Value = (bool) args[0].Value;
 				return (bool) result;
@@ -1743,7 +1743,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 				                	{
 				                		PrimitiveToArgument(result)
 				                	};
-				WrappedScript.Invoke(args, 0);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				if (!result.IsAnchored)
 					result.Value = (bool) args[0].Value;
 				return (bool) result;

@@ -165,7 +165,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 			/// </summary>
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+					base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -177,7 +177,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 			/// </summary>
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+					base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -295,7 +295,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 			
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+					base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -304,7 +304,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 			
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+					base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -449,7 +449,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 			
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+					base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -458,7 +458,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 			
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+					base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -650,7 +650,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 			
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+					base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -659,7 +659,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 			
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+					base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -850,7 +850,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 			
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+					base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -859,7 +859,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 			
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+					base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -1000,7 +1000,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 			
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+					base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -1009,7 +1009,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 			
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+					base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -1130,7 +1130,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 			
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+					base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -1139,7 +1139,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 			
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+					base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -1364,7 +1364,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 			
 			public event InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+					base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
 				}
 				remove {
 					base.RemoveEventHandler(value);
@@ -1373,7 +1373,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 			
 			public event InvokeEventHandler InvokeAfterOriginal {
 				add {
-					base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+					base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
 				}
 				remove {
 					base.RemoveEventHandler(value);

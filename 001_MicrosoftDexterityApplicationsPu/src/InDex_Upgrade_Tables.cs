@@ -18,7 +18,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 				Microsoft.Dexterity.Bridge.Field<bool> result = false;
 				argList[0] = PrimitiveToArgument(result);
 				
-				WrappedScript.Invoke(argList, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+				WrappedScript.Invoke(argList, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				
 				// An anchored field already holds the script's value. Otherwise the value is
 				// copied back from the argument slot, and without that copy the initial false
@@ -165,7 +165,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 				
 				// Before and After handlers fire around this call, so by the time the slot is read
 				// it may already hold a handler's override.
-				WrappedScript.Invoke(argList, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+				WrappedScript.Invoke(argList, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				
 				if (!result.IsAnchored)
 				{
@@ -280,7 +280,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 				Microsoft.Dexterity.Bridge.Field<bool> result = false;
 				argList[0] = PrimitiveToArgument(result);
 				
-				WrappedScript.Invoke(argList, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+				WrappedScript.Invoke(argList, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				
 				if (!result.IsAnchored)
 				{
@@ -405,7 +405,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 				argList[0] = PrimitiveToArgument(result);
 				argList[1] = PrimitiveToArgument(inParam1);
 				
-				WrappedScript.Invoke(argList, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+				WrappedScript.Invoke(argList, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				
 				// An anchored field reads its value from the field itself. Only an unanchored
 				// local field needs the value copied back from the argument slot after the call.
@@ -538,7 +538,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 				Microsoft.Dexterity.Bridge.Field<bool> result = false;
 				argList[0] = PrimitiveToArgument(result);
 				
-				WrappedScript.Invoke(argList, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+				WrappedScript.Invoke(argList, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				
 				if (!result.IsAnchored)
 				{
@@ -653,7 +653,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 				Microsoft.Dexterity.Bridge.Field<bool> result = false;
 				argList[0] = PrimitiveToArgument(result);
 				
-				WrappedScript.Invoke(argList, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+				WrappedScript.Invoke(argList, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				
 				if (!result.IsAnchored)
 				{
@@ -768,7 +768,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 				Microsoft.Dexterity.Bridge.Field<bool> result = false;
 				argList[0] = PrimitiveToArgument(result);
 				
-				WrappedScript.Invoke(argList, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+				WrappedScript.Invoke(argList, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				
 				if (!result.IsAnchored)
 				{

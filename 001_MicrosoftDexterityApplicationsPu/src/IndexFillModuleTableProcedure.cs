@@ -157,7 +157,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             // A zero-length array, because the procedure declares no parameters.
             Argument[] args = new Argument[0];
             // Runs the procedure, together with any before and after handlers.
-            this.WrappedScript.Invoke(args, InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, InvokeOptions.None);
         }
         
         /// <summary>

@@ -4,7 +4,7 @@ using Microsoft.Dexterity.Applications;
 namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 {
 	/// <summary>
-	/// Provides regular access (ie. Begin and End events) to the IR_Create_eDMattachacctdetails Procedure
+	/// Provides regular access (ie. Before and After events) to the IR_Create_eDMattachacctdetails Procedure
 	/// </summary>
 	public class IrCreateEDMattachacctdetailsProcedure : Microsoft.Dexterity.Bridge.ProcedureBase
 	{
@@ -21,14 +21,14 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 		#region Events
 		public event InvokeEventHandler InvokeBeforeOriginal
 		{
-			// Begin attaches the handler before the procedure runs, and End attaches it after.
+			// Before attaches the handler before the procedure runs, and After attaches it after.
 			// Removing a handler does not need the attach type.
-			add { base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Begin); }
+			add { base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before); }
 			remove { base.RemoveEventHandler(value); }
 		}
 		public event InvokeEventHandler InvokeAfterOriginal
 		{
-			add { base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.End); }
+			add { base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After); }
 			remove { base.RemoveEventHandler(value); }
 		}
 		#endregion

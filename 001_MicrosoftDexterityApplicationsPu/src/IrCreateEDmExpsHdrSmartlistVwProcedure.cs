@@ -120,7 +120,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 			// null.
 			Argument[] args = new Argument[0];
 			
-			WrappedScript.Invoke(args, InvokeOptions.Default);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 		}
 
 		/// <summary>

@@ -119,7 +119,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 			// No parameters, so an empty argument array is passed rather than null.
 			Argument[] args = new Argument[0];
 			
-			WrappedScript.Invoke(args, InvokeOptions.Default);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 		}
 
 		/// <summary>

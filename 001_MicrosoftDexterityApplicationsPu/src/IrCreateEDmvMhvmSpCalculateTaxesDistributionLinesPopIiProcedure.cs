@@ -118,7 +118,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             // declares.
             Microsoft.Dexterity.Bridge.Argument[] _arguments = new Microsoft.Dexterity.Bridge.Argument[1] {
                     PrimitiveToArgument(Sql)};
-            WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            WrappedScript.Invoke(_arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             // An anchored field is written back by the call itself; only an unanchored one needs
             // the result copied from the argument.
             if ((Sql.IsAnchored == false)) {

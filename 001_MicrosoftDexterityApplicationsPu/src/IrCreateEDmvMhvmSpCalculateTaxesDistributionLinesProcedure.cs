@@ -116,7 +116,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             // Unlike the _II variant, this procedure takes no Sql text, so an empty argument array
             // is passed.
             Microsoft.Dexterity.Bridge.Argument[] arguments = new Microsoft.Dexterity.Bridge.Argument[0];
-            WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
         
         /// <summary>

@@ -86,7 +86,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             Argument[] _args_Renamed = { 
                                    PrimitiveToArgument(InstallVersion)
                                };
-            WrappedScript.Invoke(_args_Renamed, 0);
+            WrappedScript.Invoke(_args_Renamed, InvokeOptions.None);
         }
 
         public class InvokeEventArgs : ProcedureEventArgs

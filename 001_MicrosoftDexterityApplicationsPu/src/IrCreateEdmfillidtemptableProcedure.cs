@@ -88,7 +88,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 			// An empty array is still passed because the bridge call always takes an argument
 			// list.
 			var arguments = new Argument[0];
-			WrappedScript.Invoke(arguments, InvokeOptions.NONE);
+			WrappedScript.Invoke(arguments, InvokeOptions.None);
 		}
 		#endregion
 		#region InvokeEventArgs

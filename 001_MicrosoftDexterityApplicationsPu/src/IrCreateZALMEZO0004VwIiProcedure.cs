@@ -84,7 +84,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
         public void Invoke() {
             // An empty argument list is still required by the invoke call.
             Argument[] _arguments = new Argument[0];
-            WrappedScript.Invoke(_arguments, InvokeOptions.Default);
+            WrappedScript.Invoke(_arguments, InvokeOptions.None);
         }
         
         public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);

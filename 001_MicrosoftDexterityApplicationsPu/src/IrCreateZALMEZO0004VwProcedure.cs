@@ -87,7 +87,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
         public void Invoke(FieldReadOnly<string> InstallVersion) {
             Argument[] _arguments = new Argument[1];
             _arguments[0] = this.PrimitiveToArgument(InstallVersion);
-            WrappedScript.Invoke(_arguments, InvokeOptions.Default);
+            WrappedScript.Invoke(_arguments, InvokeOptions.None);
         }
         
         public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);

@@ -159,7 +159,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             // An empty array, because the procedure takes no parameters.
             Argument[] args = new Argument[0];
             // Runs the procedure, together with any handlers attached before and after it.
-            this.WrappedScript.Invoke(args, InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, InvokeOptions.None);
         }
         
         /// <summary>

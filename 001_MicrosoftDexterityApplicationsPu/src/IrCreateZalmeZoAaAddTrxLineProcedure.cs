@@ -118,7 +118,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         {
             // The procedure takes no parameters, so an empty array is passed.
             Argument[] arguments = new Argument[0];
-            WrappedScript.Invoke(arguments, InvokeOptions.Default);
+            WrappedScript.Invoke(arguments, InvokeOptions.None);
         }
 
 

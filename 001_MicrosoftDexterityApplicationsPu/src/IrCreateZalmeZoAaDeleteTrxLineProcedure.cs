@@ -119,7 +119,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         {
             // No parameters are passed to this procedure.
             Argument[] arguments = new Argument[0];
-            WrappedScript.Invoke(arguments, InvokeOptions.Default);
+            WrappedScript.Invoke(arguments, InvokeOptions.None);
         }
 
 

@@ -117,7 +117,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         {
             // An empty argument array matches the zero-parameter procedure.
             Argument[] arguments = new Argument[0];
-            WrappedScript.Invoke(arguments, InvokeOptions.Default);
+            WrappedScript.Invoke(arguments, InvokeOptions.None);
         }
 
 

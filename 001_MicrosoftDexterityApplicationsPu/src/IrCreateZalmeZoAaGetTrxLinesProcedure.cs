@@ -118,7 +118,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         {
             // Zero arguments, matching the procedure signature.
             Argument[] arguments = new Argument[0];
-            WrappedScript.Invoke(arguments, InvokeOptions.Default);
+            WrappedScript.Invoke(arguments, InvokeOptions.None);
         }
 
 

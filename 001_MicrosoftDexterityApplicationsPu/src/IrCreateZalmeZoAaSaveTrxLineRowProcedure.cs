@@ -104,7 +104,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 			// The procedure has no parameters, so the argument array is empty and the event args
 			// expose nothing extra.
 			Argument[] args = new Argument[0];
-			WrappedScript.Invoke(args, InvokeOptions.Default);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 		}
 		
 		public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);

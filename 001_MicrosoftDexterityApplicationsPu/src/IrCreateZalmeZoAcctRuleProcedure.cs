@@ -86,7 +86,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             // The empty array still has to be passed because the invoke call always takes an
             // argument list.
             Argument[] _arguments = new Argument[0];
-            WrappedScript.Invoke(_arguments, InvokeOptions.Default);
+            WrappedScript.Invoke(_arguments, InvokeOptions.None);
         }
         
         public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);

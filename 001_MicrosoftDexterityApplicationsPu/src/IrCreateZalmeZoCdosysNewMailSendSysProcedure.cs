@@ -102,7 +102,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 		{
 			// No parameters exist on this procedure, so a zero-length argument array is used.
 			Argument[] args = new Argument[0];
-			WrappedScript.Invoke(args, InvokeOptions.Default);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 		}
 		
 		public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);

@@ -85,7 +85,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
         public void Invoke() {
             // An empty argument array, because the script takes no parameters.
             Dex.Argument[] procedureArguments = new Dex.Argument[0];
-            this.WrappedScript.Invoke(procedureArguments, Dex.InvokeOptions.Default);
+            this.WrappedScript.Invoke(procedureArguments, Dex.InvokeOptions.None);
         }
         
         public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);

@@ -93,7 +93,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
         public void Invoke(ref Field<string> Sql) {
             Argument[] _arguments = new Argument[1];
             _arguments[0] = this.PrimitiveToArgument(Sql);
-            WrappedScript.Invoke(_arguments, InvokeOptions.Default);
+            WrappedScript.Invoke(_arguments, InvokeOptions.None);
             if ((Sql.IsAnchored == false)) {
                 Sql.Value = ((string)(_arguments[0].Value));
             }

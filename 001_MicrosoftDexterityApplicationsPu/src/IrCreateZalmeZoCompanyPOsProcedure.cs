@@ -81,7 +81,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
         public void Invoke() {
             // No arguments are passed; handlers still fire around the call.
             Microsoft.Dexterity.Bridge.Argument[] _args = new Microsoft.Dexterity.Bridge.Argument[0];
-            this.WrappedScript.Invoke(_args, 0);
+            this.WrappedScript.Invoke(_args, InvokeOptions.None);
         }
         
         /// <summary>The event arguments for the <c>IR_Create_zalmeZoCompanyPOs</c> script.</summary>

@@ -140,7 +140,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             // An empty array is still passed; the script declares no parameters, so nothing is
             // copied back afterwards.
             Argument[] __args__ = new Argument[0];
-            WrappedScript.Invoke(__args__, InvokeOptions.Default);
+            WrappedScript.Invoke(__args__, InvokeOptions.None);
         }
     }
 }

@@ -84,7 +84,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             // Slot 0 carries InCall; adding a parameter means growing the array and the event-args
             // constructor together.
             _args[0] = this.PrimitiveToArgument(InCall);
-            this.WrappedScript.Invoke(_args, 0);
+            this.WrappedScript.Invoke(_args, InvokeOptions.None);
         }
         
         /// <summary>The event arguments for the <c>IR_Create_zalmeZo_DBMail_Send</c> script.</summary>

@@ -105,7 +105,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 			// The read-only field is converted into an Argument so the bridge can pass it to the
 			// procedure.
 			args[0] = PrimitiveToArgument(InCall);
-			WrappedScript.Invoke(args, InvokeOptions.Default);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 		}
 		
 		public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);

@@ -133,7 +133,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             // Slot 0 must hold the version string, because the event arguments read it from index
             // 0.
             _args[0] = base.PrimitiveToArgument(InstallVersion);
-            WrappedScript.Invoke(_args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            WrappedScript.Invoke(_args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
     }
     #endregion

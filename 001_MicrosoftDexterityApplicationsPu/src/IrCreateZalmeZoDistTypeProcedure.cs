@@ -27,7 +27,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 			add
 			{
 				// Handlers added here run before the dictionary procedure itself.
-				AddEventHandler(value, AttachType.ToBeforeOriginal);
+				AddEventHandler(value, AttachType.Before);
 			}
 			remove
 			{
@@ -44,7 +44,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 			add
 			{
 				// Handlers added here run after the dictionary procedure has finished.
-				AddEventHandler(value, AttachType.ToAfterOriginal);
+				AddEventHandler(value, AttachType.After);
 			}
 			remove
 			{

@@ -112,7 +112,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             };
             // The procedure takes no parameters, so the argument list stays empty and default
             // invoke options apply.
-            WrappedScript.Invoke (argList, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            WrappedScript.Invoke (argList, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
 
         public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs

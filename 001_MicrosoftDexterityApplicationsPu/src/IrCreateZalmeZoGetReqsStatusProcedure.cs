@@ -102,7 +102,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         public event InvokeEventHandler InvokeBeforeOriginal
         {
             // The handler runs before the original procedure body.
-            add { AddEventHandler(value, AttachType.InvokeBeforeOriginal); }
+            add { AddEventHandler(value, AttachType.Before); }
             remove { RemoveEventHandler(value); }
         }
 
@@ -112,7 +112,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         public event InvokeEventHandler InvokeAfterOriginal
         {
             // The handler runs after the original procedure body.
-            add { AddEventHandler(value, AttachType.InvokeAfterOriginal); }
+            add { AddEventHandler(value, AttachType.After); }
             remove { RemoveEventHandler(value); }
         }
 

@@ -100,7 +100,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         public event InvokeEventHandler InvokeBeforeOriginal
         {
             // The handler runs before the procedure body.
-            add { AddEventHandler(value, AttachType.InvokeBeforeOriginal); }
+            add { AddEventHandler(value, AttachType.Before); }
             remove { RemoveEventHandler(value); }
         }
 
@@ -110,7 +110,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         public event InvokeEventHandler InvokeAfterOriginal
         {
             // The handler runs after the procedure body.
-            add { AddEventHandler(value, AttachType.InvokeAfterOriginal); }
+            add { AddEventHandler(value, AttachType.After); }
             remove { RemoveEventHandler(value); }
         }
 

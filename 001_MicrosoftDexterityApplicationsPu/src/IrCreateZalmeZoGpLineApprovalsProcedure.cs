@@ -113,7 +113,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             };
             // The argument list is empty because the procedure takes no parameters. Any parameter
             // added must be added here in order.
-            WrappedScript.Invoke (argList, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            WrappedScript.Invoke (argList, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
 
         public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs

@@ -104,7 +104,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 			// The procedure declares no parameters, so an empty argument array is passed with
 			// default options.
 			Argument[] args = new Argument[0];
-			WrappedScript.Invoke(args, InvokeOptions.Default);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 		}
 		
 		public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);

@@ -84,7 +84,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
         public void Invoke() {
             // No arguments are passed, since the script takes none.
             Dex.Argument[] procedureArguments = new Dex.Argument[0];
-            this.WrappedScript.Invoke(procedureArguments, Dex.InvokeOptions.Default);
+            this.WrappedScript.Invoke(procedureArguments, Dex.InvokeOptions.None);
         }
         
         public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);

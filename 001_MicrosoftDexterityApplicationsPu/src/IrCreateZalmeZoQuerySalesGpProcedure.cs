@@ -91,7 +91,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 		{
 			// The procedure takes no parameters.
 			Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
-			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 		}
 
 		public class InvokeEventArgs : ProcedureEventArgs

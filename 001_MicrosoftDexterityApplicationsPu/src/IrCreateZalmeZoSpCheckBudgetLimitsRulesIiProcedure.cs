@@ -92,7 +92,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 		public void Invoke(ref Field<string> Sql)
 		{
 			Argument[] args = new Argument[] { PrimitiveToArgument(Sql) };
-			this.WrappedScript.Invoke(args, InvokeOptions.NormalInvoke);
+			this.WrappedScript.Invoke(args, InvokeOptions.None);
 			// Only non-anchored fields receive the returned value; anchored ones are already bound
 			// to the dictionary.
 			if (!Sql.IsAnchored)

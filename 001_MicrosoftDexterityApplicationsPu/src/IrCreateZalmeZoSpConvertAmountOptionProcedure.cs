@@ -120,7 +120,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         {
             // No parameters, so the argument array is always empty.
             Argument[] arguments = new Argument[0];
-            WrappedScript.Invoke(arguments, InvokeOptions.Default);
+            WrappedScript.Invoke(arguments, InvokeOptions.None);
         }
 
 

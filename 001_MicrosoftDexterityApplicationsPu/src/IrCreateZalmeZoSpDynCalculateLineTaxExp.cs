@@ -120,7 +120,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             };
             // The procedure takes no parameters, so the list stays empty. Any parameter added to
             // the procedure must also be added here, in the same order.
-            WrappedScript.Invoke (argList, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            WrappedScript.Invoke (argList, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
 
         public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs
@@ -242,7 +242,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
             };
             // The procedure runs with no arguments and default invoke options.
-            WrappedScript.Invoke (argList, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            WrappedScript.Invoke (argList, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
 
         public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs
@@ -364,7 +364,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             Microsoft.Dexterity.Bridge.Argument[] argList = new Microsoft.Dexterity.Bridge.Argument[]
             {
             };
-            WrappedScript.Invoke (argList, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            WrappedScript.Invoke (argList, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
 
         public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs
@@ -484,7 +484,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
             };
             // No arguments are passed, which matches a procedure without parameters.
-            WrappedScript.Invoke (argList, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            WrappedScript.Invoke (argList, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
 
         public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs
@@ -602,7 +602,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
             };
             // The argument list is empty because the procedure has no parameters.
-            WrappedScript.Invoke (argList, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            WrappedScript.Invoke (argList, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
 
         public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs
@@ -718,7 +718,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
             };
             // The procedure is called with no arguments and default invoke options.
-            WrappedScript.Invoke (argList, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            WrappedScript.Invoke (argList, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
 
         public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs

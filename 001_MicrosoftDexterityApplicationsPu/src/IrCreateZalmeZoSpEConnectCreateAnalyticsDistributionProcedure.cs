@@ -120,7 +120,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         {
             // An empty argument array matches the procedure's zero-parameter signature.
             Argument[] arguments = new Argument[0];
-            WrappedScript.Invoke(arguments, InvokeOptions.Default);
+            WrappedScript.Invoke(arguments, InvokeOptions.None);
         }
 
 

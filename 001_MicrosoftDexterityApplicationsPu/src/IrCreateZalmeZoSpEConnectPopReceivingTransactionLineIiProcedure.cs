@@ -92,7 +92,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
         public void Invoke(ref Dex.Field<string> Sql) {
             Dex.Argument[] procedureArguments = new Dex.Argument[1];
             procedureArguments[0] = this.PrimitiveToArgument<string>(Sql);
-            this.WrappedScript.Invoke(procedureArguments, Dex.InvokeOptions.Default);
+            this.WrappedScript.Invoke(procedureArguments, Dex.InvokeOptions.None);
             // An anchored field is bound to the live value and already holds the result, so it is
             // only copied back when not anchored.
             if ((Sql.IsAnchored == false)) {

@@ -103,7 +103,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 		{
 			// No parameters are defined for this procedure, so the argument array is empty.
 			Argument[] args = new Argument[0];
-			WrappedScript.Invoke(args, InvokeOptions.Default);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 		}
 		
 		public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);

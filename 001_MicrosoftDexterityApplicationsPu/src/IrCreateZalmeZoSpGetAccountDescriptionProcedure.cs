@@ -84,7 +84,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
         public void Invoke() {
             // No arguments, matching the script's signature.
             Dex.Argument[] procedureArguments = new Dex.Argument[0];
-            this.WrappedScript.Invoke(procedureArguments, Dex.InvokeOptions.Default);
+            this.WrappedScript.Invoke(procedureArguments, Dex.InvokeOptions.None);
         }
         
         public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);

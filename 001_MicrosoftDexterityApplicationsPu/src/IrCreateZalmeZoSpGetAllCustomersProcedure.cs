@@ -91,7 +91,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 			Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[1];
 			// The value is passed in only; no copy-back follows, unlike the in/out wrappers.
 			args[0] = PrimitiveToArgument(InstallVersion);
-			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 		}
 		public class InvokeEventArgs : ProcedureEventArgs
 		{

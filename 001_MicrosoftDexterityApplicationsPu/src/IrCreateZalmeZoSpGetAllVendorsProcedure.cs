@@ -86,7 +86,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             // InstallVersion.
             Microsoft.Dexterity.Bridge.Argument[] _args = new Microsoft.Dexterity.Bridge.Argument[1];
             _args[0] = this.PrimitiveToArgument(InstallVersion);
-            this.WrappedScript.Invoke(_args, 0);
+            this.WrappedScript.Invoke(_args, InvokeOptions.None);
         }
         
         /// <summary>The event arguments for the <c>IR_Create_zalmeZo_sp_GetAllVendors</c> script.</summary>

@@ -114,7 +114,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
         public void Invoke() {
             // With no parameters, a zero-length argument array is passed to the script.
             Microsoft.Dexterity.Bridge.Argument[] _args = new Microsoft.Dexterity.Bridge.Argument[0];
-            WrappedScript.Invoke(_args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            WrappedScript.Invoke(_args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
     }
     #endregion

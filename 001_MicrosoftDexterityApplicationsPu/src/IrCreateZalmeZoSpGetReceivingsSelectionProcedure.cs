@@ -80,7 +80,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
         public void Invoke() {
             // Zero-length argument array; the script declares no parameters.
             Microsoft.Dexterity.Bridge.Argument[] _args = new Microsoft.Dexterity.Bridge.Argument[0];
-            this.WrappedScript.Invoke(_args, 0);
+            this.WrappedScript.Invoke(_args, InvokeOptions.None);
         }
         
         /// <summary>The event arguments for the <c>IR_Create_zalmeZo_sp_GetReceivingsSelection</c> script.</summary>

@@ -89,7 +89,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 		{
 			// Empty argument array, because the procedure takes no parameters.
 			Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[0];
-			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 		}
 
 		/// <summary>

@@ -104,7 +104,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 			// The procedure takes no parameters, so a zero-length array is passed with default
 			// invoke options.
 			Argument[] args = new Argument[0];
-			WrappedScript.Invoke(args, InvokeOptions.Default);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 		}
 		
 		public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);

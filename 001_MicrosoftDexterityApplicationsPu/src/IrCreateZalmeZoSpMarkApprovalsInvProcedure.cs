@@ -122,7 +122,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             // The procedure takes no parameters, so an empty argument array is passed on every
             // call.
             Argument[] arguments = new Argument[0];
-            WrappedScript.Invoke(arguments, InvokeOptions.Default);
+            WrappedScript.Invoke(arguments, InvokeOptions.None);
         }
 
 

@@ -133,7 +133,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         {
             Argument[] arguments = new Argument[1];
             arguments[0] = PrimitiveToArgument(Sql);
-            WrappedScript.Invoke(arguments, InvokeOptions.Default);
+            WrappedScript.Invoke(arguments, InvokeOptions.None);
             // An anchored field is tied directly to the script's storage, so copying back here
             // would be redundant. Only unanchored fields receive the result explicitly.
             if (!Sql.IsAnchored)

@@ -92,7 +92,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 			// The field is converted into a bridge argument so the procedure can read and
 			// overwrite it.
 			args[0] = PrimitiveToArgument(Sql);
-			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			// An anchored field is bound to a dictionary field and is assumed to have been updated
 			// in place; only an unanchored field gets the returned value copied back.
 			if (!Sql.IsAnchored)

@@ -94,7 +94,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 			Argument[] args = new Argument[]
 			{
 			};
-			this.WrappedScript.Invoke(args, InvokeOptions.NormalInvoke);
+			this.WrappedScript.Invoke(args, InvokeOptions.None);
 		}
 		
 		/// <summary>

@@ -110,7 +110,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
             };
             // No arguments are passed because the procedure has no parameters.
-            WrappedScript.Invoke (argList, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            WrappedScript.Invoke (argList, Microsoft.Dexterity.Bridge.InvokeOptions.None);
         }
 
         public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs

@@ -103,7 +103,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 		{
 			// The wrapped procedure has no parameters, so an empty argument array is sent.
 			Argument[] args = new Argument[0];
-			WrappedScript.Invoke(args, InvokeOptions.Default);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 		}
 		
 		public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);

@@ -96,7 +96,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             // The script takes no parameters, so an empty argument array is passed; the 0 is
             // passed through to the bridge unchanged.
             Microsoft.Dexterity.Bridge.Argument[] _args = new Microsoft.Dexterity.Bridge.Argument[0];
-            this.WrappedScript.Invoke(_args, 0);
+            this.WrappedScript.Invoke(_args, InvokeOptions.None);
         }
         
         /// <summary>The event arguments for the <c>IR_Create_zalmeZo_Update_ApprovalsCheckReqs</c> script.</summary>

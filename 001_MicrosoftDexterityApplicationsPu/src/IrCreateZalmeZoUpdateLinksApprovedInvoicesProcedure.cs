@@ -166,7 +166,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             Argument[] args = new Argument[1];
             args[0] = PrimitiveToArgument<string>(InstallVersion);
             // Runs the procedure, together with any handlers attached before and after it.
-            this.WrappedScript.Invoke(args, InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, InvokeOptions.None);
         }
         
         /// <summary>

@@ -82,7 +82,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         {
             Argument[] _args_Renamed = { 
                                };
-            WrappedScript.Invoke(_args_Renamed, 0);
+            WrappedScript.Invoke(_args_Renamed, InvokeOptions.None);
         }
 
         /// <summary>

@@ -123,7 +123,7 @@ public delegate void InvokeEventHandler (object sender, InvokeEventArgs e);
         {
             // One argument only; its position must stay first, since the event args read index 0.
             var args = new Argument[] { PrimitiveToArgument(InPath) };
-            WrappedScript.Invoke(args, InvokeOptions.Default);
+            WrappedScript.Invoke(args, InvokeOptions.None);
         }
 
      }

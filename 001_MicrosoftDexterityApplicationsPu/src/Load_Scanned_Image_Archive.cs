@@ -130,7 +130,7 @@ public delegate void InvokeEventHandler (object sender, InvokeEventArgs e);
             // The order here must match the indexes the event args read, or handlers see swapped
             // values.
             var args = new Argument[] { PrimitiveToArgument(Vchrno), PrimitiveToArgument(Vseries), PrimitiveToArgument(Vdoctype) };
-            WrappedScript.Invoke(args, InvokeOptions.Default);
+            WrappedScript.Invoke(args, InvokeOptions.None);
         }
 
      }

@@ -20,7 +20,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
         {
             add
             {
-                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
             }
             // Removal takes no attach type, so the same delegate is detached whichever way it was
             // attached.
@@ -37,7 +37,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
         {
             add
             {
-                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
             }
             remove
             {
@@ -192,7 +192,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
         {
             add
             {
-                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
             }
             remove
             {
@@ -204,7 +204,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
         {
             add
             {
-                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
             }
             remove
             {
@@ -352,7 +352,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
         {
             add
             {
-                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
             }
             remove
             {
@@ -364,7 +364,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
         {
             add
             {
-                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
             }
             remove
             {
@@ -517,7 +517,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
         {
             add
             {
-                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
             }
             remove
             {
@@ -529,7 +529,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
         {
             add
             {
-                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
             }
             remove
             {
@@ -657,7 +657,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
         {
             add
             {
-                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
             }
             remove
             {
@@ -669,7 +669,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
         {
             add
             {
-                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
             }
             remove
             {
@@ -829,7 +829,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
         {
             add
             {
-                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
             }
             remove
             {
@@ -841,7 +841,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
         {
             add
             {
-                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
             }
             remove
             {
@@ -988,7 +988,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
         {
             add
             {
-                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
             }
             remove
             {
@@ -1000,7 +1000,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
         {
             add
             {
-                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
             }
             remove
             {

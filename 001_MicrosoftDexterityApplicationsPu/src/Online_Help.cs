@@ -106,7 +106,7 @@ public delegate void InvokeEventHandler (object sender, InvokeEventArgs e);
         public void Invoke()
         {
             var args = new Argument[] {  };
-            WrappedScript.Invoke(args, InvokeOptions.Default);
+            WrappedScript.Invoke(args, InvokeOptions.None);
         }
 
      }

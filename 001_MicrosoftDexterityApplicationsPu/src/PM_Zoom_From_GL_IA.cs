@@ -138,7 +138,7 @@ public delegate void InvokeEventHandler (object sender, InvokeEventArgs e);
         {
             // This order must stay in step with the indexes read in the event args constructor.
             var args = new Argument[] { PrimitiveToArgument(InTrxSource), PrimitiveToArgument(InDocumentType), PrimitiveToArgument(InControlNumber), PrimitiveToArgument(NCyView), PrimitiveToArgument(NCallerId) };
-            WrappedScript.Invoke(args, InvokeOptions.Default);
+            WrappedScript.Invoke(args, InvokeOptions.None);
         }
 
      }

@@ -99,8 +99,8 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 		public void Invoke() {
 			Argument[] args = new Argument [0];
 			// An empty argument array matches the function's empty parameter list, and
-			// PerformDefault runs the scripted body.
-			WrappedScript.Invoke(args, InvokeOptions.PerformDefault);
+			// None runs the scripted body.
+			WrappedScript.Invoke(args, InvokeOptions.None);
 		}
 		
 		public class InvokeEventArgs : FunctionEventArgs {

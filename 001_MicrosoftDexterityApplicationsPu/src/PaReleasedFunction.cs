@@ -93,7 +93,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 		public void Invoke() {
 			// There are no parameters, so the argument array is empty.
 			Argument[] args = new Argument [0];
-			WrappedScript.Invoke(args, InvokeOptions.PerformDefault);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 		}
 		
 		public class InvokeEventArgs : FunctionEventArgs {

@@ -94,7 +94,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 		public void Invoke() {
 			// An empty argument array matches the parameterless function.
 			Argument[] args = new Argument [0];
-			WrappedScript.Invoke(args, InvokeOptions.PerformDefault);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 		}
 		
 		public class InvokeEventArgs : FunctionEventArgs {

@@ -51,7 +51,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 			args[0] = base.PrimitiveToArgument<string>(_SqLversion);
 			// The first slot is always the function's return value. Inputs, if any, follow from
 			// index one in the order the dictionary function declares them.
-			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			// Copy the 'by reference' arguments back into the input parameter fields/variables if necessary
 			if (((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)_SqLversion).IsAnchored == false) {
 				_SqLversion.Value = (string)args[0].Value;
@@ -120,7 +120,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 			// InStatus goes in the second slot, after the return slot. Changing the order would
 			// pass it to the wrong dictionary parameter.
 			args[1] = base.PrimitiveToArgument(InStatus);
-			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			// Copy the 'by reference' arguments back into the input parameter fields/variables if necessary
 			if (((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)_OutStatus).IsAnchored == false) {
 				// This copy-back happens only for an unanchored field. An anchored field is tied
@@ -202,7 +202,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 			args[1] = base.PrimitiveToArgument(InListId);
 			args[2] = base.PrimitiveToArgument(InProj);
 			args[3] = base.PrimitiveToArgument(InRcpt);
-			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			// Copy the 'by reference' arguments back into the input parameter fields/variables if necessary
 			if (((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)_OutMngr).IsAnchored == false) {
 				_OutMngr.Value = (string)args[0].Value;
@@ -293,7 +293,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 			args[0] = base.PrimitiveToArgument<string>(_OutMissingLists);
 			// The voucher is the only input and takes the slot after the return value.
 			args[1] = base.PrimitiveToArgument(InVoucher);
-			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			// Copy the 'by reference' arguments back into the input parameter fields/variables if necessary
 			if (((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)_OutMissingLists).IsAnchored == false) {
 				_OutMissingLists.Value = (string)args[0].Value;
@@ -366,7 +366,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 			Microsoft.Dexterity.Bridge.Field<bool> _OutBool = default(bool);
 			args[0] = base.PrimitiveToArgument<bool>(_OutBool);
 			args[1] = base.PrimitiveToArgument(InInterco);
-			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			// Copy the 'by reference' arguments back into the input parameter fields/variables if necessary
 			if (((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)_OutBool).IsAnchored == false) {
 				_OutBool.Value = (bool)args[0].Value;
@@ -437,7 +437,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 			Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[1];
 			Microsoft.Dexterity.Bridge.Field<string> _OutPrinter = default(string);
 			args[0] = base.PrimitiveToArgument<string>(_OutPrinter);
-			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			// Copy the 'by reference' arguments back into the input parameter fields/variables if necessary
 			if (((Microsoft.Dexterity.Bridge.FieldReadOnly<string>)_OutPrinter).IsAnchored == false) {
 				_OutPrinter.Value = (string)args[0].Value;
@@ -507,7 +507,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 			// The document type must follow the voucher. Both the types and the order have to
 			// match the dictionary signature.
 			args[2] = base.PrimitiveToArgument(InDoctype);
-			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			// Copy the 'by reference' arguments back into the input parameter fields/variables if necessary
 			if (((Microsoft.Dexterity.Bridge.FieldReadOnly<bool>)_OutChanged).IsAnchored == false) {
 				_OutChanged.Value = (bool)args[0].Value;

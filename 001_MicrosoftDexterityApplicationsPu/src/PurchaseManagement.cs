@@ -106,7 +106,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             args[1] = base.PrimitiveToArgument(InExp);
             args[2] = base.PrimitiveToArgument(InNote);
             args[3] = base.PrimitiveToArgument(InUser);
-            this.WrappedScript.Invoke(args, Dex.InvokeOptions.Full);
+            this.WrappedScript.Invoke(args, Dex.InvokeOptions.None);
             // An anchored field is bound directly to a dictionary field, so the script already
             // wrote the result into it; only an unanchored field needs the value copied back from
             // args[0].
@@ -260,7 +260,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             Dex.Argument[] args = new Dex.Argument[2];
             args[0] = base.PrimitiveToArgument(OSqlReturnStatus);
             args[1] = base.PrimitiveToArgument(InExp);
-            this.WrappedScript.Invoke(args, Dex.InvokeOptions.Full);
+            this.WrappedScript.Invoke(args, Dex.InvokeOptions.None);
             // Copy back only for unanchored fields; an anchored field already holds the script's
             // result.
             if ((OSqlReturnStatus.IsAnchored == false)) {
@@ -385,7 +385,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
         public void Invoke() {
             // An empty argument array, since the script has no parameters.
             Dex.Argument[] args = new Dex.Argument[0];
-            this.WrappedScript.Invoke(args, Dex.InvokeOptions.Full);
+            this.WrappedScript.Invoke(args, Dex.InvokeOptions.None);
         }
         
         public class InvokeEventArgs : Dex.ProcedureEventArgs {
@@ -469,7 +469,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
         }
         public void Invoke() {
             Dex.Argument[] args = new Dex.Argument[0];
-            this.WrappedScript.Invoke(args, Dex.InvokeOptions.Full);
+            this.WrappedScript.Invoke(args, Dex.InvokeOptions.None);
         }
         
         public class InvokeEventArgs : Dex.ProcedureEventArgs {
@@ -552,7 +552,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
         }
         public void Invoke() {
             Dex.Argument[] args = new Dex.Argument[0];
-            this.WrappedScript.Invoke(args, Dex.InvokeOptions.Full);
+            this.WrappedScript.Invoke(args, Dex.InvokeOptions.None);
         }
         
         public class InvokeEventArgs : Dex.ProcedureEventArgs {
@@ -641,7 +641,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
         public void Invoke(Dex.FieldReadOnly<string> InstallVersion) {
             Dex.Argument[] args = new Dex.Argument[1];
             args[0] = base.PrimitiveToArgument(InstallVersion);
-            this.WrappedScript.Invoke(args, Dex.InvokeOptions.Full);
+            this.WrappedScript.Invoke(args, Dex.InvokeOptions.None);
         }
         
         public class InvokeEventArgs : Dex.ProcedureEventArgs {
@@ -738,7 +738,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
         public void Invoke(ref Dex.Field<string> Sql) {
             Dex.Argument[] args = new Dex.Argument[1];
             args[0] = base.PrimitiveToArgument(Sql);
-            this.WrappedScript.Invoke(args, Dex.InvokeOptions.Full);
+            this.WrappedScript.Invoke(args, Dex.InvokeOptions.None);
             // Only an unanchored field gets the script's output string copied back; an anchored
             // one was updated in place.
             if ((Sql.IsAnchored == false)) {
@@ -853,7 +853,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
         }
         public void Invoke() {
             Dex.Argument[] args = new Dex.Argument[0];
-            this.WrappedScript.Invoke(args, Dex.InvokeOptions.Full);
+            this.WrappedScript.Invoke(args, Dex.InvokeOptions.None);
         }
         
         public class InvokeEventArgs : Dex.ProcedureEventArgs {

@@ -203,7 +203,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
                 ___args[1] = this.PrimitiveToArgument<string>(InApprover);
                 ___args[2] = this.PrimitiveToArgument<short>(InSeries);
 
-                WrappedScript.Invoke(___args, global::Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                WrappedScript.Invoke(___args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
 
             public class InvokeEventArgs : global::Microsoft.Dexterity.Bridge.ProcedureEventArgs {
@@ -340,7 +340,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
                 ___args[2] = this.PrimitiveToArgument<short>(InOrigin);
                 ___args[3] = this.PrimitiveToArgument<short>(InDtype);
 
-                WrappedScript.Invoke(___args, global::Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                WrappedScript.Invoke(___args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
 
             public class InvokeEventArgs : global::Microsoft.Dexterity.Bridge.ProcedureEventArgs {
@@ -477,7 +477,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             public void Invoke() {
                 global::Microsoft.Dexterity.Bridge.Argument[] ___args = new global::Microsoft.Dexterity.Bridge.Argument[0];
 
-                WrappedScript.Invoke(___args, global::Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                WrappedScript.Invoke(___args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
 
             /// <summary>
@@ -576,7 +576,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 
                 ___args[0] = this.PrimitiveToArgument<short>(InSortBySelection);
 
-                WrappedScript.Invoke(___args, global::Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                WrappedScript.Invoke(___args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
 
             public class InvokeEventArgs : global::Microsoft.Dexterity.Bridge.ProcedureEventArgs {
@@ -690,7 +690,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
                 ___args[3] = this.PrimitiveToArgument<short>(InOrigin);
                 ___args[4] = this.PrimitiveToArgument<short>(InDtype);
 
-                WrappedScript.Invoke(___args, global::Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                WrappedScript.Invoke(___args, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
 
             public class InvokeEventArgs : global::Microsoft.Dexterity.Bridge.ProcedureEventArgs {

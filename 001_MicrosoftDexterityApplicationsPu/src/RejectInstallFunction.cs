@@ -17,7 +17,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         {
             [MethodImpl(MethodImplOptions.Synchronized)] add
             {
-                this.AddEventHandler(value, AttachType.BeforeOriginal);
+                this.AddEventHandler(value, AttachType.Before);
             }
             [MethodImpl(MethodImplOptions.Synchronized)] remove
             {
@@ -29,7 +29,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         {
             [MethodImpl(MethodImplOptions.Synchronized)] add
             {
-                this.AddEventHandler(value, AttachType.AfterOriginal);
+                this.AddEventHandler(value, AttachType.After);
             }
             [MethodImpl(MethodImplOptions.Synchronized)] remove
             {
@@ -101,7 +101,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             Field<bool> OutHide = false;
             args[0] = PrimitiveToArgument(OutHide);
             args[1] = PrimitiveToArgument(InAction);
-            WrappedScript.Invoke(args, InvokeOptions.Default);
+            WrappedScript.Invoke(args, InvokeOptions.None);
             // When the field is not anchored, the result is taken from slot 0. Otherwise the
             // default false would be returned.
             if (!OutHide.IsAnchored)

@@ -92,7 +92,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 			args[1] = this.PrimitiveToArgument(LVn);
 			args[2] = this.PrimitiveToArgument(CallType);
 			args[3] = this.PrimitiveToArgument(LDtype);
-			WrappedScript.Invoke(args, InvokeOptions.PerformDefault);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 			// An anchored field is bound directly to the script value. Only an unanchored field
 			// needs the value copied back from args[0] by hand.
 			if ((OutBarcode.IsAnchored == false)) {

@@ -92,7 +92,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 		public void Invoke() {
 			// The empty argument array matches the function's lack of parameters.
 			Argument[] args = new Argument [0];
-			WrappedScript.Invoke(args, InvokeOptions.PerformDefault);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 		}
 		
 		public class InvokeEventArgs : FunctionEventArgs {

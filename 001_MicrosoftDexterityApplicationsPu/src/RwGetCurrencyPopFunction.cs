@@ -90,7 +90,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 			Field<string> OutVal = ((Field<string>)((string)(null)));
 			args[0] = this.PrimitiveToArgument(OutVal);
 			args[1] = this.PrimitiveToArgument(LVn);
-			WrappedScript.Invoke(args, InvokeOptions.PerformDefault);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 			// An anchored field is already tied to the script value. An unanchored one gets the
 			// output copied back from args[0].
 			if ((OutVal.IsAnchored == false)) {

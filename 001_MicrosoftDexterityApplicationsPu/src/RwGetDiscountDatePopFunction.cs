@@ -90,7 +90,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 			Field<DateTime> OutVal = ((Field<DateTime>)(new DateTime()));
 			args[0] = this.PrimitiveToArgument(OutVal);
 			args[1] = this.PrimitiveToArgument(LVn);
-			WrappedScript.Invoke(args, InvokeOptions.PerformDefault);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 			// Only an unanchored field needs the value copied back. The cast to DateTime throws if
 			// args[0] holds anything else.
 			if ((OutVal.IsAnchored == false)) {

@@ -89,7 +89,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 			Field<string> OutType = ((Field<string>)((string)(null)));
 			args[0] = this.PrimitiveToArgument(OutType);
 			args[1] = this.PrimitiveToArgument(InType);
-			WrappedScript.Invoke(args, InvokeOptions.PerformDefault);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 			// An anchored field already reflects the script value. Otherwise the output is copied
 			// back from args[0].
 			if ((OutType.IsAnchored == false)) {

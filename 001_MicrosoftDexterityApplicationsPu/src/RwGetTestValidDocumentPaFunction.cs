@@ -22,7 +22,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         {
             [MethodImpl(MethodImplOptions.Synchronized)] add
             {
-                this.AddEventHandler(value, AttachType.BeforeOriginal);
+                this.AddEventHandler(value, AttachType.Before);
             }
             [MethodImpl(MethodImplOptions.Synchronized)] remove
             {
@@ -38,7 +38,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         {
             [MethodImpl(MethodImplOptions.Synchronized)] add
             {
-                this.AddEventHandler(value, AttachType.AfterOriginal);
+                this.AddEventHandler(value, AttachType.After);
             }
             [MethodImpl(MethodImplOptions.Synchronized)] remove
             {
@@ -114,7 +114,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         {
             // The function has no parameters, so an empty argument array is passed.
             Argument[] args = new Argument[0];
-            WrappedScript.Invoke(args, InvokeOptions.Default);
+            WrappedScript.Invoke(args, InvokeOptions.None);
         }
 
         public class InvokeEventArgs : FunctionEventArgs

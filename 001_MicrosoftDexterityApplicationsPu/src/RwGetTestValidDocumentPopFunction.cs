@@ -17,7 +17,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         {
             [MethodImpl(MethodImplOptions.Synchronized)] add
             {
-                this.AddEventHandler(value, AttachType.BeforeOriginal);
+                this.AddEventHandler(value, AttachType.Before);
             }
             [MethodImpl(MethodImplOptions.Synchronized)] remove
             {
@@ -29,7 +29,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         {
             [MethodImpl(MethodImplOptions.Synchronized)] add
             {
-                this.AddEventHandler(value, AttachType.AfterOriginal);
+                this.AddEventHandler(value, AttachType.After);
             }
             [MethodImpl(MethodImplOptions.Synchronized)] remove
             {
@@ -102,7 +102,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             Field<bool> OutTrue = false;
             args[0] = PrimitiveToArgument(OutTrue);
             args[1] = PrimitiveToArgument(LVn);
-            WrappedScript.Invoke(args, InvokeOptions.Default);
+            WrappedScript.Invoke(args, InvokeOptions.None);
             // An anchored field is bound to a script-side value. The copy back is needed only when
             // the field is not anchored; otherwise the script's result would be lost.
             if (!OutTrue.IsAnchored)

@@ -17,7 +17,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         {
             [MethodImpl(MethodImplOptions.Synchronized)] add
             {
-                this.AddEventHandler(value, AttachType.BeforeOriginal);
+                this.AddEventHandler(value, AttachType.Before);
             }
             [MethodImpl(MethodImplOptions.Synchronized)] remove
             {
@@ -29,7 +29,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         {
             [MethodImpl(MethodImplOptions.Synchronized)] add
             {
-                this.AddEventHandler(value, AttachType.AfterOriginal);
+                this.AddEventHandler(value, AttachType.After);
             }
             [MethodImpl(MethodImplOptions.Synchronized)] remove
             {
@@ -102,7 +102,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             Field<string> OutName = (String)null;
             args[0] = PrimitiveToArgument(OutName);
             args[1] = PrimitiveToArgument(InName);
-            WrappedScript.Invoke(args, InvokeOptions.Default);
+            WrappedScript.Invoke(args, InvokeOptions.None);
             // When the field is not anchored, the script's result reaches it only through this
             // copy from the argument slot.
             if (!OutName.IsAnchored)

@@ -87,7 +87,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 		public void Invoke()
 		{
 			Argument[] args = new Argument[0];
-			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 		}
 	}
 }

@@ -159,7 +159,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 			// The table goes last as a reference; there is no copy-back, because the host works on
 			// the table directly.
 			args[4] = Table.ToArgument(ZalmeZoApproversExplorer);
-			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 		}
 	}
 }

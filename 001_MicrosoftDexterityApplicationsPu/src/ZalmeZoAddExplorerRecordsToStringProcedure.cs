@@ -198,7 +198,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 			args[5] = PrimitiveToArgument(LOFieldInteger);
 			args[6] = PrimitiveToArgument(IoDatatype);
 			args[7] = Table.ToArgument(ZalmeZoApproversExplorer);
-			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			// Copy-back runs in reverse parameter order; each in-out value is handled
 			// independently, so the order has no effect.
 			if (!IoDatatype.IsAnchored)

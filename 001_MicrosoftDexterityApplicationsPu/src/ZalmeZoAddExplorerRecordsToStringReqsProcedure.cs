@@ -322,7 +322,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             // than a copy.
             __args__[7] = Table.ToArgument(ZalmeZoApproversExplorer);
             // Any Before and After handlers run inside this call, around the dictionary script.
-            WrappedScript.Invoke(__args__, InvokeOptions.Default);
+            WrappedScript.Invoke(__args__, InvokeOptions.None);
             // Anchored fields are bound directly to dictionary fields and already hold the
             // script's result; only unanchored ones need the value copied back.
             if (!IoDatatype.IsAnchored)

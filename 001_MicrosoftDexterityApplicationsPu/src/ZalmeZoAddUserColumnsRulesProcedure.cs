@@ -24,12 +24,12 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 		public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
 		public event InvokeEventHandler InvokeBeforeOriginal
 		{
-			add { AddEventHandler(value, AttachType.BEFORE); }
+			add { AddEventHandler(value, AttachType.Before); }
 			remove { RemoveEventHandler(value); }
 		}
 		public event InvokeEventHandler InvokeAfterOriginal
 		{
-			add { AddEventHandler(value, AttachType.AFTER); }
+			add { AddEventHandler(value, AttachType.After); }
 			remove { RemoveEventHandler(value); }
 		}
 		#endregion
@@ -86,7 +86,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 		{
 			// An empty argument list is still required by the bridge call.
 			var arguments = new Argument[0];
-			WrappedScript.Invoke(arguments, InvokeOptions.NONE);
+			WrappedScript.Invoke(arguments, InvokeOptions.None);
 		}
 		#endregion
 		#region InvokeEventArgs

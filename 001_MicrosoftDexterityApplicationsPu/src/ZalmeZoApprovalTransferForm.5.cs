@@ -228,7 +228,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             /// </summary>
             public event SomeTickedFunction.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     // Removal does not take the attach type, so the same delegate is removed
@@ -243,7 +243,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             /// </summary>
             public event SomeTickedFunction.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -382,7 +382,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             
             public event TickedInNextListFunction.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -391,7 +391,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             
             public event TickedInNextListFunction.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -563,7 +563,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             
             public event ZalmeZoGetDateAmountFunction.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -572,7 +572,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             
             public event ZalmeZoGetDateAmountFunction.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -708,7 +708,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             
             public event ZalmeZoGetDateAmountReqsFunction.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -717,7 +717,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             
             public event ZalmeZoGetDateAmountReqsFunction.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);

@@ -244,7 +244,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 			/// </summary>
 			public event ZalmeZoGetDateAmountPopFunction.InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					this.AddEventHandler(value, AttachType.BeforeOriginal);
+					this.AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					// Removal does not depend on whether the handler was attached before or after
@@ -259,7 +259,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 			/// </summary>
 			public event ZalmeZoGetDateAmountPopFunction.InvokeEventHandler InvokeAfterOriginal {
 				add {
-					this.AddEventHandler(value, AttachType.AfterOriginal);
+					this.AddEventHandler(value, AttachType.After);
 				}
 				remove {
 					this.RemoveEventHandler(value);
@@ -545,7 +545,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 			
 			public event GetCurrencyFunction.InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					this.AddEventHandler(value, AttachType.BeforeOriginal);
+					this.AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					this.RemoveEventHandler(value);
@@ -554,7 +554,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 			
 			public event GetCurrencyFunction.InvokeEventHandler InvokeAfterOriginal {
 				add {
-					this.AddEventHandler(value, AttachType.AfterOriginal);
+					this.AddEventHandler(value, AttachType.After);
 				}
 				remove {
 					this.RemoveEventHandler(value);
@@ -692,7 +692,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 			
 			public event IsFullyApprovedFunction.InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					this.AddEventHandler(value, AttachType.BeforeOriginal);
+					this.AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					this.RemoveEventHandler(value);
@@ -701,7 +701,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 			
 			public event IsFullyApprovedFunction.InvokeEventHandler InvokeAfterOriginal {
 				add {
-					this.AddEventHandler(value, AttachType.AfterOriginal);
+					this.AddEventHandler(value, AttachType.After);
 				}
 				remove {
 					this.RemoveEventHandler(value);
@@ -868,7 +868,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 			
 			public event RejectSomeReqsFunction.InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					this.AddEventHandler(value, AttachType.BeforeOriginal);
+					this.AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					this.RemoveEventHandler(value);
@@ -877,7 +877,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 			
 			public event RejectSomeReqsFunction.InvokeEventHandler InvokeAfterOriginal {
 				add {
-					this.AddEventHandler(value, AttachType.AfterOriginal);
+					this.AddEventHandler(value, AttachType.After);
 				}
 				remove {
 					this.RemoveEventHandler(value);
@@ -1014,7 +1014,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 			/// </summary>
 			public event ZalmeZoGetDateAmountExpsFunction.InvokeEventHandler InvokeBeforeOriginal {
 				add {
-					this.AddEventHandler(value, AttachType.BeforeOriginal);
+					this.AddEventHandler(value, AttachType.Before);
 				}
 				remove {
 					this.RemoveEventHandler(value);
@@ -1026,7 +1026,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 			/// </summary>
 			public event ZalmeZoGetDateAmountExpsFunction.InvokeEventHandler InvokeAfterOriginal {
 				add {
-					this.AddEventHandler(value, AttachType.AfterOriginal);
+					this.AddEventHandler(value, AttachType.After);
 				}
 				remove {
 					this.RemoveEventHandler(value);

@@ -614,7 +614,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 				Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[2];
 				args[0] = PrimitiveToArgument(Mark);
 				args[1] = PrimitiveToArgument(InSeries);
-				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			}
 
 			public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs
@@ -724,7 +724,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 				Microsoft.Dexterity.Bridge.Field<System.String> localLDesc = (Microsoft.Dexterity.Bridge.Field<System.String>)"";
 				args[0] = PrimitiveToArgument(localLDesc);
 				args[1] = PrimitiveToArgument(LRuleid);
-				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if (!localLDesc.IsAnchored)
 				{
 					localLDesc.Value = (string)args[0].Value;
@@ -844,7 +844,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 				Microsoft.Dexterity.Bridge.Field<System.String> localLListid = (Microsoft.Dexterity.Bridge.Field<System.String>)"";
 				args[0] = PrimitiveToArgument(localLListid);
 				args[1] = PrimitiveToArgument(LRuleid);
-				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if (!localLListid.IsAnchored)
 				{
 					localLListid.Value = (string)args[0].Value;
@@ -964,7 +964,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 				Microsoft.Dexterity.Bridge.Field<System.Int16> localOutQty = (Microsoft.Dexterity.Bridge.Field<System.Int16>)(short)0;
 				args[0] = PrimitiveToArgument(localOutQty);
 				args[1] = PrimitiveToArgument(InSeries);
-				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if (!localOutQty.IsAnchored)
 				{
 					localOutQty.Value = (short)args[0].Value;
@@ -1084,7 +1084,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 				Microsoft.Dexterity.Bridge.Field<System.Int16> localOutSeries = (Microsoft.Dexterity.Bridge.Field<System.Int16>)(short)0;
 				args[0] = PrimitiveToArgument(localOutSeries);
 				args[1] = PrimitiveToArgument(InRule);
-				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+				WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 				if (!localOutSeries.IsAnchored)
 				{
 					localOutSeries.Value = (short)args[0].Value;

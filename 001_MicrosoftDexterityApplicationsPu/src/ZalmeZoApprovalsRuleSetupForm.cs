@@ -1477,9 +1477,9 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
                 var args = new Microsoft.Dexterity.Bridge.Argument[1];                
                 args[0] = this.PrimitiveToArgument(InIndex);                
-                // InvokeOriginal runs the script itself rather than only raising the before and
+                // None runs the script itself rather than only raising the before and
                 // after events registered on it.
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.InvokeOriginal);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 
             }
 
@@ -1626,7 +1626,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
                 // Clear_Form takes no parameters, so an empty argument array is passed.
                 var args = new Microsoft.Dexterity.Bridge.Argument[0];                
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.InvokeOriginal);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 
             }
 
@@ -1796,7 +1796,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
                 var args = new Microsoft.Dexterity.Bridge.Argument[1];                
                 args[0] = this.PrimitiveToArgument(LRuleid);                
                 // The rule ID is forwarded as the script's only argument.
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.InvokeOriginal);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 
             }
 
@@ -1965,7 +1965,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
                 var args = new Microsoft.Dexterity.Bridge.Argument[1];                
                 args[0] = this.PrimitiveToArgument(InScript);                
                 // Procedures return nothing, so the caller gets no result back from this call.
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.InvokeOriginal);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 
             }
 
@@ -2156,7 +2156,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
                 var args = new Microsoft.Dexterity.Bridge.Argument[2];                
                 args[0] = this.PrimitiveToArgument(InRuleid);                
                 args[1] = this.PrimitiveToArgument(InSeries);                
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.InvokeOriginal);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 
             }
 
@@ -2418,7 +2418,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
                 args[0] = this.PrimitiveToArgument<System.String>(FormatedString);
                 
                 args[1] = this.PrimitiveToArgument(SSourceString);                
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.InvokeOriginal);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 
                     // An anchored field is bound to live storage, so the script's write to it is
                     // already visible; only a free-standing field has to be copied back by hand
@@ -2664,7 +2664,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
                 args[1] = this.PrimitiveToArgument(InFieldname);
                 args[2] = this.PrimitiveToArgument(InType);
                 args[3] = this.PrimitiveToArgument(InSeries);                
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.InvokeOriginal);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 
                     // The value is copied back from args[0] only when the field is not anchored to
                     // live storage, the same rule every function wrapper here follows.
@@ -2860,7 +2860,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
                 args[0] = this.PrimitiveToArgument<System.String>(OutQuery);
                 
                 args[1] = this.PrimitiveToArgument(InRule);                
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.InvokeOriginal);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 
                     if (!OutQuery.IsAnchored)
                         ((Microsoft.Dexterity.Bridge.FieldReadWrite<System.String>)OutQuery).Value = (string)args[0].Value;
@@ -3058,7 +3058,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
                 args[0] = this.PrimitiveToArgument<System.Int16>(OutSeries);
                 
                 args[1] = this.PrimitiveToArgument(InSeries);                
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.InvokeOriginal);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 
                     // The cast to short assumes the script always leaves a short in args[0]; any
                     // other type there throws InvalidCastException.
@@ -3255,7 +3255,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
                 args[0] = this.PrimitiveToArgument<System.String>(OutStripped);
                 
                 args[1] = this.PrimitiveToArgument(InValue);                
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.InvokeOriginal);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 
                     if (!OutStripped.IsAnchored)
                         ((Microsoft.Dexterity.Bridge.FieldReadWrite<System.String>)OutStripped).Value = (string)args[0].Value;
@@ -3476,7 +3476,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
                 
                 args[1] = this.PrimitiveToArgument(InRule);
                 args[2] = this.PrimitiveToArgument(InSeries);                
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.InvokeOriginal);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 
                     // The cast to bool assumes the script always leaves a boolean in args[0].
                     if (!OutAttached.IsAnchored)
@@ -3671,7 +3671,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
                 args[0] = this.PrimitiveToArgument<System.String>(OutComp);
                 
                 args[1] = this.PrimitiveToArgument(InType);                
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.InvokeOriginal);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 
                     if (!OutComp.IsAnchored)
                         ((Microsoft.Dexterity.Bridge.FieldReadWrite<System.String>)OutComp).Value = (string)args[0].Value;
@@ -3851,7 +3851,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
                 
                 // After the call, args[0] holds whatever boolean the script assigned to its
                 // return.
-                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.InvokeOriginal);
+                WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 
                     if (!OutInvalid.IsAnchored)
                         ((Microsoft.Dexterity.Bridge.FieldReadWrite<System.Boolean>)OutInvalid).Value = (bool)args[0].Value;

@@ -1195,9 +1195,9 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
                 add
                 {
-                    // Pre handlers run before the script's own code. The base class decides how a
+                    // Before handlers run before the script's own code. The base class decides how a
                     // cancel or change made in them is applied.
-                    this.AddEventHandler(value, Dex.AttachType.Pre);
+                    this.AddEventHandler(value, Dex.AttachType.Before);
                 }
                 remove
                 {
@@ -1215,7 +1215,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, Dex.AttachType.Post);
+                    this.AddEventHandler(value, Dex.AttachType.After);
                 }
                 remove
                 {
@@ -1429,7 +1429,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, Dex.AttachType.Pre);
+                    this.AddEventHandler(value, Dex.AttachType.Before);
                 }
                 remove
                 {
@@ -1445,7 +1445,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, Dex.AttachType.Post);
+                    this.AddEventHandler(value, Dex.AttachType.After);
                 }
                 remove
                 {
@@ -1601,7 +1601,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, Dex.AttachType.Pre);
+                    this.AddEventHandler(value, Dex.AttachType.Before);
                 }
                 remove
                 {
@@ -1617,7 +1617,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, Dex.AttachType.Post);
+                    this.AddEventHandler(value, Dex.AttachType.After);
                 }
                 remove
                 {
@@ -1743,7 +1743,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, Dex.AttachType.Pre);
+                    this.AddEventHandler(value, Dex.AttachType.Before);
                 }
                 remove
                 {
@@ -1759,7 +1759,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, Dex.AttachType.Post);
+                    this.AddEventHandler(value, Dex.AttachType.After);
                 }
                 remove
                 {
@@ -1881,7 +1881,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, Dex.AttachType.Pre);
+                    this.AddEventHandler(value, Dex.AttachType.Before);
                 }
                 remove
                 {
@@ -1897,7 +1897,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, Dex.AttachType.Post);
+                    this.AddEventHandler(value, Dex.AttachType.After);
                 }
                 remove
                 {
@@ -2035,7 +2035,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, Dex.AttachType.Pre);
+                    this.AddEventHandler(value, Dex.AttachType.Before);
                 }
                 remove
                 {
@@ -2051,7 +2051,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, Dex.AttachType.Post);
+                    this.AddEventHandler(value, Dex.AttachType.After);
                 }
                 remove
                 {
@@ -2608,7 +2608,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, Dex.AttachType.Pre);
+                    this.AddEventHandler(value, Dex.AttachType.Before);
                 }
                 remove
                 {
@@ -2624,7 +2624,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, Dex.AttachType.Post);
+                    this.AddEventHandler(value, Dex.AttachType.After);
                 }
                 remove
                 {
@@ -2805,7 +2805,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, Dex.AttachType.Pre);
+                    this.AddEventHandler(value, Dex.AttachType.Before);
                 }
                 remove
                 {
@@ -2821,7 +2821,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, Dex.AttachType.Post);
+                    this.AddEventHandler(value, Dex.AttachType.After);
                 }
                 remove
                 {
@@ -3002,7 +3002,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, Dex.AttachType.Pre);
+                    this.AddEventHandler(value, Dex.AttachType.Before);
                 }
                 remove
                 {
@@ -3018,7 +3018,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, Dex.AttachType.Post);
+                    this.AddEventHandler(value, Dex.AttachType.After);
                 }
                 remove
                 {
@@ -3199,7 +3199,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, Dex.AttachType.Pre);
+                    this.AddEventHandler(value, Dex.AttachType.Before);
                 }
                 remove
                 {
@@ -3215,7 +3215,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, Dex.AttachType.Post);
+                    this.AddEventHandler(value, Dex.AttachType.After);
                 }
                 remove
                 {
@@ -3361,8 +3361,8 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
                     // Handler index 0 is InPop and index 1 is the batch source, one less than in
                     // Invoke.
                     this._InPop = ((string)(System.Convert.ChangeType(args[0].Value, typeof(string))));
-                    // Read when the args object is built. For a Pre handler this is the value
-                    // going in; for a Post handler it is the value after the script ran.
+                    // Read when the args object is built. For a Before handler this is the value
+                    // going in; for an After handler it is the value after the script ran.
                     this._OutBatchsource = ((string)(System.Convert.ChangeType(args[1].Value, typeof(string))));
                 }
                 
@@ -3437,7 +3437,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, Dex.AttachType.Pre);
+                    this.AddEventHandler(value, Dex.AttachType.Before);
                 }
                 remove
                 {
@@ -3453,7 +3453,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, Dex.AttachType.Post);
+                    this.AddEventHandler(value, Dex.AttachType.After);
                 }
                 remove
                 {
@@ -3620,7 +3620,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, Dex.AttachType.Pre);
+                    this.AddEventHandler(value, Dex.AttachType.Before);
                 }
                 remove
                 {
@@ -3636,7 +3636,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, Dex.AttachType.Post);
+                    this.AddEventHandler(value, Dex.AttachType.After);
                 }
                 remove
                 {
@@ -3800,7 +3800,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, Dex.AttachType.Pre);
+                    this.AddEventHandler(value, Dex.AttachType.Before);
                 }
                 remove
                 {
@@ -3816,7 +3816,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, Dex.AttachType.Post);
+                    this.AddEventHandler(value, Dex.AttachType.After);
                 }
                 remove
                 {
@@ -3980,7 +3980,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, Dex.AttachType.Pre);
+                    this.AddEventHandler(value, Dex.AttachType.Before);
                 }
                 remove
                 {
@@ -3996,7 +3996,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, Dex.AttachType.Post);
+                    this.AddEventHandler(value, Dex.AttachType.After);
                 }
                 remove
                 {
@@ -4210,7 +4210,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, Dex.AttachType.Pre);
+                    this.AddEventHandler(value, Dex.AttachType.Before);
                 }
                 remove
                 {
@@ -4226,7 +4226,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, Dex.AttachType.Post);
+                    this.AddEventHandler(value, Dex.AttachType.After);
                 }
                 remove
                 {
@@ -4405,7 +4405,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, Dex.AttachType.Pre);
+                    this.AddEventHandler(value, Dex.AttachType.Before);
                 }
                 remove
                 {
@@ -4421,7 +4421,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, Dex.AttachType.Post);
+                    this.AddEventHandler(value, Dex.AttachType.After);
                 }
                 remove
                 {

@@ -21,8 +21,8 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
         ///</summary>
         public event InvokeEventHandler InvokeBeforeOriginal {
             add {
-                // Pre handlers run before this procedure and any earlier attachments.
-                AddEventHandler(value, AttachType.Pre);
+                // Before handlers run before this procedure and any earlier attachments.
+                AddEventHandler(value, AttachType.Before);
             }
             remove {
                 // Removal takes no attach type, so one call detaches a handler from either event.
@@ -35,8 +35,8 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
         ///</summary>
         public event InvokeEventHandler InvokeAfterOriginal {
             add {
-                // Post handlers run after the procedure and all attached code.
-                AddEventHandler(value, AttachType.Post);
+                // After handlers run after the procedure and all attached code.
+                AddEventHandler(value, AttachType.After);
             }
             remove {
                 this.RemoveEventHandler(value);

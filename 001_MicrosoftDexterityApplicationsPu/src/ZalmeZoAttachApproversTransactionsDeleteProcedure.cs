@@ -21,8 +21,8 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
         ///</summary>
         public event InvokeEventHandler InvokeBeforeOriginal {
             add {
-                // Pre handlers run before the delete procedure and before earlier attachments.
-                AddEventHandler(value, AttachType.Pre);
+                // Before handlers run before the delete procedure and before earlier attachments.
+                AddEventHandler(value, AttachType.Before);
             }
             remove {
                 // Removal takes no attach type, so one call detaches a handler whichever event
@@ -36,8 +36,8 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
         ///</summary>
         public event InvokeEventHandler InvokeAfterOriginal {
             add {
-                // Post handlers run after the procedure and all attached code.
-                AddEventHandler(value, AttachType.Post);
+                // After handlers run after the procedure and all attached code.
+                AddEventHandler(value, AttachType.After);
             }
             remove {
                 this.RemoveEventHandler(value);

@@ -22,8 +22,8 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
         ///</summary>
         public event InvokeEventHandler InvokeBeforeOriginal {
             add {
-                // Pre handlers see the series and batch source before the action procedure runs.
-                AddEventHandler(value, AttachType.Pre);
+                // Before handlers see the series and batch source before the action procedure runs.
+                AddEventHandler(value, AttachType.Before);
             }
             remove {
                 // Removal takes no attach type, so one call detaches a handler from either event.
@@ -36,8 +36,8 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
         ///</summary>
         public event InvokeEventHandler InvokeAfterOriginal {
             add {
-                // Post handlers run after the procedure and all attached code.
-                AddEventHandler(value, AttachType.Post);
+                // After handlers run after the procedure and all attached code.
+                AddEventHandler(value, AttachType.After);
             }
             remove {
                 this.RemoveEventHandler(value);

@@ -156,7 +156,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             // Zero-length, because the procedure declares no parameters.
             Argument[] args = new Argument[0];
             // Runs the procedure, together with any attached handlers.
-            this.WrappedScript.Invoke(args, InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, InvokeOptions.None);
         }
         
         /// <summary>

@@ -18,7 +18,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         {
             [MethodImpl(MethodImplOptions.Synchronized)] add
             {
-                this.AddEventHandler(value, AttachType.BeforeOriginal);
+                this.AddEventHandler(value, AttachType.Before);
             }
             [MethodImpl(MethodImplOptions.Synchronized)] remove
             {
@@ -30,7 +30,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         {
             [MethodImpl(MethodImplOptions.Synchronized)] add
             {
-                this.AddEventHandler(value, AttachType.AfterOriginal);
+                this.AddEventHandler(value, AttachType.After);
             }
             [MethodImpl(MethodImplOptions.Synchronized)] remove
             {
@@ -108,7 +108,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             args[1] = PrimitiveToArgument(InSeries);
             args[2] = PrimitiveToArgument(InDocType);
             args[3] = PrimitiveToArgument(InVchNumber);
-            WrappedScript.Invoke(args, InvokeOptions.Default);
+            WrappedScript.Invoke(args, InvokeOptions.None);
             // The result is copied from slot 0 only when the field is not anchored.
             if (!OutBarcode.IsAnchored)
             {

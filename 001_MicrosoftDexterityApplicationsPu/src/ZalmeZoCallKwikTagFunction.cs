@@ -18,7 +18,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         {
             [MethodImpl(MethodImplOptions.Synchronized)] add
             {
-                this.AddEventHandler(value, AttachType.BeforeOriginal);
+                this.AddEventHandler(value, AttachType.Before);
             }
             [MethodImpl(MethodImplOptions.Synchronized)] remove
             {
@@ -30,7 +30,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         {
             [MethodImpl(MethodImplOptions.Synchronized)] add
             {
-                this.AddEventHandler(value, AttachType.AfterOriginal);
+                this.AddEventHandler(value, AttachType.After);
             }
             [MethodImpl(MethodImplOptions.Synchronized)] remove
             {
@@ -109,7 +109,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             args[4] = PrimitiveToArgument(InPassword);
             args[5] = PrimitiveToArgument(InVoucher);
             args[6] = PrimitiveToArgument(InDrawer);
-            WrappedScript.Invoke(args, InvokeOptions.Default);
+            WrappedScript.Invoke(args, InvokeOptions.None);
             // The result is copied back from slot 0 only when the field is not anchored. Otherwise
             // false would be returned.
             if (!OutValid.IsAnchored)

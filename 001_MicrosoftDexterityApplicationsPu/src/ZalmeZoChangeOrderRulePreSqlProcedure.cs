@@ -176,7 +176,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             // whatever the caller held.
             args[5] = PrimitiveToArgument<short>(OutExisting);
             // Runs the procedure; slot 5 holds the output value afterwards.
-            this.WrappedScript.Invoke(args, InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, InvokeOptions.None);
             // An anchored field is bound to a live value and is not written back here; only
             // unanchored fields are copied.
             if ((OutExisting.IsAnchored == false)) {

@@ -159,7 +159,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             Argument[] args = new Argument[1];
             args[0] = PrimitiveToArgument<short>(InSeries);
             // Runs the procedure, together with any attached handlers.
-            this.WrappedScript.Invoke(args, InvokeOptions.Default);
+            this.WrappedScript.Invoke(args, InvokeOptions.None);
         }
         
         /// <summary>

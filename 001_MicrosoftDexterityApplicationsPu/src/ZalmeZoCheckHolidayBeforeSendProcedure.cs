@@ -95,7 +95,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             _arguments[4] = this.PrimitiveToArgument(IVoucher);
             _arguments[5] = this.PrimitiveToArgument(ISeries);
             _arguments[6] = this.PrimitiveToArgument(IFlag);
-            WrappedScript.Invoke(_arguments, InvokeOptions.Default);
+            WrappedScript.Invoke(_arguments, InvokeOptions.None);
             // The status is copied back only for an unanchored field; an anchored field is left to
             // the procedure's own storage.
             if ((OSqlReturnStatus.IsAnchored == false)) {

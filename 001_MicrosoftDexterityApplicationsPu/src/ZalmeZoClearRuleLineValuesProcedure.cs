@@ -90,7 +90,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             Dex.Argument[] procedureArguments = new Dex.Argument[2];
             procedureArguments[0] = this.PrimitiveToArgument<int>(OSqlReturnStatus);
             procedureArguments[1] = this.PrimitiveToArgument<string>(LRuleId);
-            this.WrappedScript.Invoke(procedureArguments, Dex.InvokeOptions.Default);
+            this.WrappedScript.Invoke(procedureArguments, Dex.InvokeOptions.None);
             // An anchored status field already reflects the result; otherwise the value is copied
             // back from the argument array.
             if ((OSqlReturnStatus.IsAnchored == false)) {

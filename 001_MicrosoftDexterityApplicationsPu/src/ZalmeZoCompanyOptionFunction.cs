@@ -154,7 +154,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 
             funcArgs[0] = base.PrimitiveToArgument(OutOptionOn);
 
-            this.WrappedScript.Invoke(funcArgs, global::Microsoft.Dexterity.Bridge.InvokeOptions.InvokeNormally);
+            this.WrappedScript.Invoke(funcArgs, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
 
             if (!OutOptionOn.IsAnchored)
             {

@@ -82,7 +82,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             // event-args indexes.
             _args[0] = this.PrimitiveToArgument(OSqlReturnStatus);
             _args[1] = this.PrimitiveToArgument(InUser);
-            this.WrappedScript.Invoke(_args, 0);
+            this.WrappedScript.Invoke(_args, InvokeOptions.None);
             // An anchored field is bound to host storage, which the bridge already updates; only
             // an unanchored field needs the value copied back from the argument.
             if ((OSqlReturnStatus.IsAnchored == false)) {

@@ -128,7 +128,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 			args[1] = PrimitiveToArgument(InSource);
 			args[2] = PrimitiveToArgument(LZalmezoListId);
 
-			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.InvokeOriginal);
+			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 		}
 
 		public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);

@@ -124,7 +124,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 			args[1] = PrimitiveToArgument(IBatchId);
 			args[2] = PrimitiveToArgument(IBatchSource);
 
-			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.InvokeOriginal);
+			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 
 			// An anchored field is bound straight to the dictionary value and updates itself; only
 			// an unanchored local needs the result copied back from the argument.

@@ -126,7 +126,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 			args[1] = Microsoft.Dexterity.Bridge.Table.ToArgument(McBatchHeaders);
 			args[2] = Microsoft.Dexterity.Bridge.Table.ToArgument(PmSetp);
 
-			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.InvokeOriginal);
+			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 		}
 
 		public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);

@@ -173,7 +173,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             funcArgs[1] = base.PrimitiveToArgument(SBatchId);
             funcArgs[2] = base.PrimitiveToArgument(SBatchSource);
 
-            this.WrappedScript.Invoke(funcArgs, global::Microsoft.Dexterity.Bridge.InvokeOptions.InvokeNormally);
+            this.WrappedScript.Invoke(funcArgs, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
 
             // Copied back only for an unanchored field, since an anchored one already holds the
             // function's output.

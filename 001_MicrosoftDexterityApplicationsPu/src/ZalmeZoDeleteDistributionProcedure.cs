@@ -124,7 +124,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 			args[1] = PrimitiveToArgument(InUniqueNumber);
 			args[2] = PrimitiveToArgument(InDtype);
 
-			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.InvokeOriginal);
+			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 		}
 
 		public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);

@@ -162,7 +162,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             funcArgs[0] = base.PrimitiveToArgument(OutLink);
             funcArgs[1] = base.PrimitiveToArgument(InUser);
 
-            this.WrappedScript.Invoke(funcArgs, global::Microsoft.Dexterity.Bridge.InvokeOptions.InvokeNormally);
+            this.WrappedScript.Invoke(funcArgs, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
 
             if (!OutLink.IsAnchored)
             {

@@ -835,7 +835,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
                 Microsoft.Dexterity.Bridge.Field<bool> outExists = false;
                 args[0] = this.PrimitiveToArgument(outExists);
                 args[1] = this.PrimitiveToArgument(InUser);
-                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if (!outExists.IsAnchored)
                     outExists.Value = ((bool)(args[0].Value));
                 return outExists;

@@ -1175,7 +1175,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
                 {
                     // A handler added here runs before the dictionary script. It receives the same
                     // argument array the script will get.
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove
                 {
@@ -1188,7 +1188,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove
                 {
@@ -1313,7 +1313,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove
                 {
@@ -1324,7 +1324,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove
                 {
@@ -1417,7 +1417,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove
                 {
@@ -1428,7 +1428,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove
                 {
@@ -1532,7 +1532,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove
                 {
@@ -1543,7 +1543,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove
                 {
@@ -1645,7 +1645,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove
                 {
@@ -1656,7 +1656,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove
                 {
@@ -1808,7 +1808,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove
                 {
@@ -1819,7 +1819,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove
                 {
@@ -1956,7 +1956,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove
                 {
@@ -1967,7 +1967,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove
                 {
@@ -2115,7 +2115,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove
                 {
@@ -2126,7 +2126,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove
                 {
@@ -2249,7 +2249,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove
                 {
@@ -2260,7 +2260,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove
                 {
@@ -2388,7 +2388,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove
                 {
@@ -2399,7 +2399,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove
                 {
@@ -2522,7 +2522,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove
                 {
@@ -2533,7 +2533,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove
                 {
@@ -2669,7 +2669,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove
                 {
@@ -2680,7 +2680,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove
                 {
@@ -2803,7 +2803,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginal);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove
                 {
@@ -2814,7 +2814,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             {
                 add
                 {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginal);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove
                 {

@@ -832,7 +832,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 			public void Invoke() {
 				Argument[] args;
 				args = new Argument[0];
-				this.WrappedScript.Invoke(args, InvokeOptions.Default);
+				this.WrappedScript.Invoke(args, InvokeOptions.None);
 			}
 			#endregion
 

@@ -90,7 +90,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             Argument[] _arguments = new Argument[2];
             _arguments[0] = this.PrimitiveToArgument(InBatchNum);
             _arguments[1] = this.PrimitiveToArgument(InBatchSource);
-            WrappedScript.Invoke(_arguments, InvokeOptions.Default);
+            WrappedScript.Invoke(_arguments, InvokeOptions.None);
         }
         
         public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);

@@ -4,7 +4,7 @@ using Microsoft.Dexterity.Applications;
 namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 {
 	/// <summary>
-	/// Provides regular access (ie. Begin and End events) to the zalmeZo_Open_List_Access Procedure
+	/// Provides regular access (ie. Before and After events) to the zalmeZo_Open_List_Access Procedure
 	/// </summary>
 	public class ZalmeZoOpenListAccessProcedure : Microsoft.Dexterity.Bridge.ProcedureBase
 	{
@@ -21,13 +21,13 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 		#region Events
 		public event InvokeEventHandler InvokeBeforeOriginal
 		{
-			// Begin handlers fire before the procedure runs and End handlers after it.
-			add { base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Begin); }
+			// Before handlers fire before the procedure runs and After handlers after it.
+			add { base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before); }
 			remove { base.RemoveEventHandler(value); }
 		}
 		public event InvokeEventHandler InvokeAfterOriginal
 		{
-			add { base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.End); }
+			add { base.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After); }
 			remove { base.RemoveEventHandler(value); }
 		}
 		#endregion

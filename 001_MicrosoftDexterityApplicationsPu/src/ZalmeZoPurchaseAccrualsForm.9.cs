@@ -13,7 +13,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             /// </summary>
             public event ZalmeZoPurchaseAccrualsForm.FillDatesFunction.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginalCall);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     // Removal does not name an attach type; the same handler is detached whichever
@@ -28,7 +28,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             /// </summary>
             public event ZalmeZoPurchaseAccrualsForm.FillDatesFunction.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginalCall);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -106,7 +106,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
                 bridgeArgs[2] = this.PrimitiveToArgument(OutReverseDate);
                 // The script fills the return slot and OutReverseDate in place within bridgeArgs,
                 // so values are read back from the array only after this call returns.
-                WrappedScript.Invoke(bridgeArgs, InvokeOptions.OptionNone);
+                WrappedScript.Invoke(bridgeArgs, InvokeOptions.None);
                 // An anchored field is bound to a window field that the script writes directly;
                 // copying back is only needed for unanchored fields, which otherwise would keep
                 // their pre-call value.
@@ -208,7 +208,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             
             public event ZalmeZoPurchaseAccrualsForm.GetSourceDocNumberFunction.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginalCall);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -217,7 +217,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             
             public event ZalmeZoPurchaseAccrualsForm.GetSourceDocNumberFunction.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginalCall);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -278,7 +278,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
                 Field<int> bridgeReturn = ((int)(0));
                 bridgeArgs[0] = this.PrimitiveToArgument(bridgeReturn);
                 bridgeArgs[1] = this.PrimitiveToArgument(OutKeySource);
-                WrappedScript.Invoke(bridgeArgs, InvokeOptions.OptionNone);
+                WrappedScript.Invoke(bridgeArgs, InvokeOptions.None);
                 if ((OutKeySource.IsAnchored == false)) {
                     OutKeySource.Value = ((string)(bridgeArgs[1].Value));
                 }
@@ -349,7 +349,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             
             public event ZalmeZoPurchaseAccrualsForm.InRangeFunction.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginalCall);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -358,7 +358,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             
             public event ZalmeZoPurchaseAccrualsForm.InRangeFunction.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginalCall);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -416,7 +416,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
                 bridgeArgs[1] = this.PrimitiveToArgument(InVoucherNumber);
                 // InSeries is passed as a short; a wider value has to be narrowed by the caller.
                 bridgeArgs[2] = this.PrimitiveToArgument(InSeries);
-                WrappedScript.Invoke(bridgeArgs, InvokeOptions.OptionNone);
+                WrappedScript.Invoke(bridgeArgs, InvokeOptions.None);
                 if ((bridgeReturn.IsAnchored == false)) {
                     bridgeReturn.Value = ((bool)(bridgeArgs[0].Value));
                 }
@@ -474,7 +474,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             
             public event ZalmeZoPurchaseAccrualsForm.NextSequenceNumberFunction.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginalCall);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -483,7 +483,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             
             public event ZalmeZoPurchaseAccrualsForm.NextSequenceNumberFunction.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginalCall);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -543,7 +543,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
                 bridgeArgs[0] = this.PrimitiveToArgument(bridgeReturn);
                 bridgeArgs[1] = this.PrimitiveToArgument(InField4);
                 bridgeArgs[2] = this.PrimitiveToArgument(InKeySource);
-                WrappedScript.Invoke(bridgeArgs, InvokeOptions.OptionNone);
+                WrappedScript.Invoke(bridgeArgs, InvokeOptions.None);
                 if ((bridgeReturn.IsAnchored == false)) {
                     bridgeReturn.Value = ((int)(bridgeArgs[0].Value));
                 }
@@ -598,7 +598,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             
             public event ZalmeZoPurchaseAccrualsForm.NumberPostingsFunction.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginalCall);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -607,7 +607,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             
             public event ZalmeZoPurchaseAccrualsForm.NumberPostingsFunction.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginalCall);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -663,7 +663,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
                 Field<short> bridgeReturn = ((short)(0));
                 bridgeArgs[0] = this.PrimitiveToArgument(bridgeReturn);
                 bridgeArgs[1] = this.PrimitiveToArgument(InVoucher);
-                WrappedScript.Invoke(bridgeArgs, InvokeOptions.OptionNone);
+                WrappedScript.Invoke(bridgeArgs, InvokeOptions.None);
                 if ((bridgeReturn.IsAnchored == false)) {
                     bridgeReturn.Value = ((short)(bridgeArgs[0].Value));
                 }
@@ -711,7 +711,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             
             public event ZalmeZoPurchaseAccrualsForm.ReturnSourceDocFunction.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginalCall);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -720,7 +720,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             
             public event ZalmeZoPurchaseAccrualsForm.ReturnSourceDocFunction.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginalCall);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -775,7 +775,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
                 // Starts as null; callers may get null if the script does not assign a value.
                 Field<string> bridgeReturn = ((string)(null));
                 bridgeArgs[0] = this.PrimitiveToArgument(bridgeReturn);
-                WrappedScript.Invoke(bridgeArgs, InvokeOptions.OptionNone);
+                WrappedScript.Invoke(bridgeArgs, InvokeOptions.None);
                 if ((bridgeReturn.IsAnchored == false)) {
                     bridgeReturn.Value = ((string)(bridgeArgs[0].Value));
                 }
@@ -812,7 +812,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             
             public event ZalmeZoPurchaseAccrualsForm.SomeTickedFunction.InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.BeforeOriginalCall);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -821,7 +821,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             
             public event ZalmeZoPurchaseAccrualsForm.SomeTickedFunction.InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.AfterOriginalCall);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);

@@ -163,7 +163,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
             funcArgs[0] = base.PrimitiveToArgument(OutExists);
             funcArgs[1] = base.PrimitiveToArgument(InSeries);
 
-            this.WrappedScript.Invoke(funcArgs, global::Microsoft.Dexterity.Bridge.InvokeOptions.InvokeNormally);
+            this.WrappedScript.Invoke(funcArgs, global::Microsoft.Dexterity.Bridge.InvokeOptions.None);
 
             if (!OutExists.IsAnchored)
             {

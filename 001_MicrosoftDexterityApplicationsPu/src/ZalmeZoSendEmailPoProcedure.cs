@@ -100,7 +100,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 					PrimitiveToArgument(LDoc), 
 					PrimitiveToArgument(LType)};
 			// There is no return status, so a failure inside the procedure cannot be seen here.
-			this.WrappedScript.Invoke(args, InvokeOptions.NormalInvoke);
+			this.WrappedScript.Invoke(args, InvokeOptions.None);
 		}
 		
 		

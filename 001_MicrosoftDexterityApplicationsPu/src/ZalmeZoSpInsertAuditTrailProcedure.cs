@@ -102,7 +102,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 					PrimitiveToArgument(InReq), 
 					PrimitiveToArgument(InNote), 
 					PrimitiveToArgument(InUser)};
-			WrappedScript.Invoke(args, InvokeOptions.NormalInvoke);
+			WrappedScript.Invoke(args, InvokeOptions.None);
 			// The status is copied back only when the field is not anchored to a dictionary field.
 			if (!OSqlReturnStatus.IsAnchored)
 				OSqlReturnStatus.Value = (int)args[0].Value;

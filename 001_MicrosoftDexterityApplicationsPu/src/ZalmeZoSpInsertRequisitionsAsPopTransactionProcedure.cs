@@ -104,7 +104,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 				PrimitiveToArgument(OSqlReturnStatus),
 				PrimitiveToArgument(InReq)
 			};
-			this.WrappedScript.Invoke(args, InvokeOptions.NormalInvoke);
+			this.WrappedScript.Invoke(args, InvokeOptions.None);
 			// An anchored field is bound to a dictionary field and already reflects the
 			// procedure's output, so only a free-standing field gets the value copied back.
 			if (!OSqlReturnStatus.IsAnchored)

@@ -21,7 +21,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal
         {
-            add { base.AddEventHandler(value, AttachType.BeforeOriginal); }
+            add { base.AddEventHandler(value, AttachType.Before); }
             // Removal goes through the base class without an attach type, so one call removes a
             // handler whether it was added as a before or an after handler.
             remove { base.RemoveEventHandler(value); }
@@ -32,7 +32,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         /// </summary>
         public event InvokeEventHandler InvokeAfterOriginal
         {
-            add { base.AddEventHandler(value, AttachType.AfterOriginal); }
+            add { base.AddEventHandler(value, AttachType.After); }
             remove { base.RemoveEventHandler(value); }
         }
 

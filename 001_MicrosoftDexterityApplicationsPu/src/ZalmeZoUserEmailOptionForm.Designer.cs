@@ -370,7 +370,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 
             public void Invoke()  {
                 global::Microsoft.Dexterity.Bridge.Argument[] args = new global::Microsoft.Dexterity.Bridge.Argument[0];
-                this.WrappedScript.Invoke(args, 0);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
             }
 
             public class InvokeEventArgs : ProcedureEventArgs {
@@ -459,7 +459,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
                 Field<bool> ZalmeZoInstalledArg = (Field<bool>)false;
                 args[0] = this.PrimitiveToArgument<bool>(ZalmeZoInstalledArg); // returning primitive
                 args[1] = global::Microsoft.Dexterity.Bridge.Table.ToArgument(SyCompanyMstr); // Passing table            
-                this.WrappedScript.Invoke(args, 0);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
                 if (ZalmeZoInstalledArg.IsAnchored == false) ZalmeZoInstalledArg.Value = ((Boolean)(args[0].Value));
                 return (Boolean)ZalmeZoInstalledArg;           
             }
@@ -555,7 +555,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
                 Field<bool> OutMissingArg = (Field<bool>)false;
                 args[0] = this.PrimitiveToArgument<bool>(OutMissingArg); // returning primitive
                 args[1] = this.PrimitiveToArgument<String>(InUser); // passing primitive            
-                this.WrappedScript.Invoke(args, 0);
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
                 if (OutMissingArg.IsAnchored == false) OutMissingArg.Value = ((Boolean)(args[0].Value));
                 return (Boolean)OutMissingArg;           
             }

@@ -96,7 +96,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 			args[2] = base.PrimitiveToArgument(IPasswordN);
 			args[3] = base.PrimitiveToArgument(IUserId);
 			args[4] = base.PrimitiveToArgument(OSqlErrorState);
-			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			// Each status is copied back only if its field is unanchored. Anchored fields are left
 			// untouched by this method.
 			if (!(((Microsoft.Dexterity.Bridge.FieldReadOnly<Int32>) OSqlErrorState).IsAnchored)) { (((Microsoft.Dexterity.Bridge.FieldReadWrite<Int32>) OSqlErrorState).Value)=((System.Int32)args[4].Value); }

@@ -104,7 +104,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 			args[3] = base.PrimitiveToArgument(LControlLogins);
 			args[4] = base.PrimitiveToArgument(LControlUsers);
 			args[5] = base.PrimitiveToArgument(OSqlErrorState);
-			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			// Error state comes from args[5] and return status from args[0]. Each is copied only
 			// when its field is unanchored.
 			if (!(((Microsoft.Dexterity.Bridge.FieldReadOnly<Int32>) OSqlErrorState).IsAnchored)) { (((Microsoft.Dexterity.Bridge.FieldReadWrite<Int32>) OSqlErrorState).Value)=((System.Int32)args[5].Value); }

@@ -21,7 +21,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         {
             [MethodImpl(MethodImplOptions.Synchronized)] add
             {
-                this.AddEventHandler(value, AttachType.BeforeOriginal);
+                this.AddEventHandler(value, AttachType.Before);
             }
             [MethodImpl(MethodImplOptions.Synchronized)] remove
             {
@@ -37,7 +37,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         {
             [MethodImpl(MethodImplOptions.Synchronized)] add
             {
-                this.AddEventHandler(value, AttachType.AfterOriginal);
+                this.AddEventHandler(value, AttachType.After);
             }
             [MethodImpl(MethodImplOptions.Synchronized)] remove
             {
@@ -110,7 +110,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         {
             // The function has no parameters, so the argument array is empty.
             Argument[] args = new Argument[0];
-            WrappedScript.Invoke(args, InvokeOptions.Default);
+            WrappedScript.Invoke(args, InvokeOptions.None);
         }
 
         public class InvokeEventArgs : FunctionEventArgs

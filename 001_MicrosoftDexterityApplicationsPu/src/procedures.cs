@@ -61,7 +61,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         /// </summary>
         public event InvokeEventHandler InvokeBeforeOriginal
         {
-            add { base.AddEventHandler(value, AttachType.InvokeBeforeOriginal); }
+            add { base.AddEventHandler(value, AttachType.Before); }
             remove { base.RemoveEventHandler(value); }
         }
 
@@ -70,7 +70,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
         /// </summary>
         public event InvokeEventHandler InvokeAfterOriginal
         {
-            add { base.AddEventHandler(value, AttachType.InvokeAfterOriginal); }
+            add { base.AddEventHandler(value, AttachType.After); }
             remove { base.RemoveEventHandler(value); }
         }
 
@@ -168,13 +168,13 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 
         public event InvokeEventHandler InvokeBeforeOriginal
         {
-            add { base.AddEventHandler(value, AttachType.InvokeBeforeOriginal); }
+            add { base.AddEventHandler(value, AttachType.Before); }
             remove { base.RemoveEventHandler(value); }
         }
 
         public event InvokeEventHandler InvokeAfterOriginal
         {
-            add { base.AddEventHandler(value, AttachType.InvokeAfterOriginal); }
+            add { base.AddEventHandler(value, AttachType.After); }
             remove { base.RemoveEventHandler(value); }
         }
 
@@ -412,13 +412,13 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 
         public event InvokeEventHandler InvokeBeforeOriginal
         {
-            add { base.AddEventHandler(value, AttachType.InvokeBeforeOriginal); }
+            add { base.AddEventHandler(value, AttachType.Before); }
             remove { base.RemoveEventHandler(value); }
         }
 
         public event InvokeEventHandler InvokeAfterOriginal
         {
-            add { base.AddEventHandler(value, AttachType.InvokeAfterOriginal); }
+            add { base.AddEventHandler(value, AttachType.After); }
             remove { base.RemoveEventHandler(value); }
         }
 
@@ -514,13 +514,13 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 
         public event InvokeEventHandler InvokeBeforeOriginal
         {
-            add { base.AddEventHandler(value, AttachType.InvokeBeforeOriginal); }
+            add { base.AddEventHandler(value, AttachType.Before); }
             remove { base.RemoveEventHandler(value); }
         }
 
         public event InvokeEventHandler InvokeAfterOriginal
         {
-            add { base.AddEventHandler(value, AttachType.InvokeAfterOriginal); }
+            add { base.AddEventHandler(value, AttachType.After); }
             remove { base.RemoveEventHandler(value); }
         }
 
@@ -601,13 +601,13 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 
         public event InvokeEventHandler InvokeBeforeOriginal
         {
-            add { base.AddEventHandler(value, AttachType.InvokeBeforeOriginal); }
+            add { base.AddEventHandler(value, AttachType.Before); }
             remove { base.RemoveEventHandler(value); }
         }
 
         public event InvokeEventHandler InvokeAfterOriginal
         {
-            add { base.AddEventHandler(value, AttachType.InvokeAfterOriginal); }
+            add { base.AddEventHandler(value, AttachType.After); }
             remove { base.RemoveEventHandler(value); }
         }
 
@@ -689,13 +689,13 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 
         public event InvokeEventHandler InvokeBeforeOriginal
         {
-            add { base.AddEventHandler(value, AttachType.InvokeBeforeOriginal); }
+            add { base.AddEventHandler(value, AttachType.Before); }
             remove { base.RemoveEventHandler(value); }
         }
 
         public event InvokeEventHandler InvokeAfterOriginal
         {
-            add { base.AddEventHandler(value, AttachType.InvokeAfterOriginal); }
+            add { base.AddEventHandler(value, AttachType.After); }
             remove { base.RemoveEventHandler(value); }
         }
 
@@ -773,13 +773,13 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 
         public event InvokeEventHandler InvokeBeforeOriginal
         {
-            add { base.AddEventHandler(value, AttachType.InvokeBeforeOriginal); }
+            add { base.AddEventHandler(value, AttachType.Before); }
             remove { base.RemoveEventHandler(value); }
         }
 
         public event InvokeEventHandler InvokeAfterOriginal
         {
-            add { base.AddEventHandler(value, AttachType.InvokeAfterOriginal); }
+            add { base.AddEventHandler(value, AttachType.After); }
             remove { base.RemoveEventHandler(value); }
         }
 
@@ -857,13 +857,13 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
 
         public event InvokeEventHandler InvokeBeforeOriginal
         {
-            add { base.AddEventHandler(value, AttachType.InvokeBeforeOriginal); }
+            add { base.AddEventHandler(value, AttachType.Before); }
             remove { base.RemoveEventHandler(value); }
         }
 
         public event InvokeEventHandler InvokeAfterOriginal
         {
-            add { base.AddEventHandler(value, AttachType.InvokeAfterOriginal); }
+            add { base.AddEventHandler(value, AttachType.After); }
             remove { base.RemoveEventHandler(value); }
         }
 

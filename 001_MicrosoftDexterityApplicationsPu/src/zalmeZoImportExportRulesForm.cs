@@ -512,8 +512,8 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary
                 args[0] = this.PrimitiveToArgument(lValidColumnName);
                 args[1] = this.PrimitiveToArgument(InSeries);
                 args[2] = this.PrimitiveToArgument(InColumnNameToValidate);
-                // The second argument is 0, passed as given to the wrapped script's Invoke.
-                this.WrappedScript.Invoke(args, 0);
+                // InvokeOptions.None is passed as given to the wrapped script's Invoke.
+                this.WrappedScript.Invoke(args, InvokeOptions.None);
                 // An anchored field is tied to Dexterity storage and already holds the script's
                 // value. Only a free-standing field needs the result copied back from slot 0.
                 if (!lValidColumnName.IsAnchored)

@@ -430,7 +430,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
                 add {
                     // Adding any handler swaps the Dexterity procedure for a proxy. Handlers fire
                     // only when the call comes through .NET code, as the summary above notes.
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.ProcedureBefore);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     // One remove path serves both the before and after events, because the attach
@@ -450,7 +450,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.ProcedureAfter);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -544,7 +544,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
                 temp_parameters[3] = this.PrimitiveToArgument(InDtype);
                 // Default options run the script with no special invoke behaviour. Any failure
                 // inside the script surfaces from this call.
-                this.WrappedScript.Invoke(temp_parameters, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(temp_parameters, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             /// <summary>
@@ -641,7 +641,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.ProcedureBefore);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -659,7 +659,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.ProcedureAfter);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -741,7 +741,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
                 temp_parameters[0] = this.PrimitiveToArgument(InSeries);
                 temp_parameters[1] = this.PrimitiveToArgument(InBatch);
                 temp_parameters[2] = this.PrimitiveToArgument(InSource);
-                this.WrappedScript.Invoke(temp_parameters, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(temp_parameters, Microsoft.Dexterity.Bridge.InvokeOptions.None);
             }
             
             /// <summary>
@@ -856,7 +856,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.ProcedureBefore);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -874,7 +874,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.ProcedureAfter);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -965,7 +965,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
                 temp_parameters[2] = this.PrimitiveToArgument(InVendor);
                 temp_parameters[3] = this.PrimitiveToArgument(InDtype);
                 temp_parameters[4] = this.PrimitiveToArgument(InSeries);
-                this.WrappedScript.Invoke(temp_parameters, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(temp_parameters, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // An anchored field is bound to a dictionary field and gets the script's result
                 // directly. Only an unanchored one needs the result copied back from slot 0.
                 if ((temp_returnValue.IsAnchored == false)) {
@@ -1084,7 +1084,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.ProcedureBefore);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -1102,7 +1102,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.ProcedureAfter);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -1177,7 +1177,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
                 temp_parameters[0] = this.PrimitiveToArgument(temp_returnValue);
                 temp_parameters[1] = this.PrimitiveToArgument(InBatchNo);
                 temp_parameters[2] = this.PrimitiveToArgument(InSource);
-                this.WrappedScript.Invoke(temp_parameters, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(temp_parameters, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 // The result is copied back from slot 0 only when the field is not anchored.
                 if ((temp_returnValue.IsAnchored == false)) {
                     temp_returnValue.Value = ((short)(temp_parameters[0].Value));
@@ -1267,7 +1267,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.ProcedureBefore);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -1285,7 +1285,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.ProcedureAfter);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -1362,7 +1362,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
                 // the call.
                 temp_parameters[0] = this.PrimitiveToArgument(temp_returnValue);
                 temp_parameters[1] = this.PrimitiveToArgument(InList);
-                this.WrappedScript.Invoke(temp_parameters, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(temp_parameters, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((temp_returnValue.IsAnchored == false)) {
                     // The cast assumes slot 0 holds a string after the call.
                     temp_returnValue.Value = ((string)(temp_parameters[0].Value));
@@ -1440,7 +1440,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.ProcedureBefore);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -1458,7 +1458,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.ProcedureAfter);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -1539,7 +1539,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
                 temp_parameters[3] = this.PrimitiveToArgument(InDtype);
                 temp_parameters[4] = this.PrimitiveToArgument(InId);
                 temp_parameters[5] = this.PrimitiveToArgument(InSeries);
-                this.WrappedScript.Invoke(temp_parameters, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(temp_parameters, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((temp_returnValue.IsAnchored == false)) {
                     // The cast assumes slot 0 holds a boxed bool after the call.
                     temp_returnValue.Value = ((bool)(temp_parameters[0].Value));
@@ -1666,7 +1666,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeBeforeOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.ProcedureBefore);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -1684,7 +1684,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
             /// </summary>
             public event InvokeEventHandler InvokeAfterOriginal {
                 add {
-                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.ProcedureAfter);
+                    this.AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
                 }
                 remove {
                     this.RemoveEventHandler(value);
@@ -1761,7 +1761,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
                 temp_parameters[1] = this.PrimitiveToArgument(InBatchNo);
                 temp_parameters[2] = this.PrimitiveToArgument(InSource);
                 temp_parameters[3] = this.PrimitiveToArgument(InId);
-                this.WrappedScript.Invoke(temp_parameters, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                this.WrappedScript.Invoke(temp_parameters, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                 if ((temp_returnValue.IsAnchored == false)) {
                     // The result is copied back from slot 0 only when the return field is not
                     // anchored to a dictionary field.

@@ -107,7 +107,7 @@ public delegate void InvokeEventHandler (object sender, InvokeEventArgs e);
         public void Invoke()
         {
             var args = new Argument[] {  };
-            WrappedScript.Invoke(args, InvokeOptions.Default);
+            WrappedScript.Invoke(args, InvokeOptions.None);
         }
 
      }

@@ -126,7 +126,7 @@ public delegate void InvokeEventHandler (object sender, InvokeEventArgs e);
         {
             // This order must match the indexes the event args constructor reads.
             var args = new Argument[] { PrimitiveToArgument(InSeries), PrimitiveToArgument(InUniqueNumber), PrimitiveToArgument(InDtype) };
-            WrappedScript.Invoke(args, InvokeOptions.Default);
+            WrappedScript.Invoke(args, InvokeOptions.None);
         }
 
      }

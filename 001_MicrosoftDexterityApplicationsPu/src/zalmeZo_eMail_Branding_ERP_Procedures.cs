@@ -128,7 +128,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 			args[3] = base.PrimitiveToArgument(InBatchNo);
 			args[4] = base.PrimitiveToArgument(InBatchSource);
 			args[5] = base.PrimitiveToArgument(InDtype);
-			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 		}
 	}
 
@@ -233,7 +233,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 			args[4] = base.PrimitiveToArgument(InBatchSource);
 			args[5] = base.PrimitiveToArgument(LListId);
 			args[6] = base.PrimitiveToArgument(InDtype);
-			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 		}
 	}
 
@@ -309,7 +309,7 @@ namespace Microsoft.Dexterity.Applications.PurchaseManagementDictionary {
 			Microsoft.Dexterity.Bridge.Argument[] args = new Microsoft.Dexterity.Bridge.Argument[2];
 			args[0] = base.PrimitiveToArgument(OSqlReturnStatus);
 			args[1] = base.PrimitiveToArgument(InUser);
-			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+			WrappedScript.Invoke(args, Microsoft.Dexterity.Bridge.InvokeOptions.None);
 			// Only an unanchored field gets the host's value copied back from args[0]. An anchored
 			// field is left alone by this method.
 			if (!(((Microsoft.Dexterity.Bridge.FieldReadOnly<Int32>) OSqlReturnStatus).IsAnchored)) { (((Microsoft.Dexterity.Bridge.FieldReadWrite<Int32>) OSqlReturnStatus).Value)=((System.Int32)args[0].Value); }

@@ -18,46 +18,18 @@ namespace Microsoft.Dexterity.Bridge
         public string OriginalName { get; private set; }
     }
 
-    /// <summary>Where an event handler runs relative to the original script.
-    /// Every name is one of the two places: before or after the original.</summary>
+    /// <summary>Where an event handler runs relative to the original script.</summary>
     public enum AttachType
     {
         Before = 0,
-        BeforeOriginal = Before,
-        Pre = Before,
-        InvokeBeforeOriginal = Before,
-        ToBeforeOriginal = Before,
-        Begin = Before,
-        PreOriginal = Before,
-        ProcedureBefore = Before,
-        BeforeOriginalCall = Before,
-        BEFORE = Before,
         After = 1,
-        AfterOriginal = After,
-        Post = After,
-        InvokeAfterOriginal = After,
-        ToAfterOriginal = After,
-        End = After,
-        PostOriginal = After,
-        ProcedureAfter = After,
-        AfterOriginalCall = After,
-        AFTER = After,
     }
 
-    /// <summary>How a script is invoked. Every name means the normal call
-    /// (before handlers, the script, after handlers).</summary>
+    /// <summary>How a script is invoked: the normal call (before handlers, the script, after
+    /// handlers).</summary>
     public enum InvokeOptions
     {
         None = 0,
-        Default = None,
-        InvokeOriginal = None,
-        PerformDefault = None,
-        NormalInvoke = None,
-        Full = None,
-        NONE = None,
-        InvokeNormally = None,
-        OptionNone = None,
-        Normal = None,
     }
 
     /// <summary>One argument of a script call. An argument made from an anchored field reads

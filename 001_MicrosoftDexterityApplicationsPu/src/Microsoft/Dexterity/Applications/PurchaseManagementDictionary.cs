@@ -757,7 +757,7 @@ namespace Microsoft.Dexterity.Applications {
                     // returns 0.
                     Field<System.Int16> _OutLeft = ((Field<System.Int16>)(0));
                     arguments[0] = base.PrimitiveToArgument(_OutLeft);
-                    WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                    WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                     // An anchored field is bound to the script argument and already holds the
                     // result. Only an unanchored one needs the value copied back from
                     // arguments[0].
@@ -928,7 +928,7 @@ namespace Microsoft.Dexterity.Applications {
                     // returns 0.
                     Field<System.Int16> _OutLeft = ((Field<System.Int16>)(0));
                     arguments[0] = base.PrimitiveToArgument(_OutLeft);
-                    WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+                    WrappedScript.Invoke(arguments, Microsoft.Dexterity.Bridge.InvokeOptions.None);
                     // An anchored field is bound to the script argument and already holds the
                     // result. Only an unanchored one needs the value copied back from
                     // arguments[0].

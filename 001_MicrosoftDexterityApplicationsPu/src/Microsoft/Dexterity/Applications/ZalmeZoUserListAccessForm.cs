@@ -795,7 +795,7 @@ namespace PurchaseManagementDictionary {
 			public void Invoke() {
 				// The procedure takes no parameters, so an empty argument array is passed.
 				Microsoft.Dexterity.Bridge.Argument[ ] args = new Microsoft.Dexterity.Bridge.Argument[]{};
-				WrappedScript.Invoke(args, 0);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 			}
 			#endregion
 		}
@@ -963,7 +963,7 @@ namespace PurchaseManagementDictionary {
 				Microsoft.Dexterity.Bridge.Field<System.Boolean> returnValueField = false;
 				args[0] = PrimitiveToArgument<System.Boolean>(returnValueField);
 				args[1] = Microsoft.Dexterity.Bridge.Table.ToArgument(SyCompanyMstr);
-				WrappedScript.Invoke(args, 0);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				// When the field was not bound to the script's value, the result would still be
 				// the false it started with, so it is copied from argument slot 0 after the call.
 				if (!returnValueField.IsAnchored)
@@ -1150,7 +1150,7 @@ namespace PurchaseManagementDictionary {
 				args[0] = PrimitiveToArgument<System.Boolean>(returnValueField);
 				args[1] = PrimitiveToArgument<System.String>(InUser);
 				args[2] = PrimitiveToArgument<System.String>(InList);
-				WrappedScript.Invoke(args, 0);
+				WrappedScript.Invoke(args, InvokeOptions.None);
 				// Same rule as in ZalmeZoInstalled: without an anchored field, the result is read back
 				// from slot 0 by hand.
 				if (!returnValueField.IsAnchored)
