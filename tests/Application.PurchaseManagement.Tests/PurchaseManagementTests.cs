@@ -1,4 +1,4 @@
-// Job G5: 001 (Application.PurchaseManagement) used as a library through PurchaseManagement.*,
+// 001 (Application.PurchaseManagement) used as a library through PurchaseManagement.*,
 // over the Dexterity stand-in; the test plays the host's part through Runtime.Dictionary.
 using Microsoft.Dexterity.Applications;
 using Microsoft.Dexterity.Bridge;

@@ -9,7 +9,7 @@ using static belveRio.Tests.Filter;
 
 namespace belveRio.Tests
 {
-    // W9-W11: the enquiry jobs as the web site calls them, against the SQL Server stand-in.
+    // The enquiry jobs as the web site calls them, against the SQL Server stand-in.
     [Collection("enquiry db")]
     public class EnquiryTests
     {
@@ -27,7 +27,7 @@ namespace belveRio.Tests
         public void GetColumnsAndTypes_GivesTheViewsColumnsForTheFilterRows()
         {
             Dictionary<string, int> cols = enquiry.GetColumnsAndTypes("zalmeZo_Query");
-            Assert.Equal(new[] { 0, 1, 2, 3 }, new[] { cols["[Vendor ID]"], cols["[Document Date]"], cols["[Document Amount]"], cols["[Line Number]"] });
+            Assert.Equal(new[] { (int)belveRio.ColumnType.String, (int)belveRio.ColumnType.DateTime, (int)belveRio.ColumnType.Decimal, (int)belveRio.ColumnType.Integer }, new[] { cols["[Vendor ID]"], cols["[Document Date]"], cols["[Document Amount]"], cols["[Line Number]"] });
             Assert.Empty(enquiry.GetColumnsAndTypes("NoSuchView"));
 
             db.Clear("zalmeZo_Query");

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace belveRio.Tests
 {
-    // W12: the MVC filter over a hand-built HttpContext, with and without a session user.
+    // The MVC filter over a hand-built HttpContext, with and without a session user.
     public class SessionExpireFilterTests
     {
         [Theory]
