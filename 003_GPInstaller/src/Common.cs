@@ -324,8 +324,8 @@ namespace GPInstaller
             script = script.Replace(Properties.Settings.Default.Launch_GetProdPosition_PLC, Properties.Settings.Default.Launch_GetProdPosition);
             
             //db list
-            script = script.Replace(Properties.Settings.Default.COMPDBLISTSINGLE_PLC, GetDBScriptType(dbList, true));
-            script = script.Replace(Properties.Settings.Default.COMPDBLISTDOUBLE_PLC, GetDBScriptType(dbList, false));
+            script = script.Replace(Properties.Settings.Default.COMPDBLISTSINGLE_PLC, GetCompDBList(dbList, true));
+            script = script.Replace(Properties.Settings.Default.COMPDBLISTDOUBLE_PLC, GetCompDBList(dbList, false));
 
             //zalmeZo resend emails default value
             script = script.Replace(Properties.Settings.Default.zalmeZo_Reminder_Emails_Option_PLC, Properties.Settings.Default.zalmeZo_Reminder_Emails_Option);
@@ -333,7 +333,7 @@ namespace GPInstaller
             return script;
         }
 
-        public static string GetDBScriptType(List<DatabaseItem> dbList, bool useSingle)
+        public static string GetCompDBList(List<DatabaseItem> dbList, bool useSingle)
         {
             var db = "";
             foreach (DatabaseItem item in dbList)

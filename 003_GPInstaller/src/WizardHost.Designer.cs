@@ -336,7 +336,7 @@ namespace GPInstaller
              string file = "";
             string resultValue = "";
             string database = "";
-            bool hasError = false;
+            bool isUpdated = false;
             //Update every selected database for the build number change-
             ClientDBParam conParam = new ClientDBParam { Database = formData.SystemDatabase, Password = formData.Password, Server = formData.Server, User = formData.User };
             ClientDB sysDB = new ClientDB(conParam, false);
@@ -345,7 +345,7 @@ namespace GPInstaller
 
             StreamReader reader = new StreamReader(filename);
             string finalScript = reader.ReadToEnd();
-            database = Common.GetDBScriptType(aCompanyDB, true);
+            database = Common.GetCompDBList(aCompanyDB, true);
             finalScript = finalScript.Replace(Properties.Settings.Default.COMPDBLISTSINGLE_PLC, database);
             finalScript = finalScript.Replace(Properties.Settings.Default.INSTALLVERSION_PLC, Properties.Settings.Default.BuildNumber);
             DataTable dt = sysDB.RunQuery(finalScript);
@@ -356,8 +356,8 @@ namespace GPInstaller
                     foreach (DataRow row in dt.Rows)
                     {
                         resultValue = row["Result"].Equals(DBNull.Value) ? "0" : row["Result"].ToString();
-                        hasError = (resultValue == "1" ? true : false);
-                        if (hasError)
+                        isUpdated = (resultValue == "1" ? true : false);
+                        if (isUpdated)
                             UpdateMessageBox("Build number updated for company database(s)");
                         else
                             UpdateMessageBox("Failed to update Build number for company database(s)");
