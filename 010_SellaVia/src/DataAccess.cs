@@ -367,9 +367,9 @@ namespace SellaVia
 			}
 			SqlCommand CommandInfoSchema = new SqlCommand(strInfoSchema, MyConn);
 			for(int i=0; i < Tables.Length; i++)
-				CommandInfoSchema.Parameters.AddWithValue("@Table" + i, (object)Tables[i] ?? "");
+				CommandInfoSchema.Parameters.AddWithValue("@Table" + i, Tables[i] ?? "");
 			for(int i=0; i < Columns.Length; i++)
-				CommandInfoSchema.Parameters.AddWithValue("@Column" + i, (object)Columns[i] ?? "");
+				CommandInfoSchema.Parameters.AddWithValue("@Column" + i, Columns[i] ?? "");
 			MyConn.Open();
 			SqlDataReader SqlReadCol = CommandInfoSchema.ExecuteReader();
 
@@ -586,8 +586,8 @@ namespace SellaVia
 
 			SqlConnection CheckConn = new SqlConnection(MyConn.ConnectionString); 
 			SqlCommand CheckCommand = new SqlCommand(SQL_Expra, CheckConn); 
-			CheckCommand.Parameters.AddWithValue("@TableName", (object)tablename ?? "");
-			if (FieldName != "") CheckCommand.Parameters.AddWithValue("@FieldName", (object)FieldName ?? "");
+			CheckCommand.Parameters.AddWithValue("@TableName", tablename ?? "");
+			if (FieldName != "") CheckCommand.Parameters.AddWithValue("@FieldName", FieldName ?? "");
 			CheckConn.Open();
 			SqlDataReader CheckReader = CheckCommand.ExecuteReader(); 
 			int iSuccess = 0;

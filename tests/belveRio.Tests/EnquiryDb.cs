@@ -44,8 +44,8 @@ namespace belveRio.Tests
                 var given = values.Where(v => v.Column == name).ToList();
                 Type t = Nullable.GetUnderlyingType(m.Type) ?? m.Type;
                 object value = given.Count > 0 ? given[0].Value
-                    : t == typeof(string) ? (object)"x"
-                    : t == typeof(DateTime) ? (object)new DateTime(1900, 1, 1)
+                    : t == typeof(string) ? "x"
+                    : t == typeof(DateTime) ? new DateTime(1900, 1, 1)
                     : Convert.ChangeType(1, t);
                 cols.Add("[" + name + "]");
                 args.Add(value);
