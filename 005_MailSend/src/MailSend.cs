@@ -69,7 +69,7 @@ namespace MailSend
                 else
                 {
                     // Without an inner exception the text is appended to the caller's error_msg;
-                    // with one, line 68 replaces it.
+                    // with one, the branch above replaces it.
                     error_msg = error_msg + "Email Message: " + except.Message;
                 }
 
