@@ -8,7 +8,7 @@ using Xunit;
 
 namespace PurchMgtImageVwGP12Addin.Tests
 {
-    // Each job through the add-in's own handlers, registered by GPAddIn.Initialize() (done by
+    // Each test goes through the add-in's own handlers, registered by GPAddIn.Initialize() (done by
     // GpHost as GP does), with the SQL Server, ODBC and document-service stand-ins.
     // Run under xvfb-run (message boxes and the ViewMultiImages form are real windows).
     public class AddinTests : IClassFixture<GpHost>
@@ -65,7 +65,7 @@ namespace PurchMgtImageVwGP12Addin.Tests
         }
 
         [Fact]
-        public void G1_InitializeRegistersTheHandlersOnTheDictionaryForms()
+        public void InitializeRegistersTheHandlersOnTheDictionaryForms()
         {
             var registered = new[]
             {
@@ -82,7 +82,7 @@ namespace PurchMgtImageVwGP12Addin.Tests
         }
 
         [Fact]
-        public void G2_Option1_StandardPathOfAnOpenVoucherAndAReceiptInHistory()
+        public void Option1_StandardPathOfAnOpenVoucherAndAReceiptInHistory()
         {
             gp.Option(1);
             string voucher = gp.Recorder("docs/V1001.pdf"), receipt = gp.Recorder("docs/R1001.pdf");
@@ -102,7 +102,7 @@ namespace PurchMgtImageVwGP12Addin.Tests
         }
 
         [Fact]
-        public void G2_Option3_FilestreamOpensTheMatchOrListsSeveralForAnExpense()
+        public void Option3_FilestreamOpensTheMatchOrListsSeveralForAnExpense()
         {
             gp.Option(3);
             FilestreamSite();
@@ -138,7 +138,7 @@ namespace PurchMgtImageVwGP12Addin.Tests
         }
 
         [Fact]
-        public void G2_Option7_EasyUrlOfAReceiptWithItsBarcode()
+        public void Option7_EasyUrlOfAReceiptWithItsBarcode()
         {
             gp.Option(7);
             gp.Sql.Execute("TWO", "INSERT INTO dbo.SY90000 (ObjectType, ObjectID, PropertyName, PropertyValue) VALUES ('PO_Receipt', 'R7007', 'BarCode', 'BC7007')");
@@ -153,7 +153,7 @@ namespace PurchMgtImageVwGP12Addin.Tests
         }
 
         [Fact]
-        public void G3_ImageSearchFormOpensTheImageOfTheIaaGlobals()
+        public void ImageSearchFormOpensTheImageOfTheIaaGlobals()
         {
             gp.Option(1);
             string path = gp.Recorder("docs/V3100.pdf");
@@ -170,7 +170,7 @@ namespace PurchMgtImageVwGP12Addin.Tests
         }
 
         [Fact]
-        public void G4_AttachApproversZoomButtonsOpenTheVoucherAndTheReceipt()
+        public void AttachApproversZoomButtonsOpenTheVoucherAndTheReceipt()
         {
             gp.Option(1);
             string voucher = gp.Recorder("docs/V4001.pdf"), receipt = gp.Recorder("docs/R4001.pdf");
