@@ -201,20 +201,20 @@ namespace PurchMgtImageVwGP12Addin
                     int eDMOption = SQLReader.GetInt32(0);
                     string comp = (string)Microsoft.Dexterity.Applications.Dynamics.Globals.IntercompanyId;
 
-                    if (eDMOption == 1)
+                    if (eDMOption == (int)ImageViewing.enViewerType.Standard)
                     {
                         
                         getImageStd gi = new getImageStd();
                         URL = gi.getURL(vchr, hist, series, comp, ref error);
                     }
 
-                    if (eDMOption == 3)
+                    if (eDMOption == (int)ImageViewing.enViewerType.Filestream)
                     {
                         getImageFS gi = new getImageFS(SQLReader.GetString(3).Trim(), SQLReader.GetString(1).Trim(), SQLReader.GetString(2).Trim(), SQLReader.GetString(4).Trim());
                         URL = gi.getFilestreamImageWS(vchr, series, comp, line, ref error);
                     }
 
-                    if (eDMOption == 7)
+                    if (eDMOption == (int)ImageViewing.enViewerType.EasySoft)
                     {
                         getImageEASY gi = new getImageEASY();
                         URL = gi.getEASYImage(vchr, series, comp, ref error);
@@ -227,7 +227,7 @@ namespace PurchMgtImageVwGP12Addin
                     }
                     else
                     {
-                        if (eDMOption == 1 || eDMOption == 3)
+                        if (eDMOption == (int)ImageViewing.enViewerType.Standard || eDMOption == (int)ImageViewing.enViewerType.Filestream)
                             Process.Start(URL);
                         else
                         {

@@ -426,9 +426,9 @@ namespace ImageViewing.Events
                 bc = barcode;
             }
 
-            string dsource1 = ConnectionDetails.GetConnectionString(2, 3, _configurationManager);
-            string userid = ConnectionDetails.GetConnectionString(3, 3, _configurationManager);
-            string password = ConnectionDetails.GetConnectionString(4, 3, _configurationManager);
+            string dsource1 = ConnectionDetails.GetConnectionString(2, (int)enBusinessUnit.KT, _configurationManager);
+            string userid = ConnectionDetails.GetConnectionString((int)enTypesality.KTUsername, (int)enBusinessUnit.KT, _configurationManager);
+            string password = ConnectionDetails.GetConnectionString((int)enTypesality.KTPassword, (int)enBusinessUnit.KT, _configurationManager);
 
             AddNote("Retriving image");
             ret = ktDocument.RetrieveImage(dsource1, 
@@ -551,11 +551,11 @@ namespace ImageViewing.Events
         private void SetKTLogin()
         {
             
-            string server = ConnectionDetails.GetConnectionString(1, 3, _configurationManager);
+            string server = ConnectionDetails.GetConnectionString((int)enTypesality.KTUrlIP, (int)enBusinessUnit.KT, _configurationManager);
                 
             this.ConnectionString = "http://" + server + "/apiv2";
-            this.UserName = ConnectionDetails.GetConnectionString(3, 3, _configurationManager);
-            this.Password = ConnectionDetails.GetConnectionString(4, 3, _configurationManager);
+            this.UserName = ConnectionDetails.GetConnectionString((int)enTypesality.KTUsername, (int)enBusinessUnit.KT, _configurationManager);
+            this.Password = ConnectionDetails.GetConnectionString((int)enTypesality.KTPassword, (int)enBusinessUnit.KT, _configurationManager);
 
         }
         #endregion
