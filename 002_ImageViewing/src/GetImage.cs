@@ -285,20 +285,20 @@ namespace ImageViewing
                 var streamPath = _httpContext.Server.MapPath("~/Views");
                 var cPosition = streamPath.ToUpper().IndexOf("VIEWS");
                 streamPath = cPosition < 0 ? _configurationManager.AppSettings.Get("IAPath").Trim() : streamPath.Substring(0, cPosition);
-                var popNumbers = "";
+                var interid = "";
                 getImage = new GetImageEVTMN(UserName, Password, _channel, _participant, _recordConversation, Logger);
-                // GetSeries fills popNumbers with the company database name (INTERID) for this
+                // GetSeries fills interid with the company database name (INTERID) for this
                 // voucher. GetPOPNumbers then uses it as the catalog.
-                if (GetSeries(id, ref popNumbers) == (int)enPOPType.PartiallyApprovedInvoice) 
+                if (GetSeries(id, ref interid) == (int)enPOPType.PartiallyApprovedInvoice) 
                 {         
                     // Partial Approval
-                    List<String> peMns = new List<string>();
-                    peMns = GetPOPNumbers(id, popNumbers);
+                    List<String> popNumbers = new List<string>();
+                    popNumbers = GetPOPNumbers(id, interid);
                     // The list always starts with id itself, so a count of 1 means no receipt
                     // lines were found and the single-document overload is used.
-                    if (peMns.Count() == 1)
-                        url = getImage.EventManImage(streamPath, user, peMns[0], configurationManager);
-                    else url = getImage.EventManImage(streamPath, user, peMns, configurationManager);
+                    if (popNumbers.Count() == 1)
+                        url = getImage.EventManImage(streamPath, user, popNumbers[0], configurationManager);
+                    else url = getImage.EventManImage(streamPath, user, popNumbers, configurationManager);
                 }
                 else url = getImage.EventManImage(streamPath, user, id, configurationManager);
             }
@@ -753,8 +753,8 @@ namespace ImageViewing
                             break;
                         }
                 }
-                var btpnsDetails = new NetworkCredential();
-                url = getImage.DisplayImage(barcode, btpnsDetails, physicalPath, url1);
+                var credentials = new NetworkCredential();
+                url = getImage.DisplayImage(barcode, credentials, physicalPath, url1);
                 AddConversationAndErrors(getImage);
             }
             return url;

@@ -58,7 +58,6 @@ namespace ImageViewing.Events
 
                 response = new ESL.EventMan.SessionResponse(client.LogOn(request.Export()));
                 sess_ID = response.SessionID;
-                _ = response.Success;
 
                 AddNote("Session id:{0}", sess_ID);
                 #region Args and Results
@@ -265,7 +264,6 @@ namespace ImageViewing.Events
 
                 response = new ESL.EventMan.SessionResponse(client.LogOn(request.Export()));
                 sess_ID = response.SessionID;
-                _ = response.Success;
 
                 ImageViewing.EventManEngine.DocumentEngine doc_ws = new ImageViewing.EventManEngine.DocumentEngine();
                 AddNote("url:" + doc_ws.Url);
@@ -448,7 +446,6 @@ namespace ImageViewing.Events
 
                 response = new ESL.EventMan.SessionResponse(client.LogOn(request.Export()));
                 sess_ID = response.SessionID;
-                _ = response.Success;
 
                 ImageViewing.EventManEngine.DocumentEngine doc_ws = new ImageViewing.EventManEngine.DocumentEngine();
                 AddNote("url:" + doc_ws.Url);

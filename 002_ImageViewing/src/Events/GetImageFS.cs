@@ -30,8 +30,8 @@ namespace ImageViewing.Events
 
             // The credentials are read once, when the object is built. A configuration change only
             // takes effect for objects created after it.
-            UserName = ConnectionDetails.GetConnectionString((int)ConnectionStringKey.UserName, 1, _configurationManager);
-            Password = ConnectionDetails.GetConnectionString((int)ConnectionStringKey.Password, 1, _configurationManager);
+            UserName = ConnectionDetails.GetConnectionString((int)ConnectionStringKey.UserName, (int)enBusinessUnit.Filestream, _configurationManager);
+            Password = ConnectionDetails.GetConnectionString((int)ConnectionStringKey.Password, (int)enBusinessUnit.Filestream, _configurationManager);
 		}
         /// <summary>
         /// To Retrieve the Image from TorteZo
@@ -66,8 +66,8 @@ namespace ImageViewing.Events
                 t.InvokeMember("ApplicationName", BindingFlags.SetProperty, null, sApi, new[] { "VB 6.0 Test" });
                 //set the connection parameters
                 AddNote("Setting creditionals");
-                t.InvokeMember("DBTechnology", BindingFlags.SetProperty, null, sApi, new[] { ConnectionDetails.GetConnectionString((int)ConnectionStringKey.FSTechnology, 1, _configurationManager) });
-                string sServer = ConnectionDetails.GetConnectionString((int)ConnectionStringKey.Server, 1, _configurationManager);
+                t.InvokeMember("DBTechnology", BindingFlags.SetProperty, null, sApi, new[] { ConnectionDetails.GetConnectionString((int)ConnectionStringKey.FSTechnology, (int)enBusinessUnit.Filestream, _configurationManager) });
+                string sServer = ConnectionDetails.GetConnectionString((int)ConnectionStringKey.Server, (int)enBusinessUnit.Filestream, _configurationManager);
                 // A server value such as "SQL01\PROD" is split into server "SQL01" and instance
                 // "PROD". A backslash at position 0 gives an index of 0, which does not pass the
                 // test, so such a value is sent whole as the server name.
@@ -84,10 +84,10 @@ namespace ImageViewing.Events
                     t.InvokeMember("DBServerName", BindingFlags.SetProperty, null, sApi, new[] { sServer });
                 }
                 AddNote("Server:" + sServer);
-                t.InvokeMember("DBDatabaseName", BindingFlags.SetProperty, null, sApi, new[] { ConnectionDetails.GetConnectionString((int)ConnectionStringKey.Databasename, 1, _configurationManager) });
+                t.InvokeMember("DBDatabaseName", BindingFlags.SetProperty, null, sApi, new[] { ConnectionDetails.GetConnectionString((int)ConnectionStringKey.Databasename, (int)enBusinessUnit.Filestream, _configurationManager) });
                 t.InvokeMember("DBSQLAuthentication", BindingFlags.SetProperty, null, sApi, new object[] { true });
-                t.InvokeMember("DBSQLAuthenticationUserName", BindingFlags.SetProperty, null, sApi, new[] { ConnectionDetails.GetConnectionString((int)ConnectionStringKey.FSUserName, 1, _configurationManager) });
-                t.InvokeMember("DBSQLAuthenticationPassword", BindingFlags.SetProperty, null, sApi, new[] { ConnectionDetails.GetConnectionString((int)ConnectionStringKey.FSPassword, 1, _configurationManager) });
+                t.InvokeMember("DBSQLAuthenticationUserName", BindingFlags.SetProperty, null, sApi, new[] { ConnectionDetails.GetConnectionString((int)ConnectionStringKey.FSUserName, (int)enBusinessUnit.Filestream, _configurationManager) });
+                t.InvokeMember("DBSQLAuthenticationPassword", BindingFlags.SetProperty, null, sApi, new[] { ConnectionDetails.GetConnectionString((int)ConnectionStringKey.FSPassword, (int)enBusinessUnit.Filestream, _configurationManager) });
                 //set the username and password;
                 t.InvokeMember("LoginName", BindingFlags.SetProperty, null, sApi, new[] { UserName });
                 t.InvokeMember("Password", BindingFlags.SetProperty, null, sApi, new[] { Password });
@@ -96,7 +96,7 @@ namespace ImageViewing.Events
 
                 // Only the exact trimmed value "4.2" sets the two extra login flags. Any other
                 // version leaves the API defaults in place.
-                if (ConnectionDetails.GetConnectionString((int)ConnectionStringKey.FSVersion, 1, _configurationManager).Trim() == "4.2")
+                if (ConnectionDetails.GetConnectionString((int)ConnectionStringKey.FSVersion, (int)enBusinessUnit.Filestream, _configurationManager).Trim() == "4.2")
                 {
                     AddNote("Password free login");
                     t.InvokeMember("LoginWithoutPassword", BindingFlags.SetProperty, null, sApi, new object[] { false });
@@ -265,7 +265,7 @@ namespace ImageViewing.Events
 
             // The configured base URL is joined without a separator, so it must end with "/" to
             // form a valid Service1.asmx address.
-            string url = ConnectionDetails.GetConnectionString((int)ConnectionStringKey.WSFilestreamUrl, 1, _configurationManager) + "Service1.asmx";
+            string url = ConnectionDetails.GetConnectionString((int)ConnectionStringKey.WSFilestreamUrl, (int)enBusinessUnit.Filestream, _configurationManager) + "Service1.asmx";
 
             AddNote("Setting url:{0}", url);
             try
@@ -276,13 +276,13 @@ namespace ImageViewing.Events
                 // calls allow 180 seconds.
                 sApi.Timeout = 80000;
 
-                string ServerName = ConnectionDetails.GetConnectionString((int)ConnectionStringKey.Databasename, 1, _configurationManager);
+                string ServerName = ConnectionDetails.GetConnectionString((int)ConnectionStringKey.Databasename, (int)enBusinessUnit.Filestream, _configurationManager);
                 AddNote("database:" + ServerName);
 
-                string adminName = ConnectionDetails.GetConnectionString((int)ConnectionStringKey.UserName, 1, _configurationManager);
+                string adminName = ConnectionDetails.GetConnectionString((int)ConnectionStringKey.UserName, (int)enBusinessUnit.Filestream, _configurationManager);
                 AddNote("name:" + adminName);
 
-                string adminPass = ConnectionDetails.GetConnectionString((int)ConnectionStringKey.Password, 1, _configurationManager);
+                string adminPass = ConnectionDetails.GetConnectionString((int)ConnectionStringKey.Password, (int)enBusinessUnit.Filestream, _configurationManager);
                 AddNote("password:" + (string.IsNullOrEmpty(adminPass) ? "" : "********"));
 
                 string ErrMsg = "";
@@ -290,7 +290,7 @@ namespace ImageViewing.Events
                 // When the flag is anything other than "yes", one stateless call searches by
                 // voucher number only, and the series is not used. When the flag is "yes", a
                 // session search matches both voucher number and series.
-                if (ConnectionDetails.GetConnectionString((int)ConnectionStringKey.WSFilestreamUserName_Password,1,_configurationManager).Trim() != "yes")
+                if (ConnectionDetails.GetConnectionString((int)ConnectionStringKey.WSFilestreamUserName_Password,(int)enBusinessUnit.Filestream,_configurationManager).Trim() != "yes")
                 {
                     string sGetPath = sApi.SearchSingleDocumentEx(ServerName, adminName, adminPass, comp.Trim() + "_IA", "Voucher Number .EQ. " + vnumber.Trim(), ref ErrMsg, ref Msg);
                     // An empty result leaves path as "". Otherwise the base URL is prefixed to the
@@ -298,7 +298,7 @@ namespace ImageViewing.Events
                     if (sGetPath.Trim() != string.Empty)
                     {
                         //we get the path from the custom SearchSingleDocumentEx method
-                        path = ConnectionDetails.GetConnectionString((int)ConnectionStringKey.WSFilestreamUrl, 1, _configurationManager).Trim() + sGetPath;
+                        path = ConnectionDetails.GetConnectionString((int)ConnectionStringKey.WSFilestreamUrl, (int)enBusinessUnit.Filestream, _configurationManager).Trim() + sGetPath;
                     }
                     // The service messages are added to the error log when the service sent any.
                     if (!string.IsNullOrEmpty(ErrMsg) || !string.IsNullOrEmpty(Msg))
@@ -368,7 +368,7 @@ namespace ImageViewing.Events
                         {
                             AddNote("Sending xml");
                             writer.WriteStartElement("images");
-                            string facility = ConnectionDetails.GetConnectionString((int)ConnectionStringKey.FilestreamUrl, 1, _configurationManager).Trim();
+                            string filestreamUrl = ConnectionDetails.GetConnectionString((int)ConnectionStringKey.FilestreamUrl, (int)enBusinessUnit.Filestream, _configurationManager).Trim();
                             // The list is completed and path set when at least one document
                             // matches. With none, path stays "" on this branch.
                             if (xmlnodelist.Count > 0)
@@ -383,7 +383,7 @@ namespace ImageViewing.Events
                                     writer.WriteStartElement("image");
 
                                     writer.WriteStartElement("filename");
-                                    writer.WriteString(facility.Trim() + searchDoc.Trim());
+                                    writer.WriteString(filestreamUrl.Trim() + searchDoc.Trim());
                                     writer.WriteEndElement();
 
                                     writer.WriteStartElement("description");
@@ -448,7 +448,7 @@ namespace ImageViewing.Events
             string sFSResult = "";
             Tortezo.Service1 sApi = new ImageViewing.Tortezo.Service1();
             
-            string url = ConnectionDetails.GetConnectionString((int)ConnectionStringKey.WSFilestreamUrl, 1, _configurationManager) + "Service1.asmx";
+            string url = ConnectionDetails.GetConnectionString((int)ConnectionStringKey.WSFilestreamUrl, (int)enBusinessUnit.Filestream, _configurationManager) + "Service1.asmx";
 
             AddNote("WSUrl:{0}", url);
             try
@@ -456,13 +456,13 @@ namespace ImageViewing.Events
                 sApi.Url = url;
                 sApi.Timeout = 180000;
 
-                string ServerName = ConnectionDetails.GetConnectionString((int)ConnectionStringKey.Databasename, 1, _configurationManager);
+                string ServerName = ConnectionDetails.GetConnectionString((int)ConnectionStringKey.Databasename, (int)enBusinessUnit.Filestream, _configurationManager);
                 AddNote("database:" + ServerName);
 
-                string adminName = ConnectionDetails.GetConnectionString((int)ConnectionStringKey.UserName, 1, _configurationManager);
+                string adminName = ConnectionDetails.GetConnectionString((int)ConnectionStringKey.UserName, (int)enBusinessUnit.Filestream, _configurationManager);
                 AddNote("name:" + adminName);
 
-                string adminPass = ConnectionDetails.GetConnectionString((int)ConnectionStringKey.Password, 1, _configurationManager);
+                string adminPass = ConnectionDetails.GetConnectionString((int)ConnectionStringKey.Password, (int)enBusinessUnit.Filestream, _configurationManager);
                 AddNote("password:" + (string.IsNullOrEmpty(adminPass) ? "" : "********"));
 
                 // The attributes use single quotes, which SecurityElement.Escape also escapes.
@@ -513,7 +513,7 @@ namespace ImageViewing.Events
         {
             AddNote("Entered DeleteFileSteamImageWS comp:{0}, expNo:{1},imguid:{2}, series:{3}, user:{4}", comp, expNo, imGuid, series, user);
             Tortezo.Service1 sApi = new ImageViewing.Tortezo.Service1();
-            string url = ConnectionDetails.GetConnectionString((int)ConnectionStringKey.WSFilestreamUrl, 1, _configurationManager) + "Service1.asmx";
+            string url = ConnectionDetails.GetConnectionString((int)ConnectionStringKey.WSFilestreamUrl, (int)enBusinessUnit.Filestream, _configurationManager) + "Service1.asmx";
             AddNote("urlWS:{0}", url);
             try
             {
@@ -521,13 +521,13 @@ namespace ImageViewing.Events
            
                  sApi.Timeout = 180000;
 
-            string sServerName = ConnectionDetails.GetConnectionString((int)ConnectionStringKey.Databasename, 1, _configurationManager);
+            string sServerName = ConnectionDetails.GetConnectionString((int)ConnectionStringKey.Databasename, (int)enBusinessUnit.Filestream, _configurationManager);
             AddNote("database:" + sServerName);
 
-            string sDommain = ConnectionDetails.GetConnectionString((int)ConnectionStringKey.UserName, 1, _configurationManager);
+            string sDommain = ConnectionDetails.GetConnectionString((int)ConnectionStringKey.UserName, (int)enBusinessUnit.Filestream, _configurationManager);
             AddNote("name:" + sDommain);
 
-            string sDPass = ConnectionDetails.GetConnectionString((int)ConnectionStringKey.Password, 1, _configurationManager);
+            string sDPass = ConnectionDetails.GetConnectionString((int)ConnectionStringKey.Password, (int)enBusinessUnit.Filestream, _configurationManager);
             AddNote("password:" + (string.IsNullOrEmpty(sDPass) ? "" : "********"));
 
 
@@ -629,7 +629,7 @@ namespace ImageViewing.Events
             var SvrMsg = "";
             Tortezo.Service1 sApi = new ImageViewing.Tortezo.Service1();
 
-            string url = ConnectionDetails.GetConnectionString((int)ConnectionStringKey.WSFilestreamUrl, 1, _configurationManager) + "Service1.asmx";
+            string url = ConnectionDetails.GetConnectionString((int)ConnectionStringKey.WSFilestreamUrl, (int)enBusinessUnit.Filestream, _configurationManager) + "Service1.asmx";
             AddNote("urlWS:{0}", url);
             try
             {
@@ -637,13 +637,13 @@ namespace ImageViewing.Events
 
                 sApi.Timeout = 180000;
 
-            string ServerName = ConnectionDetails.GetConnectionString((int)ConnectionStringKey.Databasename, 1, _configurationManager);
+            string ServerName = ConnectionDetails.GetConnectionString((int)ConnectionStringKey.Databasename, (int)enBusinessUnit.Filestream, _configurationManager);
             AddNote("database:" + ServerName);
 
-            string adminName = ConnectionDetails.GetConnectionString((int)ConnectionStringKey.UserName, 1, _configurationManager);
+            string adminName = ConnectionDetails.GetConnectionString((int)ConnectionStringKey.UserName, (int)enBusinessUnit.Filestream, _configurationManager);
             AddNote("name:" + adminName);
 
-            string adminPass = ConnectionDetails.GetConnectionString((int)ConnectionStringKey.Password, 1, _configurationManager);
+            string adminPass = ConnectionDetails.GetConnectionString((int)ConnectionStringKey.Password, (int)enBusinessUnit.Filestream, _configurationManager);
             AddNote("password:" + (string.IsNullOrEmpty(adminPass) ? "" : "********"));
 
 
@@ -740,7 +740,7 @@ namespace ImageViewing.Events
             var filePath = "";
             Tortezo.Service1 sApi = new ImageViewing.Tortezo.Service1();
 
-            string url = ConnectionDetails.GetConnectionString((int)ConnectionStringKey.WSFilestreamUrl, 1, _configurationManager) + "Service1.asmx";
+            string url = ConnectionDetails.GetConnectionString((int)ConnectionStringKey.WSFilestreamUrl, (int)enBusinessUnit.Filestream, _configurationManager) + "Service1.asmx";
             AddNote("urlWS:{0}", url);
 
             try
@@ -748,13 +748,13 @@ namespace ImageViewing.Events
                 sApi.Url = url;
                 sApi.Timeout = 80000;
 
-            string ServerName = ConnectionDetails.GetConnectionString((int)ConnectionStringKey.Databasename, 1, _configurationManager);
+            string ServerName = ConnectionDetails.GetConnectionString((int)ConnectionStringKey.Databasename, (int)enBusinessUnit.Filestream, _configurationManager);
             AddNote("database:" + ServerName);
 
-            string adminName = ConnectionDetails.GetConnectionString((int)ConnectionStringKey.UserName, 1, _configurationManager);
+            string adminName = ConnectionDetails.GetConnectionString((int)ConnectionStringKey.UserName, (int)enBusinessUnit.Filestream, _configurationManager);
             AddNote("name:" + adminName);
 
-            string adminPass = ConnectionDetails.GetConnectionString((int)ConnectionStringKey.Password, 1, _configurationManager);
+            string adminPass = ConnectionDetails.GetConnectionString((int)ConnectionStringKey.Password, (int)enBusinessUnit.Filestream, _configurationManager);
             AddNote("password:" + (string.IsNullOrEmpty(adminPass) ? "" : "********"));
 
                 string sErrorMsg = "";
@@ -763,7 +763,7 @@ namespace ImageViewing.Events
 
                 // The base URL is prefixed even when the search returns nothing. A caller then
                 // gets the bare base URL rather than "".
-                filePath = ConnectionDetails.GetConnectionString((int)ConnectionStringKey.WSFilestreamUrl, 1, _configurationManager).Trim() + sGetPath1;
+                filePath = ConnectionDetails.GetConnectionString((int)ConnectionStringKey.WSFilestreamUrl, (int)enBusinessUnit.Filestream, _configurationManager).Trim() + sGetPath1;
 
                 AddNote("ErrMsg:" + sErrorMsg);
                 AddNote("ServerMsg:" + sServMsg);
