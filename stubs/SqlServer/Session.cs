@@ -423,7 +423,7 @@ namespace SqlServerStandIn
             var st = SqlType.FromDeclared(type, 0x74);
             if (st == null) return v;
             if (st.Tds == SqlType.INTN || st.Tds == SqlType.BITN) return SqlType.ToLong(v);
-            if (st.Tds == SqlType.NUMN || st.Tds == SqlType.MONEYN || st.Tds == SqlType.FLTN) { var d = (double)SqlType.ToDecimal(v); return d; }
+            if (st.Tds == SqlType.NUMN || st.Tds == SqlType.MONEYN || st.Tds == SqlType.FLTN) return (double)SqlType.ToDecimal(v);
             if (st.Tds == SqlType.DTN || st.Tds == SqlType.DATE) return SqlType.Format(SqlType.ToDateTime(v));
             if (st.IsChar || st.IsNChar) { string s = SqlType.ToText(v); int max = st.IsNChar ? st.Len / 2 : st.Len; return st.Len < int.MaxValue && s.Length > max ? s.Substring(0, max) : s; }
             return v;
