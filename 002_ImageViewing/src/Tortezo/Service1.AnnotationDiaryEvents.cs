@@ -10,162 +10,162 @@ namespace ImageViewing.Tortezo {
         public event SendNewIntrayItemsUserMessageCompletedEventHandler SendNewIntrayItemsUserMessageCompleted {
             // The add and remove accessors here take no lock, so subscribing or unsubscribing from
             // several threads at once is not coordinated by this class.
-            add { bb += value; }
+            add { SendNewIntrayItemsUserMessageCompletedEvent += value; }
             // Each remove must name the same member as its matching add. Otherwise a handler could
             // not be unsubscribed, or could be detached from a different event.
-            remove { bb -= value; }
+            remove { SendNewIntrayItemsUserMessageCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event SendWorkflowItemsUserMessageCompletedEventHandler SendWorkflowItemsUserMessageCompleted {
             // Every event here has its own member behind it. Sharing one member between two events
             // would make a handler run when either call completes.
-            add { bc += value; }
-            remove { bc -= value; }
+            add { SendWorkflowItemsUserMessageCompletedEvent += value; }
+            remove { SendWorkflowItemsUserMessageCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event NotifyUsersOnIndexingCompletedEventHandler NotifyUsersOnIndexingCompleted {
-            add { bd += value; }
-            remove { bd -= value; }
+            add { NotifyUsersOnIndexingCompletedEvent += value; }
+            remove { NotifyUsersOnIndexingCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetAllInstalledOCRProfilesCompletedEventHandler GetAllInstalledOCRProfilesCompleted {
-            add { be += value; }
-            remove { be -= value; }
+            add { GetAllInstalledOCRProfilesCompletedEvent += value; }
+            remove { GetAllInstalledOCRProfilesCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetAllCustomAnnotationToolsCompletedEventHandler GetAllCustomAnnotationToolsCompleted {
-            add { bf += value; }
-            remove { bf -= value; }
+            add { GetAllCustomAnnotationToolsCompletedEvent += value; }
+            remove { GetAllCustomAnnotationToolsCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event AddNewAnnotationToolCompletedEventHandler AddNewAnnotationToolCompleted {
-            add { bg += value; }
-            remove { bg -= value; }
+            add { AddNewAnnotationToolCompletedEvent += value; }
+            remove { AddNewAnnotationToolCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event UpdateAnnotationToolCompletedEventHandler UpdateAnnotationToolCompleted {
-            add { bh += value; }
-            remove { bh -= value; }
+            add { UpdateAnnotationToolCompletedEvent += value; }
+            remove { UpdateAnnotationToolCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event DeleteAnnotationToolCompletedEventHandler DeleteAnnotationToolCompleted {
-            add { bi += value; }
-            remove { bi -= value; }
+            add { DeleteAnnotationToolCompletedEvent += value; }
+            remove { DeleteAnnotationToolCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event ImportAnnotationsFileCompletedEventHandler ImportAnnotationsFileCompleted {
-            add { bj += value; }
-            remove { bj -= value; }
+            add { ImportAnnotationsFileCompletedEvent += value; }
+            remove { ImportAnnotationsFileCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event RemoveAllAnnotationsFromDocumentCompletedEventHandler RemoveAllAnnotationsFromDocumentCompleted {
-            add { bk += value; }
-            remove { bk -= value; }
+            add { RemoveAllAnnotationsFromDocumentCompletedEvent += value; }
+            remove { RemoveAllAnnotationsFromDocumentCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event AddDocumentAttachmentsCompletedEventHandler AddDocumentAttachmentsCompleted {
-            add { bl += value; }
-            remove { bl -= value; }
+            add { AddDocumentAttachmentsCompletedEvent += value; }
+            remove { AddDocumentAttachmentsCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event RemoveDocumentAttachmentsCompletedEventHandler RemoveDocumentAttachmentsCompleted {
-            add { bm += value; }
-            remove { bm -= value; }
+            add { RemoveDocumentAttachmentsCompletedEvent += value; }
+            remove { RemoveDocumentAttachmentsCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event UpdateDocumentAttachmentCompletedEventHandler UpdateDocumentAttachmentCompleted {
-            add { bn += value; }
-            remove { bn -= value; }
+            add { UpdateDocumentAttachmentCompletedEvent += value; }
+            remove { UpdateDocumentAttachmentCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event CopyDocumentAttachmentsToIntrayCompletedEventHandler CopyDocumentAttachmentsToIntrayCompleted {
-            add { bo += value; }
-            remove { bo -= value; }
+            add { CopyDocumentAttachmentsToIntrayCompletedEvent += value; }
+            remove { CopyDocumentAttachmentsToIntrayCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event NumericIndexValueExistsCompletedEventHandler NumericIndexValueExistsCompleted {
             // Only the completion of the numeric index-value check reaches these subscribers.
             // Other index operations report through their own events.
-            add { bp += value; }
-            remove { bp -= value; }
+            add { NumericIndexValueExistsCompletedEvent += value; }
+            remove { NumericIndexValueExistsCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetAllAutoNumbersCompletedEventHandler GetAllAutoNumbersCompleted {
-            add { bq += value; }
-            remove { bq -= value; }
+            add { GetAllAutoNumbersCompletedEvent += value; }
+            remove { GetAllAutoNumbersCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetNextAutoNumberCompletedEventHandler GetNextAutoNumberCompleted {
             // This event is kept apart from GetAllAutoNumbersCompleted, so a listener for the next
             // number is not called when the full list arrives.
-            add { br += value; }
-            remove { br -= value; }
+            add { GetNextAutoNumberCompletedEvent += value; }
+            remove { GetNextAutoNumberCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetAllDiaryEventTypesCompletedEventHandler GetAllDiaryEventTypesCompleted {
-            add { bs += value; }
-            remove { bs -= value; }
+            add { GetAllDiaryEventTypesCompletedEvent += value; }
+            remove { GetAllDiaryEventTypesCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetDiaryEventsForUserCompletedEventHandler GetDiaryEventsForUserCompleted {
-            add { bt += value; }
-            remove { bt -= value; }
+            add { GetDiaryEventsForUserCompletedEvent += value; }
+            remove { GetDiaryEventsForUserCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event GetDiaryEventConflictsCompletedEventHandler GetDiaryEventConflictsCompleted {
-            add { bu += value; }
-            remove { bu -= value; }
+            add { GetDiaryEventConflictsCompletedEvent += value; }
+            remove { GetDiaryEventConflictsCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event AddNewDiaryEventCompletedEventHandler AddNewDiaryEventCompleted {
-            add { bv += value; }
-            remove { bv -= value; }
+            add { AddNewDiaryEventCompletedEvent += value; }
+            remove { AddNewDiaryEventCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event AutoSnoozeDiaryEventCompletedEventHandler AutoSnoozeDiaryEventCompleted {
-            add { bw += value; }
-            remove { bw -= value; }
+            add { AutoSnoozeDiaryEventCompletedEvent += value; }
+            remove { AutoSnoozeDiaryEventCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event UpdateDiaryEventCompletedEventHandler UpdateDiaryEventCompleted {
-            add { bx += value; }
-            remove { bx -= value; }
+            add { UpdateDiaryEventCompletedEvent += value; }
+            remove { UpdateDiaryEventCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event DiaryDeleteEventGroupCompletedEventHandler DiaryDeleteEventGroupCompleted {
             // Group deletion and marking a group as repeated report on separate events. A handler
             // has to subscribe to each one it needs.
-            add { bz += value; }
-            remove { bz -= value; }
+            add { DiaryDeleteEventGroupCompletedEvent += value; }
+            remove { DiaryDeleteEventGroupCompletedEvent -= value; }
         }
         
         /// <remarks/>
         public event DiaryMarkEventGroupRepeatedCompletedEventHandler DiaryMarkEventGroupRepeatedCompleted {
-            add { ca += value; }
-            remove { ca -= value; }
+            add { DiaryMarkEventGroupRepeatedCompletedEvent += value; }
+            remove { DiaryMarkEventGroupRepeatedCompletedEvent -= value; }
         }
     }
 }

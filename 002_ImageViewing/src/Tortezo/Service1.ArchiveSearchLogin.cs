@@ -30,11 +30,11 @@ namespace ImageViewing.Tortezo {
         /// subscriber, the outcome, including a failure, is silently dropped.
         /// </summary>
         private void OnAF_SearchDocumentOperationCompleted(object arg) {
-            if ((this.da != null)) {
+            if ((this.AF_SearchDocumentCompletedEvent != null)) {
                 // Results, Error, Cancelled and UserState are copied into the typed event args
                 // unchanged. The typed args decide how Results is read.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.da(this, new AF_SearchDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AF_SearchDocumentCompletedEvent(this, new AF_SearchDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -106,11 +106,11 @@ namespace ImageViewing.Tortezo {
         /// results.
         /// </summary>
         private void OnAF_SearchDocument2OperationCompleted(object arg) {
-            if ((this.db != null)) {
+            if ((this.AF_SearchDocument2CompletedEvent != null)) {
                 // The framework passes InvokeCompletedEventArgs to this callback, so the cast
                 // holds. Its Results array has the same layout as the synchronous call's array.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.db(this, new AF_SearchDocument2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AF_SearchDocument2CompletedEvent(this, new AF_SearchDocument2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -154,9 +154,9 @@ namespace ImageViewing.Tortezo {
         /// typed args. Without a subscriber they are lost.
         /// </summary>
         private void OnROM_LoginOperationCompleted(object arg) {
-            if ((this.dc != null)) {
+            if ((this.ROM_LoginCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dc(this, new ROM_LoginCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ROM_LoginCompletedEvent(this, new ROM_LoginCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -186,9 +186,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnROM_LogoutOperationCompleted(object arg) {
-            if ((this.dd != null)) {
+            if ((this.ROM_LogoutCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dd(this, new ROM_LogoutCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ROM_LogoutCompletedEvent(this, new ROM_LogoutCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -221,9 +221,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnROM_CabinetsOperationCompleted(object arg) {
-            if ((this.de != null)) {
+            if ((this.ROM_CabinetsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.de(this, new ROM_CabinetsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ROM_CabinetsCompletedEvent(this, new ROM_CabinetsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -269,9 +269,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnROM_SearchOperationCompleted(object arg) {
-            if ((this.df != null)) {
+            if ((this.ROM_SearchCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.df(this, new ROM_SearchCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ROM_SearchCompletedEvent(this, new ROM_SearchCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -332,9 +332,9 @@ namespace ImageViewing.Tortezo {
         /// go unseen.
         /// </summary>
         private void OnROM_StartDownloadOperationCompleted(object arg) {
-            if ((this.dg != null)) {
+            if ((this.ROM_StartDownloadCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dg(this, new ROM_StartDownloadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ROM_StartDownloadCompletedEvent(this, new ROM_StartDownloadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -372,9 +372,9 @@ namespace ImageViewing.Tortezo {
         /// event.
         /// </summary>
         private void OnDravaVik_LoginOperationCompleted(object arg) {
-            if ((this.dh != null)) {
+            if ((this.DravaVik_LoginCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dh(this, new DravaVik_LoginCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DravaVik_LoginCompletedEvent(this, new DravaVik_LoginCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -403,9 +403,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnDravaVik_LogoutOperationCompleted(object arg) {
-            if ((this.di != null)) {
+            if ((this.DravaVik_LogoutCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.di(this, new DravaVik_LogoutCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DravaVik_LogoutCompletedEvent(this, new DravaVik_LogoutCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -437,9 +437,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnDravaVik_DocumentTypesOperationCompleted(object arg) {
-            if ((this.dj != null)) {
+            if ((this.DravaVik_DocumentTypesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dj(this, new DravaVik_DocumentTypesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DravaVik_DocumentTypesCompletedEvent(this, new DravaVik_DocumentTypesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -495,9 +495,9 @@ namespace ImageViewing.Tortezo {
         /// array first, then Reason and ServerError.
         /// </summary>
         private void OnDravaVik_SearchOperationCompleted(object arg) {
-            if ((this.dk != null)) {
+            if ((this.DravaVik_SearchCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dk(this, new DravaVik_SearchCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DravaVik_SearchCompletedEvent(this, new DravaVik_SearchCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -548,9 +548,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnDravaVik_StartDownloadOperationCompleted(object arg) {
-            if ((this.dl != null)) {
+            if ((this.DravaVik_StartDownloadCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dl(this, new DravaVik_StartDownloadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DravaVik_StartDownloadCompletedEvent(this, new DravaVik_StartDownloadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -580,9 +580,9 @@ namespace ImageViewing.Tortezo {
         /// With no subscriber to GetDatabasesCompleted, the database list is discarded.
         /// </summary>
         private void OnGetDatabasesOperationCompleted(object arg) {
-            if ((this.dm != null)) {
+            if ((this.GetDatabasesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dm(this, new GetDatabasesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetDatabasesCompletedEvent(this, new GetDatabasesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -605,9 +605,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnConcurrentUsersOperationCompleted(object arg) {
-            if ((this.dn != null)) {
+            if ((this.ConcurrentUsersCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dn(this, new ConcurrentUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ConcurrentUsersCompletedEvent(this, new ConcurrentUsersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -630,9 +630,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnLoginSessionsCountOperationCompleted(object arg) {
-            if ((this.dp != null)) {
+            if ((this.LoginSessionsCountCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dp(this, new LoginSessionsCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.LoginSessionsCountCompletedEvent(this, new LoginSessionsCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -674,9 +674,9 @@ namespace ImageViewing.Tortezo {
         /// subscriber, they are not seen at all.
         /// </summary>
         private void OnLoginEncryptedOperationCompleted(object arg) {
-            if ((this.dq != null)) {
+            if ((this.LoginEncryptedCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dq(this, new LoginEncryptedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.LoginEncryptedCompletedEvent(this, new LoginEncryptedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -716,9 +716,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnLoginOperationCompleted(object arg) {
-            if ((this.dr != null)) {
+            if ((this.LoginCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dr(this, new LoginCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.LoginCompletedEvent(this, new LoginCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -745,9 +745,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnLogoutOperationCompleted(object arg) {
-            if ((this.ds != null)) {
+            if ((this.LogoutCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ds(this, new LogoutCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.LogoutCompletedEvent(this, new LogoutCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

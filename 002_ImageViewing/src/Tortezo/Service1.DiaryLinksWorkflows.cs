@@ -34,13 +34,13 @@ namespace ImageViewing.Tortezo {
         private void OnAddNewDiaryEventOperationCompleted(object arg) {
             // If no handler is attached when the reply arrives, the result and any Error are
             // dropped without notice. Attach the handler before starting the call.
-            if ((this.bv != null)) {
+            if ((this.AddNewDiaryEventCompletedEvent != null)) {
                 // The framework always hands this callback an InvokeCompletedEventArgs, so the
                 // cast holds.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The typed arguments read Results by the same index layout as the synchronous
                 // method. They raise Error instead of returning values when the call failed.
-                this.bv(this, new AddNewDiaryEventCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddNewDiaryEventCompletedEvent(this, new AddNewDiaryEventCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -91,9 +91,9 @@ namespace ImageViewing.Tortezo {
         /// error are discarded.
         /// </summary>
         private void OnAutoSnoozeDiaryEventOperationCompleted(object arg) {
-            if ((this.bw != null)) {
+            if ((this.AutoSnoozeDiaryEventCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bw(this, new AutoSnoozeDiaryEventCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AutoSnoozeDiaryEventCompletedEvent(this, new AutoSnoozeDiaryEventCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -134,9 +134,9 @@ namespace ImageViewing.Tortezo {
         /// Drops the outcome when no handler is attached to UpdateDiaryEventCompleted.
         /// </summary>
         private void OnUpdateDiaryEventOperationCompleted(object arg) {
-            if ((this.bx != null)) {
+            if ((this.UpdateDiaryEventCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bx(this, new UpdateDiaryEventCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateDiaryEventCompletedEvent(this, new UpdateDiaryEventCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -178,9 +178,9 @@ namespace ImageViewing.Tortezo {
         /// Drops the result when no handler is attached to DiaryDeleteEventGroupCompleted.
         /// </summary>
         private void OnDiaryDeleteEventGroupOperationCompleted(object arg) {
-            if ((this.bz != null)) {
+            if ((this.DiaryDeleteEventGroupCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bz(this, new DiaryDeleteEventGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DiaryDeleteEventGroupCompletedEvent(this, new DiaryDeleteEventGroupCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -220,9 +220,9 @@ namespace ImageViewing.Tortezo {
         /// Without a subscriber, the outcome of this call is discarded.
         /// </summary>
         private void OnDiaryMarkEventGroupRepeatedOperationCompleted(object arg) {
-            if ((this.ca != null)) {
+            if ((this.DiaryMarkEventGroupRepeatedCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ca(this, new DiaryMarkEventGroupRepeatedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DiaryMarkEventGroupRepeatedCompletedEvent(this, new DiaryMarkEventGroupRepeatedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -265,9 +265,9 @@ namespace ImageViewing.Tortezo {
         /// Drops the result when no handler is attached to GetDocumentLinksCompleted.
         /// </summary>
         private void OnGetDocumentLinksOperationCompleted(object arg) {
-            if ((this.cb != null)) {
+            if ((this.GetDocumentLinksCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cb(this, new GetDocumentLinksCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetDocumentLinksCompletedEvent(this, new GetDocumentLinksCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -316,9 +316,9 @@ namespace ImageViewing.Tortezo {
         /// Drops the outcome when no handler is attached to AddToDocumentLinksCompleted.
         /// </summary>
         private void OnAddToDocumentLinksOperationCompleted(object arg) {
-            if ((this.cc != null)) {
+            if ((this.AddToDocumentLinksCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cc(this, new AddToDocumentLinksCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddToDocumentLinksCompletedEvent(this, new AddToDocumentLinksCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -351,9 +351,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnDeleteDocumentLinksOperationCompleted(object arg) {
-            if ((this.cd != null)) {
+            if ((this.DeleteDocumentLinksCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cd(this, new DeleteDocumentLinksCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteDocumentLinksCompletedEvent(this, new DeleteDocumentLinksCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -392,9 +392,9 @@ namespace ImageViewing.Tortezo {
         /// Drops the result when no handler is attached to GetAllWorkflowsCompleted.
         /// </summary>
         private void OnGetAllWorkflowsOperationCompleted(object arg) {
-            if ((this.ce != null)) {
+            if ((this.GetAllWorkflowsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ce(this, new GetAllWorkflowsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetAllWorkflowsCompletedEvent(this, new GetAllWorkflowsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -452,9 +452,9 @@ namespace ImageViewing.Tortezo {
         /// GetWorkflowAssignmentsForDocumentCompleted.
         /// </summary>
         private void OnGetWorkflowAssignmentsForDocumentOperationCompleted(object arg) {
-            if ((this.cf != null)) {
+            if ((this.GetWorkflowAssignmentsForDocumentCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cf(this, new GetWorkflowAssignmentsForDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetWorkflowAssignmentsForDocumentCompletedEvent(this, new GetWorkflowAssignmentsForDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -499,9 +499,9 @@ namespace ImageViewing.Tortezo {
         /// Drops the result when no handler is attached to GetWorkflowAssignmentsForUserCompleted.
         /// </summary>
         private void OnGetWorkflowAssignmentsForUserOperationCompleted(object arg) {
-            if ((this.cg != null)) {
+            if ((this.GetWorkflowAssignmentsForUserCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cg(this, new GetWorkflowAssignmentsForUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetWorkflowAssignmentsForUserCompletedEvent(this, new GetWorkflowAssignmentsForUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -547,9 +547,9 @@ namespace ImageViewing.Tortezo {
         /// GetWorkflowAssignmentsForWorkflowAndUserCompleted.
         /// </summary>
         private void OnGetWorkflowAssignmentsForWorkflowAndUserOperationCompleted(object arg) {
-            if ((this.ch != null)) {
+            if ((this.GetWorkflowAssignmentsForWorkflowAndUserCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ch(this, new GetWorkflowAssignmentsForWorkflowAndUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetWorkflowAssignmentsForWorkflowAndUserCompletedEvent(this, new GetWorkflowAssignmentsForWorkflowAndUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -598,9 +598,9 @@ namespace ImageViewing.Tortezo {
         /// DeleteWorkflowAssignmentsForDocumentCompleted.
         /// </summary>
         private void OnDeleteWorkflowAssignmentsForDocumentOperationCompleted(object arg) {
-            if ((this.ci != null)) {
+            if ((this.DeleteWorkflowAssignmentsForDocumentCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ci(this, new DeleteWorkflowAssignmentsForDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteWorkflowAssignmentsForDocumentCompletedEvent(this, new DeleteWorkflowAssignmentsForDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -657,9 +657,9 @@ namespace ImageViewing.Tortezo {
         /// Drops the outcome when no handler is attached to SetDocumentWorkflowTaskStatusCompleted.
         /// </summary>
         private void OnSetDocumentWorkflowTaskStatusOperationCompleted(object arg) {
-            if ((this.cj != null)) {
+            if ((this.SetDocumentWorkflowTaskStatusCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cj(this, new SetDocumentWorkflowTaskStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetDocumentWorkflowTaskStatusCompletedEvent(this, new SetDocumentWorkflowTaskStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

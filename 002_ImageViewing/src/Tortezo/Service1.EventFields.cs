@@ -7,213 +7,213 @@ namespace ImageViewing.Tortezo {
         
         // The delegate fields behind the completed events that are written with add/remove accessors.
         
-        private CountDocumentsInSearchCompletedEventHandler aa;
+        private CountDocumentsInSearchCompletedEventHandler CountDocumentsInSearchCompletedEvent;
         
-        private GetDocumentsInSearchCompletedEventHandler ab;
+        private GetDocumentsInSearchCompletedEventHandler GetDocumentsInSearchCompletedEvent;
         
-        private GetLinkedDocumentsCompletedEventHandler ac;
+        private GetLinkedDocumentsCompletedEventHandler GetLinkedDocumentsCompletedEvent;
         
-        private FindSingleDocumentCompletedEventHandler ad;
+        private FindSingleDocumentCompletedEventHandler FindSingleDocumentCompletedEvent;
         
-        private SearchSingleDocumentExUsingSessionIdCompletedEventHandler ae;
+        private SearchSingleDocumentExUsingSessionIdCompletedEventHandler SearchSingleDocumentExUsingSessionIdCompletedEvent;
         
-        private SearchSingleDocumentExCompletedEventHandler af;
+        private SearchSingleDocumentExCompletedEventHandler SearchSingleDocumentExCompletedEvent;
         
-        private SearchSingleDocumentCompletedEventHandler ag;
+        private SearchSingleDocumentCompletedEventHandler SearchSingleDocumentCompletedEvent;
         
-        private DeleteSingleDocumentUrlCompletedEventHandler ah;
+        private DeleteSingleDocumentUrlCompletedEventHandler DeleteSingleDocumentUrlCompletedEvent;
         
-        private UniversalSearchCompletedEventHandler ai;
+        private UniversalSearchCompletedEventHandler UniversalSearchCompletedEvent;
         
-        private ImportAndIndexExCompletedEventHandler aj;
+        private ImportAndIndexExCompletedEventHandler ImportAndIndexExCompletedEvent;
         
-        private UniversalReIndexDocumentCompletedEventHandler ak;
+        private UniversalReIndexDocumentCompletedEventHandler UniversalReIndexDocumentCompletedEvent;
         
-        private StartDocumentDownloadCompletedEventHandler al;
+        private StartDocumentDownloadCompletedEventHandler StartDocumentDownloadCompletedEvent;
         
-        private GetCabinetMetadataInfoCompletedEventHandler am;
+        private GetCabinetMetadataInfoCompletedEventHandler GetCabinetMetadataInfoCompletedEvent;
         
-        private ImportToIntrayCompletedEventHandler an;
+        private ImportToIntrayCompletedEventHandler ImportToIntrayCompletedEvent;
         
-        private UpdateImageFileAndMajorRevisionCompletedEventHandler ao;
+        private UpdateImageFileAndMajorRevisionCompletedEventHandler UpdateImageFileAndMajorRevisionCompletedEvent;
         
-        private GetDocumentAssetFilesInfoCompletedEventHandler ap;
+        private GetDocumentAssetFilesInfoCompletedEventHandler GetDocumentAssetFilesInfoCompletedEvent;
         
-        private GetUserInboxMessagesCompletedEventHandler aq;
+        private GetUserInboxMessagesCompletedEventHandler GetUserInboxMessagesCompletedEvent;
         
-        private GetUserSentItemsMessagesCompletedEventHandler ar;
+        private GetUserSentItemsMessagesCompletedEventHandler GetUserSentItemsMessagesCompletedEvent;
         
-        private DeleteMessageFromInboxCompletedEventHandler at;
+        private DeleteMessageFromInboxCompletedEventHandler DeleteMessageFromInboxCompletedEvent;
         
-        private DeleteMessageFromSentItemsCompletedEventHandler au;
+        private DeleteMessageFromSentItemsCompletedEventHandler DeleteMessageFromSentItemsCompletedEvent;
         
-        private UpdateInboxMessageCompletedEventHandler av;
+        private UpdateInboxMessageCompletedEventHandler UpdateInboxMessageCompletedEvent;
         
-        private AddNewMessageToUserInboxCompletedEventHandler aw;
+        private AddNewMessageToUserInboxCompletedEventHandler AddNewMessageToUserInboxCompletedEvent;
         
-        private CountUnReadMessagesForUserCompletedEventHandler ax;
+        private CountUnReadMessagesForUserCompletedEventHandler CountUnReadMessagesForUserCompletedEvent;
         
-        private GetUserMessagesCompletedEventHandler ay;
+        private GetUserMessagesCompletedEventHandler GetUserMessagesCompletedEvent;
         
-        private DeleteUserMessageCompletedEventHandler az;
+        private DeleteUserMessageCompletedEventHandler DeleteUserMessageCompletedEvent;
         
-        private SendMessageCompletedEventHandler ba;
+        private SendMessageCompletedEventHandler SendMessageCompletedEvent;
         
-        private SendNewIntrayItemsUserMessageCompletedEventHandler bb;
+        private SendNewIntrayItemsUserMessageCompletedEventHandler SendNewIntrayItemsUserMessageCompletedEvent;
         
-        private SendWorkflowItemsUserMessageCompletedEventHandler bc;
+        private SendWorkflowItemsUserMessageCompletedEventHandler SendWorkflowItemsUserMessageCompletedEvent;
         
-        private NotifyUsersOnIndexingCompletedEventHandler bd;
+        private NotifyUsersOnIndexingCompletedEventHandler NotifyUsersOnIndexingCompletedEvent;
         
-        private GetAllInstalledOCRProfilesCompletedEventHandler be;
+        private GetAllInstalledOCRProfilesCompletedEventHandler GetAllInstalledOCRProfilesCompletedEvent;
         
-        private GetAllCustomAnnotationToolsCompletedEventHandler bf;
+        private GetAllCustomAnnotationToolsCompletedEventHandler GetAllCustomAnnotationToolsCompletedEvent;
         
-        private AddNewAnnotationToolCompletedEventHandler bg;
+        private AddNewAnnotationToolCompletedEventHandler AddNewAnnotationToolCompletedEvent;
         
-        private UpdateAnnotationToolCompletedEventHandler bh;
+        private UpdateAnnotationToolCompletedEventHandler UpdateAnnotationToolCompletedEvent;
         
-        private DeleteAnnotationToolCompletedEventHandler bi;
+        private DeleteAnnotationToolCompletedEventHandler DeleteAnnotationToolCompletedEvent;
         
-        private ImportAnnotationsFileCompletedEventHandler bj;
+        private ImportAnnotationsFileCompletedEventHandler ImportAnnotationsFileCompletedEvent;
         
-        private RemoveAllAnnotationsFromDocumentCompletedEventHandler bk;
+        private RemoveAllAnnotationsFromDocumentCompletedEventHandler RemoveAllAnnotationsFromDocumentCompletedEvent;
         
-        private AddDocumentAttachmentsCompletedEventHandler bl;
+        private AddDocumentAttachmentsCompletedEventHandler AddDocumentAttachmentsCompletedEvent;
         
-        private RemoveDocumentAttachmentsCompletedEventHandler bm;
+        private RemoveDocumentAttachmentsCompletedEventHandler RemoveDocumentAttachmentsCompletedEvent;
         
-        private UpdateDocumentAttachmentCompletedEventHandler bn;
+        private UpdateDocumentAttachmentCompletedEventHandler UpdateDocumentAttachmentCompletedEvent;
         
-        private CopyDocumentAttachmentsToIntrayCompletedEventHandler bo;
+        private CopyDocumentAttachmentsToIntrayCompletedEventHandler CopyDocumentAttachmentsToIntrayCompletedEvent;
         
-        private NumericIndexValueExistsCompletedEventHandler bp;
+        private NumericIndexValueExistsCompletedEventHandler NumericIndexValueExistsCompletedEvent;
         
-        private GetAllAutoNumbersCompletedEventHandler bq;
+        private GetAllAutoNumbersCompletedEventHandler GetAllAutoNumbersCompletedEvent;
         
-        private GetNextAutoNumberCompletedEventHandler br;
+        private GetNextAutoNumberCompletedEventHandler GetNextAutoNumberCompletedEvent;
         
-        private GetAllDiaryEventTypesCompletedEventHandler bs;
+        private GetAllDiaryEventTypesCompletedEventHandler GetAllDiaryEventTypesCompletedEvent;
         
-        private GetDiaryEventsForUserCompletedEventHandler bt;
+        private GetDiaryEventsForUserCompletedEventHandler GetDiaryEventsForUserCompletedEvent;
         
-        private GetDiaryEventConflictsCompletedEventHandler bu;
+        private GetDiaryEventConflictsCompletedEventHandler GetDiaryEventConflictsCompletedEvent;
         
-        private AddNewDiaryEventCompletedEventHandler bv;
+        private AddNewDiaryEventCompletedEventHandler AddNewDiaryEventCompletedEvent;
         
-        private AutoSnoozeDiaryEventCompletedEventHandler bw;
+        private AutoSnoozeDiaryEventCompletedEventHandler AutoSnoozeDiaryEventCompletedEvent;
         
-        private UpdateDiaryEventCompletedEventHandler bx;
+        private UpdateDiaryEventCompletedEventHandler UpdateDiaryEventCompletedEvent;
         
-        private DiaryDeleteEventGroupCompletedEventHandler bz;
+        private DiaryDeleteEventGroupCompletedEventHandler DiaryDeleteEventGroupCompletedEvent;
         
-        private DiaryMarkEventGroupRepeatedCompletedEventHandler ca;
+        private DiaryMarkEventGroupRepeatedCompletedEventHandler DiaryMarkEventGroupRepeatedCompletedEvent;
         
-        private GetDocumentLinksCompletedEventHandler cb;
+        private GetDocumentLinksCompletedEventHandler GetDocumentLinksCompletedEvent;
         
-        private AddToDocumentLinksCompletedEventHandler cc;
+        private AddToDocumentLinksCompletedEventHandler AddToDocumentLinksCompletedEvent;
         
-        private DeleteDocumentLinksCompletedEventHandler cd;
+        private DeleteDocumentLinksCompletedEventHandler DeleteDocumentLinksCompletedEvent;
         
-        private GetAllWorkflowsCompletedEventHandler ce;
+        private GetAllWorkflowsCompletedEventHandler GetAllWorkflowsCompletedEvent;
         
-        private GetWorkflowAssignmentsForDocumentCompletedEventHandler cf;
+        private GetWorkflowAssignmentsForDocumentCompletedEventHandler GetWorkflowAssignmentsForDocumentCompletedEvent;
         
-        private GetWorkflowAssignmentsForUserCompletedEventHandler cg;
+        private GetWorkflowAssignmentsForUserCompletedEventHandler GetWorkflowAssignmentsForUserCompletedEvent;
         
-        private GetWorkflowAssignmentsForWorkflowAndUserCompletedEventHandler ch;
+        private GetWorkflowAssignmentsForWorkflowAndUserCompletedEventHandler GetWorkflowAssignmentsForWorkflowAndUserCompletedEvent;
         
-        private DeleteWorkflowAssignmentsForDocumentCompletedEventHandler ci;
+        private DeleteWorkflowAssignmentsForDocumentCompletedEventHandler DeleteWorkflowAssignmentsForDocumentCompletedEvent;
         
-        private SetDocumentWorkflowTaskStatusCompletedEventHandler cj;
+        private SetDocumentWorkflowTaskStatusCompletedEventHandler SetDocumentWorkflowTaskStatusCompletedEvent;
         
-        private AssignWorkflowTaskCompletedEventHandler ck;
+        private AssignWorkflowTaskCompletedEventHandler AssignWorkflowTaskCompletedEvent;
         
-        private CountOverdueWorkflowTasksForUserCompletedEventHandler cl;
+        private CountOverdueWorkflowTasksForUserCompletedEventHandler CountOverdueWorkflowTasksForUserCompletedEvent;
         
-        private UploadTempFileCompletedEventHandler cm;
+        private UploadTempFileCompletedEventHandler UploadTempFileCompletedEvent;
         
-        private PrepareToDownloadContainerItemCompletedEventHandler cn;
+        private PrepareToDownloadContainerItemCompletedEventHandler PrepareToDownloadContainerItemCompletedEvent;
         
-        private DownloadFileChunkCompletedEventHandler co;
+        private DownloadFileChunkCompletedEventHandler DownloadFileChunkCompletedEvent;
         
-        private DeleteServerTempFileCompletedEventHandler cp;
+        private DeleteServerTempFileCompletedEventHandler DeleteServerTempFileCompletedEvent;
         
-        private LicenseStatusCompletedEventHandler cq;
+        private LicenseStatusCompletedEventHandler LicenseStatusCompletedEvent;
         
-        private GetClassificationsListCompletedEventHandler cr;
+        private GetClassificationsListCompletedEventHandler GetClassificationsListCompletedEvent;
         
-        private GetFieldFiltersListCompletedEventHandler cs;
+        private GetFieldFiltersListCompletedEventHandler GetFieldFiltersListCompletedEvent;
         
-        private ListData_GetListCompletedEventHandler ct;
+        private ListData_GetListCompletedEventHandler ListData_GetListCompletedEvent;
         
-        private ListData_AddNewItemsCompletedEventHandler cu;
+        private ListData_AddNewItemsCompletedEventHandler ListData_AddNewItemsCompletedEvent;
         
-        private ListData_RenameItemCompletedEventHandler cv;
+        private ListData_RenameItemCompletedEventHandler ListData_RenameItemCompletedEvent;
         
-        private ListData_DeleteItemsCompletedEventHandler cw;
+        private ListData_DeleteItemsCompletedEventHandler ListData_DeleteItemsCompletedEvent;
         
-        private ListData_ReloadListCompletedEventHandler cx;
+        private ListData_ReloadListCompletedEventHandler ListData_ReloadListCompletedEvent;
         
-        private ListData_ReplaceListCompletedEventHandler cy;
+        private ListData_ReplaceListCompletedEventHandler ListData_ReplaceListCompletedEvent;
         
-        private AF_ExtractImagesCompletedEventHandler cz;
+        private AF_ExtractImagesCompletedEventHandler AF_ExtractImagesCompletedEvent;
         
-        private AF_SearchDocumentCompletedEventHandler da;
+        private AF_SearchDocumentCompletedEventHandler AF_SearchDocumentCompletedEvent;
         
-        private AF_SearchDocument2CompletedEventHandler db;
+        private AF_SearchDocument2CompletedEventHandler AF_SearchDocument2CompletedEvent;
         
-        private ROM_LoginCompletedEventHandler dc;
+        private ROM_LoginCompletedEventHandler ROM_LoginCompletedEvent;
         
-        private ROM_LogoutCompletedEventHandler dd;
+        private ROM_LogoutCompletedEventHandler ROM_LogoutCompletedEvent;
         
-        private ROM_CabinetsCompletedEventHandler de;
+        private ROM_CabinetsCompletedEventHandler ROM_CabinetsCompletedEvent;
         
-        private ROM_SearchCompletedEventHandler df;
+        private ROM_SearchCompletedEventHandler ROM_SearchCompletedEvent;
         
-        private ROM_StartDownloadCompletedEventHandler dg;
+        private ROM_StartDownloadCompletedEventHandler ROM_StartDownloadCompletedEvent;
         
-        private DravaVik_LoginCompletedEventHandler dh;
+        private DravaVik_LoginCompletedEventHandler DravaVik_LoginCompletedEvent;
         
-        private DravaVik_LogoutCompletedEventHandler di;
+        private DravaVik_LogoutCompletedEventHandler DravaVik_LogoutCompletedEvent;
         
-        private DravaVik_DocumentTypesCompletedEventHandler dj;
+        private DravaVik_DocumentTypesCompletedEventHandler DravaVik_DocumentTypesCompletedEvent;
         
-        private DravaVik_SearchCompletedEventHandler dk;
+        private DravaVik_SearchCompletedEventHandler DravaVik_SearchCompletedEvent;
         
-        private DravaVik_StartDownloadCompletedEventHandler dl;
+        private DravaVik_StartDownloadCompletedEventHandler DravaVik_StartDownloadCompletedEvent;
         
-        private GetDatabasesCompletedEventHandler dm;
+        private GetDatabasesCompletedEventHandler GetDatabasesCompletedEvent;
         
-        private ConcurrentUsersCompletedEventHandler dn;
+        private ConcurrentUsersCompletedEventHandler ConcurrentUsersCompletedEvent;
         
-        private LoginSessionsCountCompletedEventHandler dp;
+        private LoginSessionsCountCompletedEventHandler LoginSessionsCountCompletedEvent;
         
-        private LoginEncryptedCompletedEventHandler dq;
+        private LoginEncryptedCompletedEventHandler LoginEncryptedCompletedEvent;
         
-        private LoginCompletedEventHandler dr;
+        private LoginCompletedEventHandler LoginCompletedEvent;
         
-        private LogoutCompletedEventHandler ds;
+        private LogoutCompletedEventHandler LogoutCompletedEvent;
         
-        private GetDBConnectionContextSettingsCompletedEventHandler dt;
+        private GetDBConnectionContextSettingsCompletedEventHandler GetDBConnectionContextSettingsCompletedEvent;
         
-        private SystemOption_RequirePasswordForDocumentApprovalsCompletedEventHandler du;
+        private SystemOption_RequirePasswordForDocumentApprovalsCompletedEventHandler SystemOption_RequirePasswordForDocumentApprovalsCompletedEvent;
         
-        private SystemOption_ReviseOnAnnotationsCompletedEventHandler dv;
+        private SystemOption_ReviseOnAnnotationsCompletedEventHandler SystemOption_ReviseOnAnnotationsCompletedEvent;
         
-        private GetCurrentUserCompletedEventHandler dw;
+        private GetCurrentUserCompletedEventHandler GetCurrentUserCompletedEvent;
         
-        private GetAllUsersCompletedEventHandler dx;
+        private GetAllUsersCompletedEventHandler GetAllUsersCompletedEvent;
         
-        private GetAllGroupsCompletedEventHandler dy;
+        private GetAllGroupsCompletedEventHandler GetAllGroupsCompletedEvent;
         
-        private ChangeCurrentUsersEMailAddressCompletedEventHandler dz;
+        private ChangeCurrentUsersEMailAddressCompletedEventHandler ChangeCurrentUsersEMailAddressCompletedEvent;
         
-        private GetAllUserGroupsCompletedEventHandler ea;
+        private GetAllUserGroupsCompletedEventHandler GetAllUserGroupsCompletedEvent;
         
-        private GetAllFolderGroupsCompletedEventHandler eb;
+        private GetAllFolderGroupsCompletedEventHandler GetAllFolderGroupsCompletedEvent;
         
-        private GetAllFoldersCompletedEventHandler ec;
+        private GetAllFoldersCompletedEventHandler GetAllFoldersCompletedEvent;
         
     }
 }

@@ -220,9 +220,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnCountDocumentsInSearchOperationCompleted(object arg) {
-            if ((this.aa != null)) {
+            if ((this.CountDocumentsInSearchCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aa(this, new CountDocumentsInSearchCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CountDocumentsInSearchCompletedEvent(this, new CountDocumentsInSearchCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -260,9 +260,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnGetDocumentsInSearchOperationCompleted(object arg) {
-            if ((this.ab != null)) {
+            if ((this.GetDocumentsInSearchCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ab(this, new GetDocumentsInSearchCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetDocumentsInSearchCompletedEvent(this, new GetDocumentsInSearchCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

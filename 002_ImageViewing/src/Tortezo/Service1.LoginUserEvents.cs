@@ -34,142 +34,142 @@ namespace ImageViewing.Tortezo {
         /// each remove takes off one copy.
         /// </summary>
         public event AF_SearchDocument2CompletedEventHandler AF_SearchDocument2Completed {
-            add { UpdateHandler(ref db, value, true); }
-            remove { UpdateHandler(ref db, value, false); }
+            add { UpdateHandler(ref AF_SearchDocument2CompletedEvent, value, true); }
+            remove { UpdateHandler(ref AF_SearchDocument2CompletedEvent, value, false); }
         }
         
         public event ROM_LoginCompletedEventHandler ROM_LoginCompleted {
-            add { UpdateHandler(ref dc, value, true); }
-            remove { UpdateHandler(ref dc, value, false); }
+            add { UpdateHandler(ref ROM_LoginCompletedEvent, value, true); }
+            remove { UpdateHandler(ref ROM_LoginCompletedEvent, value, false); }
         }
         
         public event ROM_LogoutCompletedEventHandler ROM_LogoutCompleted {
-            add { UpdateHandler(ref dd, value, true); }
-            remove { UpdateHandler(ref dd, value, false); }
+            add { UpdateHandler(ref ROM_LogoutCompletedEvent, value, true); }
+            remove { UpdateHandler(ref ROM_LogoutCompletedEvent, value, false); }
         }
         
         public event ROM_CabinetsCompletedEventHandler ROM_CabinetsCompleted {
-            add { UpdateHandler(ref de, value, true); }
-            remove { UpdateHandler(ref de, value, false); }
+            add { UpdateHandler(ref ROM_CabinetsCompletedEvent, value, true); }
+            remove { UpdateHandler(ref ROM_CabinetsCompletedEvent, value, false); }
         }
         
         public event ROM_SearchCompletedEventHandler ROM_SearchCompleted {
-            add { UpdateHandler(ref df, value, true); }
-            remove { UpdateHandler(ref df, value, false); }
+            add { UpdateHandler(ref ROM_SearchCompletedEvent, value, true); }
+            remove { UpdateHandler(ref ROM_SearchCompletedEvent, value, false); }
         }
         
         public event ROM_StartDownloadCompletedEventHandler ROM_StartDownloadCompleted {
-            add { UpdateHandler(ref dg, value, true); }
-            remove { UpdateHandler(ref dg, value, false); }
+            add { UpdateHandler(ref ROM_StartDownloadCompletedEvent, value, true); }
+            remove { UpdateHandler(ref ROM_StartDownloadCompletedEvent, value, false); }
         }
         
         public event DravaVik_LoginCompletedEventHandler DravaVik_LoginCompleted {
-            add { UpdateHandler(ref dh, value, true); }
-            remove { UpdateHandler(ref dh, value, false); }
+            add { UpdateHandler(ref DravaVik_LoginCompletedEvent, value, true); }
+            remove { UpdateHandler(ref DravaVik_LoginCompletedEvent, value, false); }
         }
         
         public event DravaVik_LogoutCompletedEventHandler DravaVik_LogoutCompleted {
-            add { UpdateHandler(ref di, value, true); }
-            remove { UpdateHandler(ref di, value, false); }
+            add { UpdateHandler(ref DravaVik_LogoutCompletedEvent, value, true); }
+            remove { UpdateHandler(ref DravaVik_LogoutCompletedEvent, value, false); }
         }
         
         public event DravaVik_DocumentTypesCompletedEventHandler DravaVik_DocumentTypesCompleted {
-            add { UpdateHandler(ref dj, value, true); }
-            remove { UpdateHandler(ref dj, value, false); }
+            add { UpdateHandler(ref DravaVik_DocumentTypesCompletedEvent, value, true); }
+            remove { UpdateHandler(ref DravaVik_DocumentTypesCompletedEvent, value, false); }
         }
         
         public event DravaVik_SearchCompletedEventHandler DravaVik_SearchCompleted {
-            add { UpdateHandler(ref dk, value, true); }
-            remove { UpdateHandler(ref dk, value, false); }
+            add { UpdateHandler(ref DravaVik_SearchCompletedEvent, value, true); }
+            remove { UpdateHandler(ref DravaVik_SearchCompletedEvent, value, false); }
         }
         
         public event DravaVik_StartDownloadCompletedEventHandler DravaVik_StartDownloadCompleted {
-            add { UpdateHandler(ref dl, value, true); }
-            remove { UpdateHandler(ref dl, value, false); }
+            add { UpdateHandler(ref DravaVik_StartDownloadCompletedEvent, value, true); }
+            remove { UpdateHandler(ref DravaVik_StartDownloadCompletedEvent, value, false); }
         }
         
         public event GetDatabasesCompletedEventHandler GetDatabasesCompleted {
-            add { UpdateHandler(ref dm, value, true); }
-            remove { UpdateHandler(ref dm, value, false); }
+            add { UpdateHandler(ref GetDatabasesCompletedEvent, value, true); }
+            remove { UpdateHandler(ref GetDatabasesCompletedEvent, value, false); }
         }
         
         public event ConcurrentUsersCompletedEventHandler ConcurrentUsersCompleted {
-            add { UpdateHandler(ref dn, value, true); }
-            remove { UpdateHandler(ref dn, value, false); }
+            add { UpdateHandler(ref ConcurrentUsersCompletedEvent, value, true); }
+            remove { UpdateHandler(ref ConcurrentUsersCompletedEvent, value, false); }
         }
         
         public event LoginSessionsCountCompletedEventHandler LoginSessionsCountCompleted {
-            add { UpdateHandler(ref dp, value, true); }
-            remove { UpdateHandler(ref dp, value, false); }
+            add { UpdateHandler(ref LoginSessionsCountCompletedEvent, value, true); }
+            remove { UpdateHandler(ref LoginSessionsCountCompletedEvent, value, false); }
         }
         
         public event LoginEncryptedCompletedEventHandler LoginEncryptedCompleted {
-            add { UpdateHandler(ref dq, value, true); }
-            remove { UpdateHandler(ref dq, value, false); }
+            add { UpdateHandler(ref LoginEncryptedCompletedEvent, value, true); }
+            remove { UpdateHandler(ref LoginEncryptedCompletedEvent, value, false); }
         }
         
         /// <summary>
         /// The other login, logout and session events each have their own field, so a handler on
-        /// this event hears only completions that are raised from dr.
+        /// this event hears only completions that are raised from LoginCompletedEvent.
         /// </summary>
         public event LoginCompletedEventHandler LoginCompleted {
-            add { UpdateHandler(ref dr, value, true); }
-            remove { UpdateHandler(ref dr, value, false); }
+            add { UpdateHandler(ref LoginCompletedEvent, value, true); }
+            remove { UpdateHandler(ref LoginCompletedEvent, value, false); }
         }
         
         public event LogoutCompletedEventHandler LogoutCompleted {
-            add { UpdateHandler(ref ds, value, true); }
-            remove { UpdateHandler(ref ds, value, false); }
+            add { UpdateHandler(ref LogoutCompletedEvent, value, true); }
+            remove { UpdateHandler(ref LogoutCompletedEvent, value, false); }
         }
         
         public event GetDBConnectionContextSettingsCompletedEventHandler GetDBConnectionContextSettingsCompleted {
-            add { UpdateHandler(ref dt, value, true); }
-            remove { UpdateHandler(ref dt, value, false); }
+            add { UpdateHandler(ref GetDBConnectionContextSettingsCompletedEvent, value, true); }
+            remove { UpdateHandler(ref GetDBConnectionContextSettingsCompletedEvent, value, false); }
         }
         
         public event SystemOption_RequirePasswordForDocumentApprovalsCompletedEventHandler SystemOption_RequirePasswordForDocumentApprovalsCompleted {
-            add { UpdateHandler(ref du, value, true); }
-            remove { UpdateHandler(ref du, value, false); }
+            add { UpdateHandler(ref SystemOption_RequirePasswordForDocumentApprovalsCompletedEvent, value, true); }
+            remove { UpdateHandler(ref SystemOption_RequirePasswordForDocumentApprovalsCompletedEvent, value, false); }
         }
         
         public event SystemOption_ReviseOnAnnotationsCompletedEventHandler SystemOption_ReviseOnAnnotationsCompleted {
-            add { UpdateHandler(ref dv, value, true); }
-            remove { UpdateHandler(ref dv, value, false); }
+            add { UpdateHandler(ref SystemOption_ReviseOnAnnotationsCompletedEvent, value, true); }
+            remove { UpdateHandler(ref SystemOption_ReviseOnAnnotationsCompletedEvent, value, false); }
         }
         
         public event GetCurrentUserCompletedEventHandler GetCurrentUserCompleted {
-            add { UpdateHandler(ref dw, value, true); }
-            remove { UpdateHandler(ref dw, value, false); }
+            add { UpdateHandler(ref GetCurrentUserCompletedEvent, value, true); }
+            remove { UpdateHandler(ref GetCurrentUserCompletedEvent, value, false); }
         }
         
         public event GetAllUsersCompletedEventHandler GetAllUsersCompleted {
-            add { UpdateHandler(ref dx, value, true); }
-            remove { UpdateHandler(ref dx, value, false); }
+            add { UpdateHandler(ref GetAllUsersCompletedEvent, value, true); }
+            remove { UpdateHandler(ref GetAllUsersCompletedEvent, value, false); }
         }
         
         public event GetAllGroupsCompletedEventHandler GetAllGroupsCompleted {
-            add { UpdateHandler(ref dy, value, true); }
-            remove { UpdateHandler(ref dy, value, false); }
+            add { UpdateHandler(ref GetAllGroupsCompletedEvent, value, true); }
+            remove { UpdateHandler(ref GetAllGroupsCompletedEvent, value, false); }
         }
         
         public event ChangeCurrentUsersEMailAddressCompletedEventHandler ChangeCurrentUsersEMailAddressCompleted {
-            add { UpdateHandler(ref dz, value, true); }
-            remove { UpdateHandler(ref dz, value, false); }
+            add { UpdateHandler(ref ChangeCurrentUsersEMailAddressCompletedEvent, value, true); }
+            remove { UpdateHandler(ref ChangeCurrentUsersEMailAddressCompletedEvent, value, false); }
         }
         
         public event GetAllUserGroupsCompletedEventHandler GetAllUserGroupsCompleted {
-            add { UpdateHandler(ref ea, value, true); }
-            remove { UpdateHandler(ref ea, value, false); }
+            add { UpdateHandler(ref GetAllUserGroupsCompletedEvent, value, true); }
+            remove { UpdateHandler(ref GetAllUserGroupsCompletedEvent, value, false); }
         }
         
         public event GetAllFolderGroupsCompletedEventHandler GetAllFolderGroupsCompleted {
-            add { UpdateHandler(ref eb, value, true); }
-            remove { UpdateHandler(ref eb, value, false); }
+            add { UpdateHandler(ref GetAllFolderGroupsCompletedEvent, value, true); }
+            remove { UpdateHandler(ref GetAllFolderGroupsCompletedEvent, value, false); }
         }
         
         public event GetAllFoldersCompletedEventHandler GetAllFoldersCompleted {
-            add { UpdateHandler(ref ec, value, true); }
-            remove { UpdateHandler(ref ec, value, false); }
+            add { UpdateHandler(ref GetAllFoldersCompletedEvent, value, true); }
+            remove { UpdateHandler(ref GetAllFoldersCompletedEvent, value, false); }
         }
     }
 }

@@ -34,11 +34,11 @@ namespace ImageViewing.Tortezo {
         /// </summary>
         private void OnGetUserInboxMessagesOperationCompleted(object arg) {
             // With no subscriber, the result is dropped and nothing else keeps it.
-            if ((this.aq != null)) {
+            if ((this.GetUserInboxMessagesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error, Cancelled and UserState come straight from the framework's args. A failed
                 // call still raises the event, with Error set instead of a usable result.
-                this.aq(this, new GetUserInboxMessagesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetUserInboxMessagesCompletedEvent(this, new GetUserInboxMessagesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -90,9 +90,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnGetUserSentItemsMessagesOperationCompleted(object arg) {
-            if ((this.ar != null)) {
+            if ((this.GetUserSentItemsMessagesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ar(this, new GetUserSentItemsMessagesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetUserSentItemsMessagesCompletedEvent(this, new GetUserSentItemsMessagesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -131,9 +131,9 @@ namespace ImageViewing.Tortezo {
         /// same index layout applies when reading them.
         /// </summary>
         private void OnDeleteMessageFromInboxOperationCompleted(object arg) {
-            if ((this.at != null)) {
+            if ((this.DeleteMessageFromInboxCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.at(this, new DeleteMessageFromInboxCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteMessageFromInboxCompletedEvent(this, new DeleteMessageFromInboxCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -166,9 +166,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnDeleteMessageFromSentItemsOperationCompleted(object arg) {
-            if ((this.au != null)) {
+            if ((this.DeleteMessageFromSentItemsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.au(this, new DeleteMessageFromSentItemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteMessageFromSentItemsCompletedEvent(this, new DeleteMessageFromSentItemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -205,9 +205,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnUpdateInboxMessageOperationCompleted(object arg) {
-            if ((this.av != null)) {
+            if ((this.UpdateInboxMessageCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.av(this, new UpdateInboxMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateInboxMessageCompletedEvent(this, new UpdateInboxMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -242,9 +242,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnAddNewMessageToUserInboxOperationCompleted(object arg) {
-            if ((this.aw != null)) {
+            if ((this.AddNewMessageToUserInboxCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aw(this, new AddNewMessageToUserInboxCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddNewMessageToUserInboxCompletedEvent(this, new AddNewMessageToUserInboxCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -295,9 +295,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnCountUnReadMessagesForUserOperationCompleted(object arg) {
-            if ((this.ax != null)) {
+            if ((this.CountUnReadMessagesForUserCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ax(this, new CountUnReadMessagesForUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CountUnReadMessagesForUserCompletedEvent(this, new CountUnReadMessagesForUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -332,9 +332,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnGetUserMessagesOperationCompleted(object arg) {
-            if ((this.ay != null)) {
+            if ((this.GetUserMessagesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ay(this, new GetUserMessagesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetUserMessagesCompletedEvent(this, new GetUserMessagesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -367,9 +367,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnDeleteUserMessageOperationCompleted(object arg) {
-            if ((this.az != null)) {
+            if ((this.DeleteUserMessageCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.az(this, new DeleteUserMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteUserMessageCompletedEvent(this, new DeleteUserMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -406,9 +406,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnSendMessageOperationCompleted(object arg) {
-            if ((this.ba != null)) {
+            if ((this.SendMessageCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ba(this, new SendMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SendMessageCompletedEvent(this, new SendMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -447,9 +447,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnSendNewIntrayItemsUserMessageOperationCompleted(object arg) {
-            if ((this.bb != null)) {
+            if ((this.SendNewIntrayItemsUserMessageCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bb(this, new SendNewIntrayItemsUserMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SendNewIntrayItemsUserMessageCompletedEvent(this, new SendNewIntrayItemsUserMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -482,9 +482,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnSendWorkflowItemsUserMessageOperationCompleted(object arg) {
-            if ((this.bc != null)) {
+            if ((this.SendWorkflowItemsUserMessageCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bc(this, new SendWorkflowItemsUserMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SendWorkflowItemsUserMessageCompletedEvent(this, new SendWorkflowItemsUserMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -519,9 +519,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnNotifyUsersOnIndexingOperationCompleted(object arg) {
-            if ((this.bd != null)) {
+            if ((this.NotifyUsersOnIndexingCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bd(this, new NotifyUsersOnIndexingCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.NotifyUsersOnIndexingCompletedEvent(this, new NotifyUsersOnIndexingCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -560,9 +560,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnGetAllInstalledOCRProfilesOperationCompleted(object arg) {
-            if ((this.be != null)) {
+            if ((this.GetAllInstalledOCRProfilesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.be(this, new GetAllInstalledOCRProfilesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetAllInstalledOCRProfilesCompletedEvent(this, new GetAllInstalledOCRProfilesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -596,9 +596,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnGetAllCustomAnnotationToolsOperationCompleted(object arg) {
-            if ((this.bf != null)) {
+            if ((this.GetAllCustomAnnotationToolsCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bf(this, new GetAllCustomAnnotationToolsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetAllCustomAnnotationToolsCompletedEvent(this, new GetAllCustomAnnotationToolsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -639,9 +639,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnAddNewAnnotationToolOperationCompleted(object arg) {
-            if ((this.bg != null)) {
+            if ((this.AddNewAnnotationToolCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bg(this, new AddNewAnnotationToolCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddNewAnnotationToolCompletedEvent(this, new AddNewAnnotationToolCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -681,9 +681,9 @@ namespace ImageViewing.Tortezo {
         }
         
         private void OnUpdateAnnotationToolOperationCompleted(object arg) {
-            if ((this.bh != null)) {
+            if ((this.UpdateAnnotationToolCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bh(this, new UpdateAnnotationToolCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateAnnotationToolCompletedEvent(this, new UpdateAnnotationToolCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

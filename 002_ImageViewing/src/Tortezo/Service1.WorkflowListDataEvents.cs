@@ -9,133 +9,133 @@ namespace ImageViewing.Tortezo {
     public partial class Service1 : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         public event GetDocumentLinksCompletedEventHandler GetDocumentLinksCompleted {
-            add { cb += value; }
-            remove { cb -= value; }
+            add { GetDocumentLinksCompletedEvent += value; }
+            remove { GetDocumentLinksCompletedEvent -= value; }
         }
         
         public event AddToDocumentLinksCompletedEventHandler AddToDocumentLinksCompleted {
-            add { cc += value; }
-            remove { cc -= value; }
+            add { AddToDocumentLinksCompletedEvent += value; }
+            remove { AddToDocumentLinksCompletedEvent -= value; }
         }
         
         public event DeleteDocumentLinksCompletedEventHandler DeleteDocumentLinksCompleted {
-            add { cd += value; }
-            remove { cd -= value; }
+            add { DeleteDocumentLinksCompletedEvent += value; }
+            remove { DeleteDocumentLinksCompletedEvent -= value; }
         }
         
         public event GetAllWorkflowsCompletedEventHandler GetAllWorkflowsCompleted {
-            add { ce += value; }
-            remove { ce -= value; }
+            add { GetAllWorkflowsCompletedEvent += value; }
+            remove { GetAllWorkflowsCompletedEvent -= value; }
         }
         
         public event GetWorkflowAssignmentsForDocumentCompletedEventHandler GetWorkflowAssignmentsForDocumentCompleted {
-            add { cf += value; }
-            remove { cf -= value; }
+            add { GetWorkflowAssignmentsForDocumentCompletedEvent += value; }
+            remove { GetWorkflowAssignmentsForDocumentCompletedEvent -= value; }
         }
         
         public event GetWorkflowAssignmentsForUserCompletedEventHandler GetWorkflowAssignmentsForUserCompleted {
-            add { cg += value; }
-            remove { cg -= value; }
+            add { GetWorkflowAssignmentsForUserCompletedEvent += value; }
+            remove { GetWorkflowAssignmentsForUserCompletedEvent -= value; }
         }
         
         public event GetWorkflowAssignmentsForWorkflowAndUserCompletedEventHandler GetWorkflowAssignmentsForWorkflowAndUserCompleted {
-            add { ch += value; }
-            remove { ch -= value; }
+            add { GetWorkflowAssignmentsForWorkflowAndUserCompletedEvent += value; }
+            remove { GetWorkflowAssignmentsForWorkflowAndUserCompletedEvent -= value; }
         }
         
         public event DeleteWorkflowAssignmentsForDocumentCompletedEventHandler DeleteWorkflowAssignmentsForDocumentCompleted {
-            add { ci += value; }
-            remove { ci -= value; }
+            add { DeleteWorkflowAssignmentsForDocumentCompletedEvent += value; }
+            remove { DeleteWorkflowAssignmentsForDocumentCompletedEvent -= value; }
         }
         
         public event SetDocumentWorkflowTaskStatusCompletedEventHandler SetDocumentWorkflowTaskStatusCompleted {
-            add { cj += value; }
-            remove { cj -= value; }
+            add { SetDocumentWorkflowTaskStatusCompletedEvent += value; }
+            remove { SetDocumentWorkflowTaskStatusCompletedEvent -= value; }
         }
         
         public event AssignWorkflowTaskCompletedEventHandler AssignWorkflowTaskCompleted {
-            add { ck += value; }
-            remove { ck -= value; }
+            add { AssignWorkflowTaskCompletedEvent += value; }
+            remove { AssignWorkflowTaskCompletedEvent -= value; }
         }
         
         public event CountOverdueWorkflowTasksForUserCompletedEventHandler CountOverdueWorkflowTasksForUserCompleted {
-            add { cl += value; }
-            remove { cl -= value; }
+            add { CountOverdueWorkflowTasksForUserCompletedEvent += value; }
+            remove { CountOverdueWorkflowTasksForUserCompletedEvent -= value; }
         }
         
         public event UploadTempFileCompletedEventHandler UploadTempFileCompleted {
-            add { cm += value; }
-            remove { cm -= value; }
+            add { UploadTempFileCompletedEvent += value; }
+            remove { UploadTempFileCompletedEvent -= value; }
         }
         
         public event PrepareToDownloadContainerItemCompletedEventHandler PrepareToDownloadContainerItemCompleted {
-            add { cn += value; }
-            remove { cn -= value; }
+            add { PrepareToDownloadContainerItemCompletedEvent += value; }
+            remove { PrepareToDownloadContainerItemCompletedEvent -= value; }
         }
         
         public event DownloadFileChunkCompletedEventHandler DownloadFileChunkCompleted {
-            add { co += value; }
-            remove { co -= value; }
+            add { DownloadFileChunkCompletedEvent += value; }
+            remove { DownloadFileChunkCompletedEvent -= value; }
         }
         
         public event DeleteServerTempFileCompletedEventHandler DeleteServerTempFileCompleted {
-            add { cp += value; }
-            remove { cp -= value; }
+            add { DeleteServerTempFileCompletedEvent += value; }
+            remove { DeleteServerTempFileCompletedEvent -= value; }
         }
 
         public event LicenseStatusCompletedEventHandler LicenseStatusCompleted {
-            add { cq += value; }
-            remove { cq -= value; }
+            add { LicenseStatusCompletedEvent += value; }
+            remove { LicenseStatusCompletedEvent -= value; }
         }
         
         public event GetClassificationsListCompletedEventHandler GetClassificationsListCompleted {
-            add { cr += value; }
-            remove { cr -= value; }
+            add { GetClassificationsListCompletedEvent += value; }
+            remove { GetClassificationsListCompletedEvent -= value; }
         }
 
         public event GetFieldFiltersListCompletedEventHandler GetFieldFiltersListCompleted {
-            add { cs += value; }
-            remove { cs -= value; }
+            add { GetFieldFiltersListCompletedEvent += value; }
+            remove { GetFieldFiltersListCompletedEvent -= value; }
         }
         
         public event ListData_GetListCompletedEventHandler ListData_GetListCompleted {
-            add { ct += value; }
-            remove { ct -= value; }
+            add { ListData_GetListCompletedEvent += value; }
+            remove { ListData_GetListCompletedEvent -= value; }
         }
         
         public event ListData_AddNewItemsCompletedEventHandler ListData_AddNewItemsCompleted {
-            add { cu += value; }
-            remove { cu -= value; }
+            add { ListData_AddNewItemsCompletedEvent += value; }
+            remove { ListData_AddNewItemsCompletedEvent -= value; }
         }
         
         public event ListData_RenameItemCompletedEventHandler ListData_RenameItemCompleted {
-            add { cv += value; }
-            remove { cv -= value; }
+            add { ListData_RenameItemCompletedEvent += value; }
+            remove { ListData_RenameItemCompletedEvent -= value; }
         }
         
         public event ListData_DeleteItemsCompletedEventHandler ListData_DeleteItemsCompleted {
-            add { cw += value; }
-            remove { cw -= value; }
+            add { ListData_DeleteItemsCompletedEvent += value; }
+            remove { ListData_DeleteItemsCompletedEvent -= value; }
         }
         
         public event ListData_ReloadListCompletedEventHandler ListData_ReloadListCompleted {
-            add { cx += value; }
-            remove { cx -= value; }
+            add { ListData_ReloadListCompletedEvent += value; }
+            remove { ListData_ReloadListCompletedEvent -= value; }
         }
         
         public event ListData_ReplaceListCompletedEventHandler ListData_ReplaceListCompleted {
-            add { cy += value; }
-            remove { cy -= value; }
+            add { ListData_ReplaceListCompletedEvent += value; }
+            remove { ListData_ReplaceListCompletedEvent -= value; }
         }
         
         public event AF_ExtractImagesCompletedEventHandler AF_ExtractImagesCompleted {
-            add { cz += value; }
-            remove { cz -= value; }
+            add { AF_ExtractImagesCompletedEvent += value; }
+            remove { AF_ExtractImagesCompletedEvent -= value; }
         }
         
         public event AF_SearchDocumentCompletedEventHandler AF_SearchDocumentCompleted {
-            add { da += value; }
-            remove { da -= value; }
+            add { AF_SearchDocumentCompletedEvent += value; }
+            remove { AF_SearchDocumentCompletedEvent -= value; }
         }
     }
 }
