@@ -418,7 +418,7 @@ namespace ImageViewing
             try
             {
                 var urlIp = ConnectionDetails.GetConnectionString((int)enTypesality.KTUrlIP, (int)enBusinessUnit.KT, _configurationManager);
-                var apiUrl = "http://" + urlIp + "/apiv2";
+                var apiUrl = (urlIp.Contains("://") ? "" : "https://") + urlIp + "/apiv2";
                 getImage = new GetImageKT(apiUrl, UserName, Password, _recordConversation, _configurationManager, Logger);
                 // A failed logon leaves url empty. Any notes are still recorded in finally.
                 if (getImage.ktLogon())
@@ -614,7 +614,7 @@ namespace ImageViewing
         {
             var barcodes = new List<String>();
             var urlIp = ConnectionDetails.GetConnectionString((int)enTypesality.KTUrlIP, (int)enBusinessUnit.KT, _configurationManager);
-            var url = "http://" + urlIp + "/apiv2";
+            var url = (urlIp.Contains("://") ? "" : "https://") + urlIp + "/apiv2";
             var username = ConnectionDetails.GetConnectionString((int)enTypesality.KTUsername, (int)enBusinessUnit.KT, _configurationManager);
             var password = ConnectionDetails.GetConnectionString((int)enTypesality.KTPassword, (int)enBusinessUnit.KT, _configurationManager);
 
@@ -727,7 +727,7 @@ namespace ImageViewing
             }
 
             var urlip = ConnectionDetails.GetConnectionString((int)enTypesality.KTUrlIP, (int)enBusinessUnit.KT, _configurationManager);
-            var url2 = "http://" + urlip + "/apiv2";
+            var url2 = (urlip.Contains("://") ? "" : "https://") + urlip + "/apiv2";
             var username = ConnectionDetails.GetConnectionString((int)enTypesality.KTUsername, (int)enBusinessUnit.KT,
                 _configurationManager);
             var password = ConnectionDetails.GetConnectionString((int)enTypesality.KTPassword, (int)enBusinessUnit.KT, _configurationManager);

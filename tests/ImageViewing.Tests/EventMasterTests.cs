@@ -43,6 +43,31 @@ namespace ImageViewing.Tests
         }
 
         [Fact]
+        public void GetUrl_EventMaster_attachments_of_two_documents_get_their_own_files()
+        {
+            AddEm("em-460.pdf", "LOC460", "PMV460");
+            AddEm("em-461.pdf", "LOC461", "PMV460");
+            s.Docs.AddDocument("em-460a.tif", "attachment 460", "DBLocation=LOC460A", "AttachedTo=LOC460");
+            s.Docs.AddDocument("em-461a.tif", "attachment 461", "DBLocation=LOC461A", "AttachedTo=LOC461");
+            var url = Em().GetUrl("PMV460", "emtwo", TestHost.Config);
+            var prefix = url.Substring("multi:".Length, url.Length - "multi:ImageMetaData.xml".Length);
+            var index = File.ReadAllText(Path.Combine(s.DocsFolder, url.Substring("multi:".Length)));
+            Assert.Contains(prefix + "_a2.tif</filename>", index);
+            var attachments = new[] { "_a1.tif", "_a2.tif" }.Select(n => File.ReadAllText(Path.Combine(s.DocsFolder, prefix + n))).OrderBy(c => c);
+            Assert.Equal(new[] { "attachment 460", "attachment 461" }, attachments);
+        }
+
+        [Fact]
+        public void GetUrl_EventMaster_keeps_the_files_of_a_user_whose_name_starts_with_the_callers()
+        {
+            AddEm("em-470.pdf", "LOC470", "PMV470");
+            s.Docs.AddDocument("em-470a.tif", "em attachment", "DBLocation=LOC470A", "AttachedTo=LOC470");
+            var other = Em().GetUrl("PMV470", "pfxlong", TestHost.Config);
+            Em().GetUrl("PMV470", "pfx", TestHost.Config);
+            Assert.True(File.Exists(Path.Combine(s.DocsFolder, other.Substring("multi:".Length))));
+        }
+
+        [Fact]
         public void GetUrl_EventMaster_missing_document_and_refused_login()
         {
             Assert.Equal("No documents found.", Em().GetUrl("PMV499", "jsmith", TestHost.Config));

@@ -32,6 +32,21 @@ namespace ImageViewing.Tests
         }
 
         [Fact]
+        public void GetUrl_KwikTag_server_without_scheme_gets_no_plain_http_logon()
+        {
+            var good = TestHost.Config.ConnectionStrings["KTConnection"].ConnectionString;
+            TestHost.SetConnectionString("KTConnection", good.Replace("Data Source=http://", "Data Source="));
+            try
+            {
+                AddKt("kt-340.pdf", "KT340", "PMV340");
+                var calls = s.Docs.Requests("Auth").Count;
+                Assert.Equal("", Kt("PMV340").GetUrl("PMV340", "sa", TestHost.Config));
+                Assert.Equal(calls, s.Docs.Requests("Auth").Count);
+            }
+            finally { TestHost.SetConnectionString("KTConnection", good); }
+        }
+
+        [Fact]
         public void GetKTList_lists_the_barcodes_of_the_voucher()
         {
             AddKt("kt-310a.pdf", "KT310A", "PMV310");

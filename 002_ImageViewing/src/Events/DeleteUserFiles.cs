@@ -4,7 +4,8 @@ using System.IO;
 namespace ImageViewing.Events
 {
     /// <summary>
-    /// Removes every file in a folder whose name starts with the trimmed user name.
+    /// Removes every file in a folder whose name is the trimmed user name followed by a GUID
+    /// (the request's files: user + GUID + the rest of the name).
     /// </summary>
     class DeleteUserFiles
     {
@@ -18,9 +19,9 @@ namespace ImageViewing.Events
             string error = string.Empty;
             try
             {
-                // The pattern is a prefix match, so user "AB" also deletes files belonging to user
-                // "ABC".
-                string[] files = Directory.GetFiles(path, user.Trim() + "*.*");
+                // The GUID's fixed form follows the user name, so user "AB" does not delete the
+                // files of user "ABC".
+                string[] files = Directory.GetFiles(path, user.Trim() + "????????-????-????-????-????????????*");
                 foreach (string file in files)
                 {
                     File.Delete(file);

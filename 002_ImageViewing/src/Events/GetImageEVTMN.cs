@@ -94,6 +94,7 @@ namespace ImageViewing.Events
                      AddNote("Time:" + DateTime.Now.ToLongTimeString());
                     #region 2nd Search
                     int count2 = 1;
+                    int count3 = 1;
                     string moid = Guid.NewGuid().ToString().Trim();
                     string httpPath = inPath + "Docs";
                     // make sure all old files are removed.
@@ -164,7 +165,6 @@ namespace ImageViewing.Events
                             writer.WriteEndElement();
                             writer.WriteEndElement();
 
-                            int count3 = 1;
                             foreach (DocumentAttachment match2 in match.Attachments)
                             { 
                              AddNote("DBLocation:" + match2.DBLocation.Trim());
@@ -188,10 +188,10 @@ namespace ImageViewing.Events
                                 writer.WriteEndElement();
                                 count3 = count3 + 1;
                             }
-                            // count3 starts at 1, so each match adds its attachment count plus
-                            // one. For example, one match with 2 attachments adds 3, and one match
-                            // with no attachments adds 1.
-                            count = count + count3;
+                            // count2 and count3 both start at 1 and run across matches, so count
+                            // is the matches so far plus their attachments. For example, one match
+                            // with 2 attachments gives 3, and one match with none gives 1.
+                            count = count2 + count3 - 1;
                             AddNote("Count:" + count.ToString());
 
                             count2 = count2 + 1;

@@ -553,7 +553,7 @@ namespace ImageViewing.Events
             
             string server = ConnectionDetails.GetConnectionString((int)enTypesality.KTUrlIP, (int)enBusinessUnit.KT, _configurationManager);
                 
-            this.ConnectionString = "http://" + server + "/apiv2";
+            this.ConnectionString = (server.Contains("://") ? "" : "https://") + server + "/apiv2";
             this.UserName = ConnectionDetails.GetConnectionString((int)enTypesality.KTUsername, (int)enBusinessUnit.KT, _configurationManager);
             this.Password = ConnectionDetails.GetConnectionString((int)enTypesality.KTPassword, (int)enBusinessUnit.KT, _configurationManager);
 
