@@ -99,7 +99,7 @@ namespace GPInstaller
         }
         /// <summary>
         /// Works out the Windows service name of the agent from the server name. A plain server
-        /// name such as "SRV" looks up SQLSERVERAGENT on the local machine; "SRV\INST" looks up
+        /// name such as "SRV" looks up SQLSERVERAGENT on machine SRV; "SRV\INST" looks up
         /// SQLAgent$INST on machine SRV. Any error, including a missing service or no access to a
         /// remote machine, is shown and counts as not running.
         /// </summary>
@@ -111,7 +111,7 @@ namespace GPInstaller
             try
             {
                 string name = "SQLSERVERAGENT" ;
-                string machineName = "";
+                string machineName = _formData.Server;
 
                 // Only the first backslash splits the name, so everything after it becomes the
                 // instance name.
@@ -124,8 +124,7 @@ namespace GPInstaller
                     machineName = _formData.Server.Substring(0, i);
                 }
 
-                // No instance part means the local machine is queried, whatever machine the server
-                // name points at.
+                // An empty machine part (no server name, or "\INST") queries the local machine.
                 if (machineName == string.Empty)
                     service = new ServiceController(name);
                 else
