@@ -362,11 +362,7 @@ namespace belveRio
             IEnumerable<zalmeZo_QueryViewModel> view_lines = from query in flagged_list
                                                          select new zalmeZo_QueryViewModel()
                                                          {
-                                                             // Value on these nullable columns throws
-                                                             // InvalidOperationException for a row holding NULL.
-                                                             // That happens outside any try, so it reaches the
-                                                             // caller.
-                                                             RowID = query.RowID.Value,
+                                                             RowID = query.RowID.GetValueOrDefault(),
                                                              Document_Type = query.Document_Type,
                                                              Document_Status = query.Document_Status,
                                                              Creator = query.Creator,
@@ -377,10 +373,10 @@ namespace belveRio
                                                              Vendor_ID = query.Vendor_ID,
                                                              Vendor_Name = query.Vendor_Name,
                                                              Voucher_Number = query.Voucher_Number,
-                                                             Document_Amount = query.Document_Amount.Value,
+                                                             Document_Amount = query.Document_Amount.GetValueOrDefault(),
                                                              Originating_Document_Amount = query.Originating_Document_Amount,
                                                              Currency_ID = query.Currency_ID,
-                                                             Exchange_Rate = query.Exchange_Rate.Value,
+                                                             Exchange_Rate = query.Exchange_Rate.GetValueOrDefault(),
                                                              Series = query.Series,
                                                              Approver = query.Approver,
                                                              List_ID = query.List_ID,
@@ -388,7 +384,7 @@ namespace belveRio
                                                              Posted_Date = query.Posted_Date,
                                                              Approval_Date = query.Approval_Date,
                                                              Document_Date = query.Document_Date,
-                                                             Due_Date = query.Due_Date.Value,
+                                                             Due_Date = query.Due_Date.GetValueOrDefault(),
                                                              Received_Date = query.Received_Date,
                                                              PO_Number = query.PO_Number,
                                                              Acc_Number = query.Account_Number,
@@ -402,7 +398,7 @@ namespace belveRio
         }
 
         /// <summary>
-        /// Same as GetQueryResultsI but reads zalmeZo_QueryIIs. Most nullable dates and amounts map
+        /// Same as GetQueryResultsI but reads zalmeZo_QueryIIs. The nullable dates and amounts map
         /// through GetValueOrDefault, so NULL becomes DateTime.MinValue or 0 instead of throwing.
         /// Rule_ID is not set here.
         /// </summary>
@@ -458,10 +454,10 @@ namespace belveRio
                                                              Vendor_ID = query.Vendor_ID,
                                                              Vendor_Name = query.Vendor_Name,
                                                              Voucher_Number = query.Voucher_Number,
-                                                             Document_Amount = query.Document_Amount.Value,
+                                                             Document_Amount = query.Document_Amount.GetValueOrDefault(),
                                                              Originating_Document_Amount = query.Originating_Document_Amount.GetValueOrDefault(),
                                                              Currency_ID = query.Currency_ID,
-                                                             Exchange_Rate = query.Exchange_Rate.Value,
+                                                             Exchange_Rate = query.Exchange_Rate.GetValueOrDefault(),
                                                              Series = query.Series,
                                                              Approver = query.Approver,
                                                              List_ID = query.List_ID,

@@ -414,9 +414,10 @@ namespace SellaVia
 				strSQLExpr = GetDBType(ColDataType).ToString(); 
 
 				Type fType = GetSysType(strSQLExpr, ColMaxLength); 
-				if (fType != null && !isAnIdentity && ReadOnly.IndexOf("[" + SqlReadCol["COLUMN_NAME"].ToString() + "]") == -1)
+				if (fType != null && ReadOnly.IndexOf("[" + SqlReadCol["COLUMN_NAME"].ToString() + "]") == -1)
 				{
 						DataColumn myDataColumn = new DataColumn(SqlReadCol["COLUMN_NAME"].ToString(), fType); 
+						myDataColumn.AutoIncrement = isAnIdentity; 
 						MyDataSet.Tables[0].Columns.Add(myDataColumn); 
 						aDBColumns[iArrayCount -1] = SqlReadCol["COLUMN_NAME"].ToString(); 
 
@@ -451,9 +452,9 @@ namespace SellaVia
 						tempParam.SourceVersion = DataRowVersion.Original; 
 
  
-						AutoNoShow = AutoNoShow + "[" + aDBColumns[iArrayCount-1] + "], " ;
-						Values = Values + "@" + aDBColumns[iArrayCount-1] + ", " ; 
-						if (CheckFieldAccess(aDBColumns[iArrayCount-1], false, !bUpdateAccess)) 
+						if (!isAnIdentity) AutoNoShow = AutoNoShow + "[" + aDBColumns[iArrayCount-1] + "], " ;
+						if (!isAnIdentity) Values = Values + "@" + aDBColumns[iArrayCount-1] + ", " ; 
+						if (!isAnIdentity && CheckFieldAccess(aDBColumns[iArrayCount-1], false, !bUpdateAccess)) 
 						{
 							UpInsert = UpInsert + "[" + aDBColumns[iArrayCount-1] + "] = " + "@" + 
 								aDBColumns[iArrayCount-1] + ", "; 

@@ -122,6 +122,22 @@ namespace SellaVia.Tests
         }
 
         [Fact]
+        public void ATableKeyedByAnIdentityColumnIsEditedByItsKey()
+        {
+            sql.Execute("TWO", "CREATE TABLE dbo.ID_NOTES (ID int IDENTITY(1,1) NOT NULL PRIMARY KEY, NOTE varchar(31) NOT NULL)");
+            sql.Execute("TWO", "INSERT INTO ID_NOTES (NOTE) VALUES ('one'), ('two')");
+            var da = Open("sa", "ID_NOTES"); string err = "";
+            Assert.True(da.CreateTable(ref err) && da.GetTable(ref err), err);
+            var rows = da.TableView.Cast<DataRowView>().ToList();
+            rows.Single(r => (int)r["ID"] == 1)["NOTE"] = "first";
+            rows.Single(r => (int)r["ID"] == 2).Delete();
+            var added = da.TableView.AddNew(); added["NOTE"] = "three"; added.EndEdit();
+            Assert.True(da.UpdateTable(ref err), err);
+
+            Assert.Equal(new[] { "first", "three" }, sql.Query("TWO", "SELECT NOTE FROM ID_NOTES ORDER BY ID").Rows.Cast<DataRow>().Select(r => r[0]));
+        }
+
+        [Fact]
         public void RunSQLScriptRunsOrReturnsResultsAndReportsSqlErrors()
         {
             Items("RS_ITEMS");

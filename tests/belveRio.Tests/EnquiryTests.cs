@@ -79,6 +79,20 @@ namespace belveRio.Tests
             Assert.Equal(new[] { 15m, 50m }, rows.Cast<object>().Select(r => Convert.ToDecimal(r.GetType().GetProperty(member).GetValue(r))).OrderBy(a => a));
         }
 
+        // A view row holding NULL in its nullable RowID, amount, exchange rate or due date is still listed.
+        [Theory]
+        [InlineData("GetQueryResultsI", "zalmeZo_Query")]
+        [InlineData("GetQueryResultsII", "zalmeZo_QueryII")]
+        public void ViewModelFamily_ListsARowWithNullAmounts(string family, string view)
+        {
+            db.Clear(view);
+            db.Row(view, ("Document Number", "D1"), ("RowID", null), ("Document Amount", null), ("Exchange Rate", null), ("Due Date", null));
+            string error = null;
+            IList rows = Run(family, new List<zalmeZoQueryDetails> { Str("Document Number", QueryOperation.Equals, "D1") }, ref error);
+            Assert.Equal("", error);
+            Assert.Equal(0m, ((zalmeZo_QueryViewModel)rows.Cast<object>().Single()).Document_Amount);
+        }
+
         private IList Run(string family, List<zalmeZoQueryDetails> filter, ref string error)
         {
             var converted = filter.Select(q => new renvoLixQuery(q)).ToList();
